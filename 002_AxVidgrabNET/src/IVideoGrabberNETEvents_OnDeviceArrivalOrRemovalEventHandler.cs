@@ -1,0 +1,7 @@
+namespace AxVidgrab_NET
+{
+	/// <summary>
+	/// Handler type. Sender is the host control, and e is notification only.
+	/// </summary>
+	public delegate void IVideoGrabberNETEvents_OnDeviceArrivalOrRemovalEventHandler(object sender,IVideoGrabberNETEvents_OnDeviceArrivalOrRemovalEvent e);
+}

@@ -1,0 +1,7 @@
+namespace AxVidgrab_NET
+{
+	/// <summary>
+	/// Handler type. Sender is the host control, and nothing in e is returned.
+	/// </summary>
+	public delegate void IVideoGrabberNETEvents_OnMouseWheelEventHandler(object sender,IVideoGrabberNETEvents_OnMouseWheelEvent e);
+}
