@@ -60,8 +60,10 @@ namespace ResourceManagerCtl {
             try {
                 // IF this settings file doesn't exist, create it, and then close it.
                 if (!File.Exists(pathToSettingsFile)) {
-                    // Generate on a writer with no resources writes a file with no entries.
+                    // Generate on a writer with no resources writes a file with no entries; Mono's
+                    // writer needs one entry first, so an empty metadata entry (never read back) is added.
                     theSettingsWriter = new ResXResourceWriter(_pathToResxFile);
+                    theSettingsWriter.AddMetadata("", "");
                     theSettingsWriter.Generate();
                     // Closing the writer releases the new file before the reader opens it.
                     closeSettings();
