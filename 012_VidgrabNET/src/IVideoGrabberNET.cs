@@ -11,7 +11,7 @@ namespace Vidgrab_NET
     [ComImport]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
-    public interface IVideoGrabberNET
+    public partial interface IVideoGrabberNET
     {
         /// <summary>
         /// DispIds are used by late-bound IDispatch callers and must match the component's type

@@ -24,153 +24,153 @@ namespace Vidgrab_NET
         /// ClassInterfaceType.None, COM callers reach it only through IVideoGrabberNETEvents, not
         /// through these public fields; the fields are for managed code to set.
         /// </summary>
-        public OnResizeEventHandler m_OnResizeDelegate;
+        public IVideoGrabberNETEvents_OnResizeEventHandler m_OnResizeDelegate;
 
-        public OnCanResizeEventHandler m_OnCanResizeDelegate;
+        public IVideoGrabberNETEvents_OnCanResizeEventHandler m_OnCanResizeDelegate;
 
-        public OnConstrainedResizeEventHandler m_OnConstrainedResizeDelegate;
+        public IVideoGrabberNETEvents_OnConstrainedResizeEventHandler m_OnConstrainedResizeDelegate;
 
-        public OnAVIDurationUpdatedEventHandler m_OnAVIDurationUpdatedDelegate;
+        public IVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler m_OnAVIDurationUpdatedDelegate;
 
-        public OnAudioDeviceSelectedEventHandler m_OnAudioDeviceSelectedDelegate;
+        public IVideoGrabberNETEvents_OnAudioDeviceSelectedEventHandler m_OnAudioDeviceSelectedDelegate;
 
-        public OnAudioPeakEventHandler m_OnAudioPeakDelegate;
+        public IVideoGrabberNETEvents_OnAudioPeakEventHandler m_OnAudioPeakDelegate;
 
-        public OnBacktimedFramesCountReachedEventHandler m_OnBacktimedFramesCountReachedDelegate;
+        public IVideoGrabberNETEvents_OnBacktimedFramesCountReachedEventHandler m_OnBacktimedFramesCountReachedDelegate;
 
-        public OnBitmapsLoadingProgressEventHandler m_OnBitmapsLoadingProgressDelegate;
+        public IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler m_OnBitmapsLoadingProgressDelegate;
 
-        public OnClickEventHandler m_OnClickDelegate;
+        public IVideoGrabberNETEvents_OnClickEventHandler m_OnClickDelegate;
 
-        public OnDblClickEventHandler m_OnDblClickDelegate;
+        public IVideoGrabberNETEvents_OnDblClickEventHandler m_OnDblClickDelegate;
 
-        public OnClientConnectionEventHandler m_OnClientConnectionDelegate;
+        public IVideoGrabberNETEvents_OnClientConnectionEventHandler m_OnClientConnectionDelegate;
 
-        public OnColorKeyChangeEventHandler m_OnColorKeyChangeDelegate;
+        public IVideoGrabberNETEvents_OnColorKeyChangeEventHandler m_OnColorKeyChangeDelegate;
 
-        public OnCopyPreallocDataCompletedEventHandler m_OnCopyPreallocDataCompletedDelegate;
+        public IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler m_OnCopyPreallocDataCompletedDelegate;
 
-        public OnCopyPreallocDataProgressEventHandler m_OnCopyPreallocDataProgressDelegate;
+        public IVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler m_OnCopyPreallocDataProgressDelegate;
 
-        public OnCopyPreallocDataStartedEventHandler m_OnCopyPreallocDataStartedDelegate;
+        public IVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler m_OnCopyPreallocDataStartedDelegate;
 
-        public OnCreatePreallocFileCompletedEventHandler m_OnCreatePreallocFileCompletedDelegate;
+        public IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler m_OnCreatePreallocFileCompletedDelegate;
 
-        public OnCreatePreallocFileProgressEventHandler m_OnCreatePreallocFileProgressDelegate;
+        public IVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler m_OnCreatePreallocFileProgressDelegate;
 
-        public OnCreatePreallocFileStartedEventHandler m_OnCreatePreallocFileStartedDelegate;
+        public IVideoGrabberNETEvents_OnCreatePreallocFileStartedEventHandler m_OnCreatePreallocFileStartedDelegate;
 
-        public OnDeviceArrivalOrRemovalEventHandler m_OnDeviceArrivalOrRemovalDelegate;
+        public IVideoGrabberNETEvents_OnDeviceArrivalOrRemovalEventHandler m_OnDeviceArrivalOrRemovalDelegate;
 
-        public OnDeviceLostEventHandler m_OnDeviceLostDelegate;
+        public IVideoGrabberNETEvents_OnDeviceLostEventHandler m_OnDeviceLostDelegate;
 
-        public OnDeviceReconnectingEventHandler m_OnDeviceReconnectingDelegate;
+        public IVideoGrabberNETEvents_OnDeviceReconnectingEventHandler m_OnDeviceReconnectingDelegate;
 
-        public OnDeviceReconnectedEventHandler m_OnDeviceReconnectedDelegate;
+        public IVideoGrabberNETEvents_OnDeviceReconnectedEventHandler m_OnDeviceReconnectedDelegate;
 
-        public OnDirectNetworkStreamingHostUrlEventHandler m_OnDirectNetworkStreamingHostUrlDelegate;
+        public IVideoGrabberNETEvents_OnDirectNetworkStreamingHostUrlEventHandler m_OnDirectNetworkStreamingHostUrlDelegate;
 
-        public OnDiskFullEventHandler m_OnDiskFullDelegate;
+        public IVideoGrabberNETEvents_OnDiskFullEventHandler m_OnDiskFullDelegate;
 
-        public OnDVDiscontinuityEventHandler m_OnDVDiscontinuityDelegate;
+        public IVideoGrabberNETEvents_OnDVDiscontinuityEventHandler m_OnDVDiscontinuityDelegate;
 
-        public OnDVCommandCompletedEventHandler m_OnDVCommandCompletedDelegate;
+        public IVideoGrabberNETEvents_OnDVCommandCompletedEventHandler m_OnDVCommandCompletedDelegate;
 
-        public OnEnumerateWindowsEventHandler m_OnEnumerateWindowsDelegate;
+        public IVideoGrabberNETEvents_OnEnumerateWindowsEventHandler m_OnEnumerateWindowsDelegate;
 
-        public OnFilterSelectedEventHandler m_OnFilterSelectedDelegate;
+        public IVideoGrabberNETEvents_OnFilterSelectedEventHandler m_OnFilterSelectedDelegate;
 
-        public OnFirstFrameReceivedEventHandler m_OnFirstFrameReceivedDelegate;
+        public IVideoGrabberNETEvents_OnFirstFrameReceivedEventHandler m_OnFirstFrameReceivedDelegate;
 
-        public OnFrameBitmapEventHandler m_OnFrameBitmapDelegate;
+        public IVideoGrabberNETEvents_OnFrameBitmapEventHandler m_OnFrameBitmapDelegate;
 
-        public OnFrameCaptureCompletedEventHandler m_OnFrameCaptureCompletedDelegate;
+        public IVideoGrabberNETEvents_OnFrameCaptureCompletedEventHandler m_OnFrameCaptureCompletedDelegate;
 
-        public OnFrameOverlayUsingDCEventHandler m_OnFrameOverlayUsingDCDelegate;
+        public IVideoGrabberNETEvents_OnFrameOverlayUsingDCEventHandler m_OnFrameOverlayUsingDCDelegate;
 
-        public OnFrameOverlayUsingDIBEventHandler m_OnFrameOverlayUsingDIBDelegate;
+        public IVideoGrabberNETEvents_OnFrameOverlayUsingDIBEventHandler m_OnFrameOverlayUsingDIBDelegate;
 
-        public OnFrameProgressEventHandler m_OnFrameProgressDelegate;
+        public IVideoGrabberNETEvents_OnFrameProgressEventHandler m_OnFrameProgressDelegate;
 
-        public OnFrameProgress2EventHandler m_OnFrameProgress2Delegate;
+        public IVideoGrabberNETEvents_OnFrameProgress2EventHandler m_OnFrameProgress2Delegate;
 
-        public OnGraphBuiltEventHandler m_OnGraphBuiltDelegate;
+        public IVideoGrabberNETEvents_OnGraphBuiltEventHandler m_OnGraphBuiltDelegate;
 
-        public OnInactiveEventHandler m_OnInactiveDelegate;
+        public IVideoGrabberNETEvents_OnInactiveEventHandler m_OnInactiveDelegate;
 
-        public OnLastCommandCompletedEventHandler m_OnLastCommandCompletedDelegate;
+        public IVideoGrabberNETEvents_OnLastCommandCompletedEventHandler m_OnLastCommandCompletedDelegate;
 
-        public OnKeyPressEventHandler m_OnKeyPressDelegate;
+        public IVideoGrabberNETEvents_OnKeyPressEventHandler m_OnKeyPressDelegate;
 
-        public OnLogEventHandler m_OnLogDelegate;
+        public IVideoGrabberNETEvents_OnLogEventHandler m_OnLogDelegate;
 
-        public OnMotionDetectedEventHandler m_OnMotionDetectedDelegate;
+        public IVideoGrabberNETEvents_OnMotionDetectedEventHandler m_OnMotionDetectedDelegate;
 
-        public OnMotionNotDetectedEventHandler m_OnMotionNotDetectedDelegate;
+        public IVideoGrabberNETEvents_OnMotionNotDetectedEventHandler m_OnMotionNotDetectedDelegate;
 
-        public OnMouseDownEventHandler m_OnMouseDownDelegate;
+        public IVideoGrabberNETEvents_OnMouseDownEventHandler m_OnMouseDownDelegate;
 
-        public OnMouseMoveEventHandler m_OnMouseMoveDelegate;
+        public IVideoGrabberNETEvents_OnMouseMoveEventHandler m_OnMouseMoveDelegate;
 
-        public OnMouseUpEventHandler m_OnMouseUpDelegate;
+        public IVideoGrabberNETEvents_OnMouseUpEventHandler m_OnMouseUpDelegate;
 
-        public OnMouseWheelEventHandler m_OnMouseWheelDelegate;
+        public IVideoGrabberNETEvents_OnMouseWheelEventHandler m_OnMouseWheelDelegate;
 
-        public OnNoVideoDevicesEventHandler m_OnNoVideoDevicesDelegate;
+        public IVideoGrabberNETEvents_OnNoVideoDevicesEventHandler m_OnNoVideoDevicesDelegate;
 
-        public OnPlayerBufferingDataEventHandler m_OnPlayerBufferingDataDelegate;
+        public IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler m_OnPlayerBufferingDataDelegate;
 
-        public OnPlayerEndOfPlaylistEventHandler m_OnPlayerEndOfPlaylistDelegate;
+        public IVideoGrabberNETEvents_OnPlayerEndOfPlaylistEventHandler m_OnPlayerEndOfPlaylistDelegate;
 
-        public OnPlayerEndOfStreamEventHandler m_OnPlayerEndOfStreamDelegate;
+        public IVideoGrabberNETEvents_OnPlayerEndOfStreamEventHandler m_OnPlayerEndOfStreamDelegate;
 
-        public OnPlayerOpenedEventHandler m_OnPlayerOpenedDelegate;
+        public IVideoGrabberNETEvents_OnPlayerOpenedEventHandler m_OnPlayerOpenedDelegate;
 
-        public OnPlayerUpdateTrackbarPositionEventHandler m_OnPlayerUpdateTrackbarPositionDelegate;
+        public IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler m_OnPlayerUpdateTrackbarPositionDelegate;
 
-        public OnPreviewStartedEventHandler m_OnPreviewStartedDelegate;
+        public IVideoGrabberNETEvents_OnPreviewStartedEventHandler m_OnPreviewStartedDelegate;
 
-        public OnPlayerStateChangedEventHandler m_OnPlayerStateChangedDelegate;
+        public IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler m_OnPlayerStateChangedDelegate;
 
-        public OnAuthenticationNeededEventHandler m_OnAuthenticationNeededDelegate;
+        public IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler m_OnAuthenticationNeededDelegate;
 
-        public OnRawAudioSampleEventHandler m_OnRawAudioSampleDelegate;
+        public IVideoGrabberNETEvents_OnRawAudioSampleEventHandler m_OnRawAudioSampleDelegate;
 
-        public OnRawVideoSampleEventHandler m_OnRawVideoSampleDelegate;
+        public IVideoGrabberNETEvents_OnRawVideoSampleEventHandler m_OnRawVideoSampleDelegate;
 
-        public OnRecordingCompletedEventHandler m_OnRecordingCompletedDelegate;
+        public IVideoGrabberNETEvents_OnRecordingCompletedEventHandler m_OnRecordingCompletedDelegate;
 
-        public OnRecordingPausedEventHandler m_OnRecordingPausedDelegate;
+        public IVideoGrabberNETEvents_OnRecordingPausedEventHandler m_OnRecordingPausedDelegate;
 
-        public OnRecordingReadyToStartEventHandler m_OnRecordingReadyToStartDelegate;
+        public IVideoGrabberNETEvents_OnRecordingReadyToStartEventHandler m_OnRecordingReadyToStartDelegate;
 
-        public OnRecordingStartedEventHandler m_OnRecordingStartedDelegate;
+        public IVideoGrabberNETEvents_OnRecordingStartedEventHandler m_OnRecordingStartedDelegate;
 
-        public OnReencodingCompletedEventHandler m_OnReencodingCompletedDelegate;
+        public IVideoGrabberNETEvents_OnReencodingCompletedEventHandler m_OnReencodingCompletedDelegate;
 
-        public OnReencodingProgressEventHandler m_OnReencodingProgressDelegate;
+        public IVideoGrabberNETEvents_OnReencodingProgressEventHandler m_OnReencodingProgressDelegate;
 
-        public OnReencodingStartedEventHandler m_OnReencodingStartedDelegate;
+        public IVideoGrabberNETEvents_OnReencodingStartedEventHandler m_OnReencodingStartedDelegate;
 
-        public OnReinitializingEventHandler m_OnReinitializingDelegate;
+        public IVideoGrabberNETEvents_OnReinitializingEventHandler m_OnReinitializingDelegate;
 
-        public OnResizeVideoEventHandler m_OnResizeVideoDelegate;
+        public IVideoGrabberNETEvents_OnResizeVideoEventHandler m_OnResizeVideoDelegate;
 
-        public OnTextOverlayScrollingCompletedEventHandler m_OnTextOverlayScrollingCompletedDelegate;
+        public IVideoGrabberNETEvents_OnTextOverlayScrollingCompletedEventHandler m_OnTextOverlayScrollingCompletedDelegate;
 
-        public OnThreadSyncEventHandler m_OnThreadSyncDelegate;
+        public IVideoGrabberNETEvents_OnThreadSyncEventHandler m_OnThreadSyncDelegate;
 
-        public OnTVChannelScanCompletedEventHandler m_OnTVChannelScanCompletedDelegate;
+        public IVideoGrabberNETEvents_OnTVChannelScanCompletedEventHandler m_OnTVChannelScanCompletedDelegate;
 
-        public OnTVChannelScanStartedEventHandler m_OnTVChannelScanStartedDelegate;
+        public IVideoGrabberNETEvents_OnTVChannelScanStartedEventHandler m_OnTVChannelScanStartedDelegate;
 
-        public OnTVChannelSelectedEventHandler m_OnTVChannelSelectedDelegate;
+        public IVideoGrabberNETEvents_OnTVChannelSelectedEventHandler m_OnTVChannelSelectedDelegate;
 
-        public OnVideoCompressionSettingsEventHandler m_OnVideoCompressionSettingsDelegate;
+        public IVideoGrabberNETEvents_OnVideoCompressionSettingsEventHandler m_OnVideoCompressionSettingsDelegate;
 
-        public OnVideoDeviceSelectedEventHandler m_OnVideoDeviceSelectedDelegate;
+        public IVideoGrabberNETEvents_OnVideoDeviceSelectedEventHandler m_OnVideoDeviceSelectedDelegate;
 
-        public OnVideoFromBitmapsNextFrameNeededEventHandler m_OnVideoFromBitmapsNextFrameNeededDelegate;
+        public IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEventHandler m_OnVideoFromBitmapsNextFrameNeededDelegate;
 
         /// <summary>
         /// Each method here implements a member of IVideoGrabberNETEvents, so its name, parameter

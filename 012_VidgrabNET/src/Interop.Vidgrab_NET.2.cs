@@ -4,6 +4,10 @@ namespace Vidgrab_NET
 {
     internal sealed partial class IVideoGrabberNETEvents_EventProvider : System.IDisposable
     {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+
         /// <summary>
         /// Looks up the connection point for the component's event interface and starts an empty
         /// sink list. Every add_ method calls it under the lock, and only while m_ConnectionPoint
