@@ -431,9 +431,9 @@ namespace AxVidgrab_NET
         {
             // With no subscriber the delegate is null, and invoking it would throw. This check is
             // what lets an event go unhandled.
-            if ((this.OnResize != null))
+            if ((this.OnResizeEvent != null))
             {
-                this.OnResize(sender, e);
+                this.OnResizeEvent(sender, e);
             }
         }
         
@@ -443,9 +443,9 @@ namespace AxVidgrab_NET
         /// </summary>
         internal void RaiseOnOnCanResize(object sender, IVideoGrabberNETEvents_OnCanResizeEvent e)
         {
-            if ((this.OnCanResize != null))
+            if ((this.OnCanResizeEvent != null))
             {
-                this.OnCanResize(sender, e);
+                this.OnCanResizeEvent(sender, e);
             }
         }
         
@@ -455,425 +455,425 @@ namespace AxVidgrab_NET
         /// </summary>
         internal void RaiseOnOnConstrainedResize(object sender, IVideoGrabberNETEvents_OnConstrainedResizeEvent e)
         {
-            if ((this.OnConstrainedResize != null))
+            if ((this.OnConstrainedResizeEvent != null))
             {
-                this.OnConstrainedResize(sender, e);
+                this.OnConstrainedResizeEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnAVIDurationUpdated(object sender, IVideoGrabberNETEvents_OnAVIDurationUpdatedEvent e)
         {
-            if ((this.OnAVIDurationUpdated != null))
+            if ((this.OnAVIDurationUpdatedEvent != null))
             {
-                this.OnAVIDurationUpdated(sender, e);
+                this.OnAVIDurationUpdatedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnAudioDeviceSelected(object sender, System.EventArgs e)
         {
-            if ((this.OnAudioDeviceSelected != null))
+            if ((this.OnAudioDeviceSelectedEvent != null))
             {
-                this.OnAudioDeviceSelected(sender, e);
+                this.OnAudioDeviceSelectedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnAudioPeak(object sender, IVideoGrabberNETEvents_OnAudioPeakEvent e)
         {
-            if ((this.OnAudioPeak != null))
+            if ((this.OnAudioPeakEvent != null))
             {
-                this.OnAudioPeak(sender, e);
+                this.OnAudioPeakEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnBacktimedFramesCountReached(object sender, System.EventArgs e)
         {
-            if ((this.OnBacktimedFramesCountReached != null))
+            if ((this.OnBacktimedFramesCountReachedEvent != null))
             {
-                this.OnBacktimedFramesCountReached(sender, e);
+                this.OnBacktimedFramesCountReachedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnBitmapsLoadingProgress(object sender, IVideoGrabberNETEvents_OnBitmapsLoadingProgressEvent e)
         {
-            if ((this.OnBitmapsLoadingProgress != null))
+            if ((this.OnBitmapsLoadingProgressEvent != null))
             {
-                this.OnBitmapsLoadingProgress(sender, e);
+                this.OnBitmapsLoadingProgressEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnClick(object sender, System.EventArgs e)
         {
-            if ((this.OnClick != null))
+            if ((this.OnClickEvent != null))
             {
-                this.OnClick(sender, e);
+                this.OnClickEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnDblClick(object sender, System.EventArgs e)
         {
-            if ((this.OnDblClick != null))
+            if ((this.OnDblClickEvent != null))
             {
-                this.OnDblClick(sender, e);
+                this.OnDblClickEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnClientConnection(object sender, IVideoGrabberNETEvents_OnClientConnectionEvent e)
         {
-            if ((this.OnClientConnection != null))
+            if ((this.OnClientConnectionEvent != null))
             {
-                this.OnClientConnection(sender, e);
+                this.OnClientConnectionEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnColorKeyChange(object sender, IVideoGrabberNETEvents_OnColorKeyChangeEvent e)
         {
-            if ((this.OnColorKeyChange != null))
+            if ((this.OnColorKeyChangeEvent != null))
             {
-                this.OnColorKeyChange(sender, e);
+                this.OnColorKeyChangeEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnCopyPreallocDataCompleted(object sender, IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEvent e)
         {
-            if ((this.OnCopyPreallocDataCompleted != null))
+            if ((this.OnCopyPreallocDataCompletedEvent != null))
             {
-                this.OnCopyPreallocDataCompleted(sender, e);
+                this.OnCopyPreallocDataCompletedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnCopyPreallocDataProgress(object sender, IVideoGrabberNETEvents_OnCopyPreallocDataProgressEvent e)
         {
-            if ((this.OnCopyPreallocDataProgress != null))
+            if ((this.OnCopyPreallocDataProgressEvent != null))
             {
-                this.OnCopyPreallocDataProgress(sender, e);
+                this.OnCopyPreallocDataProgressEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnCopyPreallocDataStarted(object sender, IVideoGrabberNETEvents_OnCopyPreallocDataStartedEvent e)
         {
-            if ((this.OnCopyPreallocDataStarted != null))
+            if ((this.OnCopyPreallocDataStartedEvent != null))
             {
-                this.OnCopyPreallocDataStarted(sender, e);
+                this.OnCopyPreallocDataStartedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnCreatePreallocFileCompleted(object sender, IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEvent e)
         {
-            if ((this.OnCreatePreallocFileCompleted != null))
+            if ((this.OnCreatePreallocFileCompletedEvent != null))
             {
-                this.OnCreatePreallocFileCompleted(sender, e);
+                this.OnCreatePreallocFileCompletedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnCreatePreallocFileProgress(object sender, IVideoGrabberNETEvents_OnCreatePreallocFileProgressEvent e)
         {
-            if ((this.OnCreatePreallocFileProgress != null))
+            if ((this.OnCreatePreallocFileProgressEvent != null))
             {
-                this.OnCreatePreallocFileProgress(sender, e);
+                this.OnCreatePreallocFileProgressEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnCreatePreallocFileStarted(object sender, IVideoGrabberNETEvents_OnCreatePreallocFileStartedEvent e)
         {
-            if ((this.OnCreatePreallocFileStarted != null))
+            if ((this.OnCreatePreallocFileStartedEvent != null))
             {
-                this.OnCreatePreallocFileStarted(sender, e);
+                this.OnCreatePreallocFileStartedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnDeviceArrivalOrRemoval(object sender, IVideoGrabberNETEvents_OnDeviceArrivalOrRemovalEvent e)
         {
-            if ((this.OnDeviceArrivalOrRemoval != null))
+            if ((this.OnDeviceArrivalOrRemovalEvent != null))
             {
-                this.OnDeviceArrivalOrRemoval(sender, e);
+                this.OnDeviceArrivalOrRemovalEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnDeviceLost(object sender, System.EventArgs e)
         {
-            if ((this.OnDeviceLost != null))
+            if ((this.OnDeviceLostEvent != null))
             {
-                this.OnDeviceLost(sender, e);
+                this.OnDeviceLostEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnDeviceReconnecting(object sender, System.EventArgs e)
         {
-            if ((this.OnDeviceReconnecting != null))
+            if ((this.OnDeviceReconnectingEvent != null))
             {
-                this.OnDeviceReconnecting(sender, e);
+                this.OnDeviceReconnectingEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnDeviceReconnected(object sender, System.EventArgs e)
         {
-            if ((this.OnDeviceReconnected != null))
+            if ((this.OnDeviceReconnectedEvent != null))
             {
-                this.OnDeviceReconnected(sender, e);
+                this.OnDeviceReconnectedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnDirectNetworkStreamingHostUrl(object sender, IVideoGrabberNETEvents_OnDirectNetworkStreamingHostUrlEvent e)
         {
-            if ((this.OnDirectNetworkStreamingHostUrl != null))
+            if ((this.OnDirectNetworkStreamingHostUrlEvent != null))
             {
-                this.OnDirectNetworkStreamingHostUrl(sender, e);
+                this.OnDirectNetworkStreamingHostUrlEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnDiskFull(object sender, System.EventArgs e)
         {
-            if ((this.OnDiskFull != null))
+            if ((this.OnDiskFullEvent != null))
             {
-                this.OnDiskFull(sender, e);
+                this.OnDiskFullEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnDVDiscontinuity(object sender, IVideoGrabberNETEvents_OnDVDiscontinuityEvent e)
         {
-            if ((this.OnDVDiscontinuity != null))
+            if ((this.OnDVDiscontinuityEvent != null))
             {
-                this.OnDVDiscontinuity(sender, e);
+                this.OnDVDiscontinuityEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnDVCommandCompleted(object sender, IVideoGrabberNETEvents_OnDVCommandCompletedEvent e)
         {
-            if ((this.OnDVCommandCompleted != null))
+            if ((this.OnDVCommandCompletedEvent != null))
             {
-                this.OnDVCommandCompleted(sender, e);
+                this.OnDVCommandCompletedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnEnumerateWindows(object sender, IVideoGrabberNETEvents_OnEnumerateWindowsEvent e)
         {
-            if ((this.OnEnumerateWindows != null))
+            if ((this.OnEnumerateWindowsEvent != null))
             {
-                this.OnEnumerateWindows(sender, e);
+                this.OnEnumerateWindowsEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnFilterSelected(object sender, IVideoGrabberNETEvents_OnFilterSelectedEvent e)
         {
-            if ((this.OnFilterSelected != null))
+            if ((this.OnFilterSelectedEvent != null))
             {
-                this.OnFilterSelected(sender, e);
+                this.OnFilterSelectedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnFirstFrameReceived(object sender, System.EventArgs e)
         {
-            if ((this.OnFirstFrameReceived != null))
+            if ((this.OnFirstFrameReceivedEvent != null))
             {
-                this.OnFirstFrameReceived(sender, e);
+                this.OnFirstFrameReceivedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnFrameBitmap(object sender, IVideoGrabberNETEvents_OnFrameBitmapEvent e)
         {
-            if ((this.OnFrameBitmap != null))
+            if ((this.OnFrameBitmapEvent != null))
             {
-                this.OnFrameBitmap(sender, e);
+                this.OnFrameBitmapEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnFrameCaptureCompleted(object sender, IVideoGrabberNETEvents_OnFrameCaptureCompletedEvent e)
         {
-            if ((this.OnFrameCaptureCompleted != null))
+            if ((this.OnFrameCaptureCompletedEvent != null))
             {
-                this.OnFrameCaptureCompleted(sender, e);
+                this.OnFrameCaptureCompletedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnFrameOverlayUsingDC(object sender, IVideoGrabberNETEvents_OnFrameOverlayUsingDCEvent e)
         {
-            if ((this.OnFrameOverlayUsingDC != null))
+            if ((this.OnFrameOverlayUsingDCEvent != null))
             {
-                this.OnFrameOverlayUsingDC(sender, e);
+                this.OnFrameOverlayUsingDCEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnFrameOverlayUsingDIB(object sender, IVideoGrabberNETEvents_OnFrameOverlayUsingDIBEvent e)
         {
-            if ((this.OnFrameOverlayUsingDIB != null))
+            if ((this.OnFrameOverlayUsingDIBEvent != null))
             {
-                this.OnFrameOverlayUsingDIB(sender, e);
+                this.OnFrameOverlayUsingDIBEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnFrameProgress(object sender, IVideoGrabberNETEvents_OnFrameProgressEvent e)
         {
-            if ((this.OnFrameProgress != null))
+            if ((this.OnFrameProgressEvent != null))
             {
-                this.OnFrameProgress(sender, e);
+                this.OnFrameProgressEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnFrameProgress2(object sender, IVideoGrabberNETEvents_OnFrameProgress2Event e)
         {
-            if ((this.OnFrameProgress2 != null))
+            if ((this.OnFrameProgress2Event != null))
             {
-                this.OnFrameProgress2(sender, e);
+                this.OnFrameProgress2Event(sender, e);
             }
         }
         
         internal void RaiseOnOnGraphBuilt(object sender, System.EventArgs e)
         {
-            if ((this.OnGraphBuilt != null))
+            if ((this.OnGraphBuiltEvent != null))
             {
-                this.OnGraphBuilt(sender, e);
+                this.OnGraphBuiltEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnInactive(object sender, System.EventArgs e)
         {
-            if ((this.OnInactive != null))
+            if ((this.OnInactiveEvent != null))
             {
-                this.OnInactive(sender, e);
+                this.OnInactiveEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnLastCommandCompleted(object sender, System.EventArgs e)
         {
-            if ((this.OnLastCommandCompleted != null))
+            if ((this.OnLastCommandCompletedEvent != null))
             {
-                this.OnLastCommandCompleted(sender, e);
+                this.OnLastCommandCompletedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnKeyPress(object sender, IVideoGrabberNETEvents_OnKeyPressEvent e)
         {
-            if ((this.OnKeyPress != null))
+            if ((this.OnKeyPressEvent != null))
             {
-                this.OnKeyPress(sender, e);
+                this.OnKeyPressEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnLog(object sender, IVideoGrabberNETEvents_OnLogEvent e)
         {
-            if ((this.OnLog != null))
+            if ((this.OnLogEvent != null))
             {
-                this.OnLog(sender, e);
+                this.OnLogEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnMotionDetected(object sender, IVideoGrabberNETEvents_OnMotionDetectedEvent e)
         {
-            if ((this.OnMotionDetected != null))
+            if ((this.OnMotionDetectedEvent != null))
             {
-                this.OnMotionDetected(sender, e);
+                this.OnMotionDetectedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnMotionNotDetected(object sender, IVideoGrabberNETEvents_OnMotionNotDetectedEvent e)
         {
-            if ((this.OnMotionNotDetected != null))
+            if ((this.OnMotionNotDetectedEvent != null))
             {
-                this.OnMotionNotDetected(sender, e);
+                this.OnMotionNotDetectedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseDown(object sender, IVideoGrabberNETEvents_OnMouseDownEvent e)
         {
-            if ((this.OnMouseDown != null))
+            if ((this.OnMouseDownEvent != null))
             {
-                this.OnMouseDown(sender, e);
+                this.OnMouseDownEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseMove(object sender, IVideoGrabberNETEvents_OnMouseMoveEvent e)
         {
-            if ((this.OnMouseMove != null))
+            if ((this.OnMouseMoveEvent != null))
             {
-                this.OnMouseMove(sender, e);
+                this.OnMouseMoveEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseUp(object sender, IVideoGrabberNETEvents_OnMouseUpEvent e)
         {
-            if ((this.OnMouseUp != null))
+            if ((this.OnMouseUpEvent != null))
             {
-                this.OnMouseUp(sender, e);
+                this.OnMouseUpEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseWheel(object sender, IVideoGrabberNETEvents_OnMouseWheelEvent e)
         {
-            if ((this.OnMouseWheel != null))
+            if ((this.OnMouseWheelEvent != null))
             {
-                this.OnMouseWheel(sender, e);
+                this.OnMouseWheelEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnNoVideoDevices(object sender, System.EventArgs e)
         {
-            if ((this.OnNoVideoDevices != null))
+            if ((this.OnNoVideoDevicesEvent != null))
             {
-                this.OnNoVideoDevices(sender, e);
+                this.OnNoVideoDevicesEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnPlayerBufferingData(object sender, IVideoGrabberNETEvents_OnPlayerBufferingDataEvent e)
         {
-            if ((this.OnPlayerBufferingData != null))
+            if ((this.OnPlayerBufferingDataEvent != null))
             {
-                this.OnPlayerBufferingData(sender, e);
+                this.OnPlayerBufferingDataEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnPlayerEndOfPlaylist(object sender, System.EventArgs e)
         {
-            if ((this.OnPlayerEndOfPlaylist != null))
+            if ((this.OnPlayerEndOfPlaylistEvent != null))
             {
-                this.OnPlayerEndOfPlaylist(sender, e);
+                this.OnPlayerEndOfPlaylistEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnPlayerEndOfStream(object sender, System.EventArgs e)
         {
-            if ((this.OnPlayerEndOfStream != null))
+            if ((this.OnPlayerEndOfStreamEvent != null))
             {
-                this.OnPlayerEndOfStream(sender, e);
+                this.OnPlayerEndOfStreamEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnPlayerOpened(object sender, System.EventArgs e)
         {
-            if ((this.OnPlayerOpened != null))
+            if ((this.OnPlayerOpenedEvent != null))
             {
-                this.OnPlayerOpened(sender, e);
+                this.OnPlayerOpenedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnPlayerUpdateTrackbarPosition(object sender, IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEvent e)
         {
-            if ((this.OnPlayerUpdateTrackbarPosition != null))
+            if ((this.OnPlayerUpdateTrackbarPositionEvent != null))
             {
-                this.OnPlayerUpdateTrackbarPosition(sender, e);
+                this.OnPlayerUpdateTrackbarPositionEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnPreviewStarted(object sender, System.EventArgs e)
         {
-            if ((this.OnPreviewStarted != null))
+            if ((this.OnPreviewStartedEvent != null))
             {
-                this.OnPreviewStarted(sender, e);
+                this.OnPreviewStartedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnPlayerStateChanged(object sender, IVideoGrabberNETEvents_OnPlayerStateChangedEvent e)
         {
-            if ((this.OnPlayerStateChanged != null))
+            if ((this.OnPlayerStateChangedEvent != null))
             {
-                this.OnPlayerStateChanged(sender, e);
+                this.OnPlayerStateChangedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnAuthenticationNeeded(object sender, IVideoGrabberNETEvents_OnAuthenticationNeededEvent e)
         {
-            if ((this.OnAuthenticationNeeded != null))
+            if ((this.OnAuthenticationNeededEvent != null))
             {
-                this.OnAuthenticationNeeded(sender, e);
+                this.OnAuthenticationNeededEvent(sender, e);
             }
         }
         
@@ -883,9 +883,9 @@ namespace AxVidgrab_NET
         /// </summary>
         internal void RaiseOnOnRawAudioSample(object sender, IVideoGrabberNETEvents_OnRawAudioSampleEvent e)
         {
-            if ((this.OnRawAudioSample != null))
+            if ((this.OnRawAudioSampleEvent != null))
             {
-                this.OnRawAudioSample(sender, e);
+                this.OnRawAudioSampleEvent(sender, e);
             }
         }
         
@@ -894,89 +894,89 @@ namespace AxVidgrab_NET
         /// </summary>
         internal void RaiseOnOnRawVideoSample(object sender, IVideoGrabberNETEvents_OnRawVideoSampleEvent e)
         {
-            if ((this.OnRawVideoSample != null))
+            if ((this.OnRawVideoSampleEvent != null))
             {
-                this.OnRawVideoSample(sender, e);
+                this.OnRawVideoSampleEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnRecordingCompleted(object sender, IVideoGrabberNETEvents_OnRecordingCompletedEvent e)
         {
-            if ((this.OnRecordingCompleted != null))
+            if ((this.OnRecordingCompletedEvent != null))
             {
-                this.OnRecordingCompleted(sender, e);
+                this.OnRecordingCompletedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnRecordingPaused(object sender, System.EventArgs e)
         {
-            if ((this.OnRecordingPaused != null))
+            if ((this.OnRecordingPausedEvent != null))
             {
-                this.OnRecordingPaused(sender, e);
+                this.OnRecordingPausedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnRecordingReadyToStart(object sender, System.EventArgs e)
         {
-            if ((this.OnRecordingReadyToStart != null))
+            if ((this.OnRecordingReadyToStartEvent != null))
             {
-                this.OnRecordingReadyToStart(sender, e);
+                this.OnRecordingReadyToStartEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnRecordingStarted(object sender, IVideoGrabberNETEvents_OnRecordingStartedEvent e)
         {
-            if ((this.OnRecordingStarted != null))
+            if ((this.OnRecordingStartedEvent != null))
             {
-                this.OnRecordingStarted(sender, e);
+                this.OnRecordingStartedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnReencodingCompleted(object sender, IVideoGrabberNETEvents_OnReencodingCompletedEvent e)
         {
-            if ((this.OnReencodingCompleted != null))
+            if ((this.OnReencodingCompletedEvent != null))
             {
-                this.OnReencodingCompleted(sender, e);
+                this.OnReencodingCompletedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnReencodingProgress(object sender, IVideoGrabberNETEvents_OnReencodingProgressEvent e)
         {
-            if ((this.OnReencodingProgress != null))
+            if ((this.OnReencodingProgressEvent != null))
             {
-                this.OnReencodingProgress(sender, e);
+                this.OnReencodingProgressEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnReencodingStarted(object sender, IVideoGrabberNETEvents_OnReencodingStartedEvent e)
         {
-            if ((this.OnReencodingStarted != null))
+            if ((this.OnReencodingStartedEvent != null))
             {
-                this.OnReencodingStarted(sender, e);
+                this.OnReencodingStartedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnReinitializing(object sender, System.EventArgs e)
         {
-            if ((this.OnReinitializing != null))
+            if ((this.OnReinitializingEvent != null))
             {
-                this.OnReinitializing(sender, e);
+                this.OnReinitializingEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnResizeVideo(object sender, IVideoGrabberNETEvents_OnResizeVideoEvent e)
         {
-            if ((this.OnResizeVideo != null))
+            if ((this.OnResizeVideoEvent != null))
             {
-                this.OnResizeVideo(sender, e);
+                this.OnResizeVideoEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnTextOverlayScrollingCompleted(object sender, IVideoGrabberNETEvents_OnTextOverlayScrollingCompletedEvent e)
         {
-            if ((this.OnTextOverlayScrollingCompleted != null))
+            if ((this.OnTextOverlayScrollingCompletedEvent != null))
             {
-                this.OnTextOverlayScrollingCompleted(sender, e);
+                this.OnTextOverlayScrollingCompletedEvent(sender, e);
             }
         }
         
@@ -986,57 +986,57 @@ namespace AxVidgrab_NET
         /// </summary>
         internal void RaiseOnOnThreadSync(object sender, IVideoGrabberNETEvents_OnThreadSyncEvent e)
         {
-            if ((this.OnThreadSync != null))
+            if ((this.OnThreadSyncEvent != null))
             {
-                this.OnThreadSync(sender, e);
+                this.OnThreadSyncEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnTVChannelScanCompleted(object sender, System.EventArgs e)
         {
-            if ((this.OnTVChannelScanCompleted != null))
+            if ((this.OnTVChannelScanCompletedEvent != null))
             {
-                this.OnTVChannelScanCompleted(sender, e);
+                this.OnTVChannelScanCompletedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnTVChannelScanStarted(object sender, IVideoGrabberNETEvents_OnTVChannelScanStartedEvent e)
         {
-            if ((this.OnTVChannelScanStarted != null))
+            if ((this.OnTVChannelScanStartedEvent != null))
             {
-                this.OnTVChannelScanStarted(sender, e);
+                this.OnTVChannelScanStartedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnTVChannelSelected(object sender, IVideoGrabberNETEvents_OnTVChannelSelectedEvent e)
         {
-            if ((this.OnTVChannelSelected != null))
+            if ((this.OnTVChannelSelectedEvent != null))
             {
-                this.OnTVChannelSelected(sender, e);
+                this.OnTVChannelSelectedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnVideoCompressionSettings(object sender, IVideoGrabberNETEvents_OnVideoCompressionSettingsEvent e)
         {
-            if ((this.OnVideoCompressionSettings != null))
+            if ((this.OnVideoCompressionSettingsEvent != null))
             {
-                this.OnVideoCompressionSettings(sender, e);
+                this.OnVideoCompressionSettingsEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnVideoDeviceSelected(object sender, System.EventArgs e)
         {
-            if ((this.OnVideoDeviceSelected != null))
+            if ((this.OnVideoDeviceSelectedEvent != null))
             {
-                this.OnVideoDeviceSelected(sender, e);
+                this.OnVideoDeviceSelectedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnVideoFromBitmapsNextFrameNeeded(object sender, IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEvent e)
         {
-            if ((this.OnVideoFromBitmapsNextFrameNeeded != null))
+            if ((this.OnVideoFromBitmapsNextFrameNeededEvent != null))
             {
-                this.OnVideoFromBitmapsNextFrameNeeded(sender, e);
+                this.OnVideoFromBitmapsNextFrameNeededEvent(sender, e);
             }
         }
     }

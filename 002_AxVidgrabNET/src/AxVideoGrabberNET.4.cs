@@ -968,5 +968,26 @@ namespace AxVidgrab_NET
             }
         } 
 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool OpenURLAsync
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("OpenURLAsync", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.OpenURLAsync;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("OpenURLAsync", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.OpenURLAsync = value;
+            }
+        }
+
     }
 }

@@ -909,5 +909,47 @@ namespace AxVidgrab_NET
                 this.ocx.TVUseFrequencyOverrides = value;
             }
         }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int VideoCompressor
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("VideoCompressor", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.VideoCompressor;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("VideoCompressor", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.VideoCompressor = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual Vidgrab_NET.TxVideoSource VideoSource
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("VideoSource", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.VideoSource;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("VideoSource", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.VideoSource = value;
+            }
+        }
     }
 }

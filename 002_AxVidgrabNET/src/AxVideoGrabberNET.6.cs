@@ -7,40 +7,38 @@ using System.Security.Permissions;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
 
-[AxHost.ClsidAttribute("{0638bb77-ea31-4a6e-bf4a-6172c8617182}")]
-[DesignTimeVisible(true)]
 public partial class AxVideoGrabberNET : AxHost {
     /// <summary>
     /// Adding a handler combines it into the delegate, so adding the same handler twice makes it
     /// run twice and needs two removes. Removing a handler that was never added changes nothing.
     /// </summary>
     public event EventHandler OnTVChannelScanCompleted {
-        add { this.bu += value; }
-        remove { this.bu -= value; }
+        add { this.OnTVChannelScanCompletedEvent += value; }
+        remove { this.OnTVChannelScanCompletedEvent -= value; }
     }
     /// <summary>
     /// Add and remove go through the same field, so a handler is only detached if the same delegate
     /// instance, or an equal one, is passed to remove.
     /// </summary>
     public event IVideoGrabberNETEvents_OnTVChannelScanStartedEventHandler OnTVChannelScanStarted {
-        add { this.bv += value; }
-        remove { this.bv -= value; }
+        add { this.OnTVChannelScanStartedEvent += value; }
+        remove { this.OnTVChannelScanStartedEvent -= value; }
     }
     public event IVideoGrabberNETEvents_OnTVChannelSelectedEventHandler OnTVChannelSelected {
-        add { this.bw += value; }
-        remove { this.bw -= value; }
+        add { this.OnTVChannelSelectedEvent += value; }
+        remove { this.OnTVChannelSelectedEvent -= value; }
     }
     public event IVideoGrabberNETEvents_OnVideoCompressionSettingsEventHandler OnVideoCompressionSettings {
-        add { this.bx += value; }
-        remove { this.bx -= value; }
+        add { this.OnVideoCompressionSettingsEvent += value; }
+        remove { this.OnVideoCompressionSettingsEvent -= value; }
     }
     public event EventHandler OnVideoDeviceSelected {
-        add { this.bz += value; }
-        remove { this.bz -= value; }
+        add { this.OnVideoDeviceSelectedEvent += value; }
+        remove { this.OnVideoDeviceSelectedEvent -= value; }
     }
     public event IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEventHandler OnVideoFromBitmapsNextFrameNeeded {
-        add { this.ca += value; }
-        remove { this.ca -= value; }
+        add { this.OnVideoFromBitmapsNextFrameNeededEvent += value; }
+        remove { this.OnVideoFromBitmapsNextFrameNeededEvent -= value; }
     }
     /// <summary>
     /// Every wrapper below follows one rule: if ocx is null the call throws

@@ -101,6 +101,29 @@ namespace AxVidgrab_NET
         private IVideoGrabberNETEvents_OnVideoCompressionSettingsEventHandler OnVideoCompressionSettingsEvent;
         private EventHandler OnVideoFromBitmapsEndOfFramesReachedEvent;
         private IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEventHandler OnVideoFromBitmapsNextFrameNeededEvent;
+        private EventHandler OnResizeEvent;
+        private EventHandler OnAudioDeviceSelectedEvent;
+        private EventHandler OnBacktimedFramesCountReachedEvent;
+        private EventHandler OnClickEvent;
+        private EventHandler OnDblClickEvent;
+        private EventHandler OnDeviceLostEvent;
+        private EventHandler OnDeviceReconnectingEvent;
+        private EventHandler OnDeviceReconnectedEvent;
+        private EventHandler OnDiskFullEvent;
+        private EventHandler OnFirstFrameReceivedEvent;
+        private EventHandler OnGraphBuiltEvent;
+        private EventHandler OnInactiveEvent;
+        private EventHandler OnLastCommandCompletedEvent;
+        private EventHandler OnNoVideoDevicesEvent;
+        private EventHandler OnPlayerEndOfPlaylistEvent;
+        private EventHandler OnPlayerEndOfStreamEvent;
+        private EventHandler OnPlayerOpenedEvent;
+        private EventHandler OnPreviewStartedEvent;
+        private EventHandler OnRecordingPausedEvent;
+        private EventHandler OnRecordingReadyToStartEvent;
+        private EventHandler OnReinitializingEvent;
+        private EventHandler OnTVChannelScanCompletedEvent;
+        private EventHandler OnVideoDeviceSelectedEvent;
 
         /// <summary>
         /// The string passed to AxHost must name the same CLSID as the ClsidAttribute on the class.

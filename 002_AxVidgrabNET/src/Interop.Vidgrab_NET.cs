@@ -18,7 +18,7 @@ namespace AxVidgrab_NET
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseDownEventHandler predecessor;
                 // Delegates are immutable, so this snapshot cannot change under us. Only the field
                 // can move on, and the compare-exchange below detects that.
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseDownEventHandler systemDelegate = au;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseDownEventHandler systemDelegate = OnMouseDownEvent;
                 // Retries until one compare-exchange sees an unchanged field. With no other
                 // writer, this runs exactly once.
                 do
@@ -29,7 +29,7 @@ namespace AxVidgrab_NET
                     // Combine with a null snapshot returns the new handler alone. Combine with a
                     // null handler returns the snapshot itself, so adding null leaves the list as
                     // it is. The same handler added twice is kept twice and runs twice per raise.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseDownEventHandler>(ref au, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseDownEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseDownEventHandler>(ref OnMouseDownEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseDownEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -40,14 +40,14 @@ namespace AxVidgrab_NET
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseDownEventHandler predecessor;
                 // The read is a plain field read. If it is stale, the worst outcome is one extra
                 // pass of the loop, because the exchange compares against the live field.
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseDownEventHandler systemDelegate = au;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseDownEventHandler systemDelegate = OnMouseDownEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Remove takes out the last occurrence of the handler only. A handler that was
                     // never added gives back the same list unchanged. Removing the only handler
                     // leaves the field null, which is the state before any subscription.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseDownEventHandler>(ref au, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseDownEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseDownEventHandler>(ref OnMouseDownEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseDownEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -66,13 +66,13 @@ namespace AxVidgrab_NET
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseMoveEventHandler predecessor;
                 // The snapshot must be read before entering the loop. The first comparison needs a
                 // value that was actually in the field, or the exchange would never succeed.
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseMoveEventHandler systemDelegate = av;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseMoveEventHandler systemDelegate = OnMouseMoveEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // The cast is required because Combine returns the base delegate type. Both
                     // operands have the same delegate type here, so the result always fits.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseMoveEventHandler>(ref av, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseMoveEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseMoveEventHandler>(ref OnMouseMoveEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseMoveEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -81,14 +81,14 @@ namespace AxVidgrab_NET
             remove
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseMoveEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseMoveEventHandler systemDelegate = av;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseMoveEventHandler systemDelegate = OnMouseMoveEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // When the field changed since the snapshot, the exchange returns the newer
                     // value. The loop condition then fails and the removal is recomputed from that
                     // value.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseMoveEventHandler>(ref av, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseMoveEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseMoveEventHandler>(ref OnMouseMoveEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseMoveEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -104,12 +104,12 @@ namespace AxVidgrab_NET
             add
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseUpEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseUpEventHandler systemDelegate = aw;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseUpEventHandler systemDelegate = OnMouseUpEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Combine appends, so handlers run in the order they were added.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseUpEventHandler>(ref aw, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseUpEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseUpEventHandler>(ref OnMouseUpEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseUpEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -118,12 +118,12 @@ namespace AxVidgrab_NET
             remove
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseUpEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseUpEventHandler systemDelegate = aw;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseUpEventHandler systemDelegate = OnMouseUpEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // If the handler was added twice, one removal leaves one copy in place.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseUpEventHandler>(ref aw, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseUpEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseUpEventHandler>(ref OnMouseUpEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseUpEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -140,13 +140,13 @@ namespace AxVidgrab_NET
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseWheelEventHandler predecessor;
                 // Starts from whatever is published now. Null means no subscribers yet.
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseWheelEventHandler systemDelegate = ax;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseWheelEventHandler systemDelegate = OnMouseWheelEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // A fresh combined list is built on every attempt. A failed attempt leaves no
                     // partial state behind.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseWheelEventHandler>(ref ax, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseWheelEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseWheelEventHandler>(ref OnMouseWheelEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseWheelEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -155,14 +155,14 @@ namespace AxVidgrab_NET
             remove
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseWheelEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseWheelEventHandler systemDelegate = ax;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseWheelEventHandler systemDelegate = OnMouseWheelEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Comparing with the cast to object checks reference identity. The delegate
                     // equality operator compares invocation lists by content and could treat a
                     // changed field as unchanged.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseWheelEventHandler>(ref ax, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseWheelEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseWheelEventHandler>(ref OnMouseWheelEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnMouseWheelEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -178,13 +178,13 @@ namespace AxVidgrab_NET
             add
             {
                 global::System.EventHandler predecessor;
-                global::System.EventHandler systemDelegate = ay;
+                global::System.EventHandler systemDelegate = OnNoVideoDevicesEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Combining with a null handler returns the same reference. The exchange then
                     // writes back what was already there and the loop ends at once.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref ay, (global::System.EventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref OnNoVideoDevicesEvent, (global::System.EventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -193,13 +193,13 @@ namespace AxVidgrab_NET
             remove
             {
                 global::System.EventHandler predecessor;
-                global::System.EventHandler systemDelegate = ay;
+                global::System.EventHandler systemDelegate = OnNoVideoDevicesEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Removing the last handler publishes null. A raise that finds null must not
                     // invoke.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref ay, (global::System.EventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref OnNoVideoDevicesEvent, (global::System.EventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -215,13 +215,13 @@ namespace AxVidgrab_NET
             add
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler systemDelegate = az;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler systemDelegate = OnPlayerBufferingDataEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // The exchange writes only when the field still equals the snapshot. On a
                     // failed attempt it writes nothing and returns the current value.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler>(ref az, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler>(ref OnPlayerBufferingDataEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -229,12 +229,12 @@ namespace AxVidgrab_NET
             remove
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler systemDelegate = az;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler systemDelegate = OnPlayerBufferingDataEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Only the one delegate given is removed. Other handlers keep their order.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler>(ref az, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler>(ref OnPlayerBufferingDataEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -249,13 +249,13 @@ namespace AxVidgrab_NET
             add
             {
                 global::System.EventHandler predecessor;
-                global::System.EventHandler systemDelegate = ba;
+                global::System.EventHandler systemDelegate = OnPlayerEndOfPlaylistEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // The swap is a single reference write, so no reader can observe a half-built
                     // list.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref ba, (global::System.EventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref OnPlayerEndOfPlaylistEvent, (global::System.EventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -263,12 +263,12 @@ namespace AxVidgrab_NET
             remove
             {
                 global::System.EventHandler predecessor;
-                global::System.EventHandler systemDelegate = ba;
+                global::System.EventHandler systemDelegate = OnPlayerEndOfPlaylistEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // The loop exits once the exchange returns the snapshot it was given.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref ba, (global::System.EventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref OnPlayerEndOfPlaylistEvent, (global::System.EventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -283,13 +283,13 @@ namespace AxVidgrab_NET
             add
             {
                 global::System.EventHandler predecessor;
-                global::System.EventHandler systemDelegate = bb;
+                global::System.EventHandler systemDelegate = OnPlayerEndOfStreamEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Two threads adding at once both succeed. One of them retries once and
                     // combines onto the other's result.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref bb, (global::System.EventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref OnPlayerEndOfStreamEvent, (global::System.EventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -297,13 +297,13 @@ namespace AxVidgrab_NET
             remove
             {
                 global::System.EventHandler predecessor;
-                global::System.EventHandler systemDelegate = bb;
+                global::System.EventHandler systemDelegate = OnPlayerEndOfStreamEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // A concurrent add that lands between the read and the exchange makes this
                     // pass fail and retry, so that add is kept.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref bb, (global::System.EventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref OnPlayerEndOfStreamEvent, (global::System.EventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -318,13 +318,13 @@ namespace AxVidgrab_NET
             add
             {
                 global::System.EventHandler predecessor;
-                global::System.EventHandler systemDelegate = bc;
+                global::System.EventHandler systemDelegate = OnPlayerOpenedEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // The new list includes every handler present at the moment of the successful
                     // exchange, plus this one.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref bc, (global::System.EventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref OnPlayerOpenedEvent, (global::System.EventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -332,12 +332,12 @@ namespace AxVidgrab_NET
             remove
             {
                 global::System.EventHandler predecessor;
-                global::System.EventHandler systemDelegate = bc;
+                global::System.EventHandler systemDelegate = OnPlayerOpenedEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Null in, null out: removing from an empty list leaves the field null.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref bc, (global::System.EventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref OnPlayerOpenedEvent, (global::System.EventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -353,13 +353,13 @@ namespace AxVidgrab_NET
             add
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler systemDelegate = bd;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler systemDelegate = OnPlayerUpdateTrackbarPositionEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // The result type must match the field type exactly for the exchange. The cast
                     // supplies that.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler>(ref bd, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler>(ref OnPlayerUpdateTrackbarPositionEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -367,12 +367,12 @@ namespace AxVidgrab_NET
             remove
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler systemDelegate = bd;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler systemDelegate = OnPlayerUpdateTrackbarPositionEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Repeats until the removal is computed against the value actually replaced.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler>(ref bd, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler>(ref OnPlayerUpdateTrackbarPositionEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -387,13 +387,13 @@ namespace AxVidgrab_NET
             add
             {
                 global::System.EventHandler predecessor;
-                global::System.EventHandler systemDelegate = be;
+                global::System.EventHandler systemDelegate = OnPreviewStartedEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Retry happens only under contention. The loop never spins while the field is
                     // stable.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref be, (global::System.EventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref OnPreviewStartedEvent, (global::System.EventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -401,13 +401,13 @@ namespace AxVidgrab_NET
             remove
             {
                 global::System.EventHandler predecessor;
-                global::System.EventHandler systemDelegate = be;
+                global::System.EventHandler systemDelegate = OnPreviewStartedEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Remove compares handlers by target and method, so a new delegate built from
                     // the same method and object also matches.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref be, (global::System.EventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref OnPreviewStartedEvent, (global::System.EventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -422,13 +422,13 @@ namespace AxVidgrab_NET
             add
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler systemDelegate = bf;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler systemDelegate = OnPlayerStateChangedEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Duplicates are allowed here, so guarding against double subscription is the
                     // subscriber's job.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler>(ref bf, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler>(ref OnPlayerStateChangedEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -436,12 +436,12 @@ namespace AxVidgrab_NET
             remove
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler systemDelegate = bf;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler systemDelegate = OnPlayerStateChangedEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // The swap succeeds only against an unchanged field.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler>(ref bf, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler>(ref OnPlayerStateChangedEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -456,13 +456,13 @@ namespace AxVidgrab_NET
             add
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler systemDelegate = bg;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler systemDelegate = OnAuthenticationNeededEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Combine never changes the snapshot list. It always yields a new delegate or
                     // one of its inputs.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler>(ref bg, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler>(ref OnAuthenticationNeededEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -470,13 +470,13 @@ namespace AxVidgrab_NET
             remove
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler systemDelegate = bg;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler systemDelegate = OnAuthenticationNeededEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // The reference check decides the retry. Equal-looking lists from different
                     // writes still count as a change.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler>(ref bg, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler>(ref OnAuthenticationNeededEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -492,12 +492,12 @@ namespace AxVidgrab_NET
             add
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawAudioSampleEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawAudioSampleEventHandler systemDelegate = bh;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawAudioSampleEventHandler systemDelegate = OnRawAudioSampleEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Atomic combine and publish, as for the other events.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawAudioSampleEventHandler>(ref bh, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawAudioSampleEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawAudioSampleEventHandler>(ref OnRawAudioSampleEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawAudioSampleEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -506,12 +506,12 @@ namespace AxVidgrab_NET
             remove
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawAudioSampleEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawAudioSampleEventHandler systemDelegate = bh;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawAudioSampleEventHandler systemDelegate = OnRawAudioSampleEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // The removal is recomputed from the latest value whenever the field changed.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawAudioSampleEventHandler>(ref bh, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawAudioSampleEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawAudioSampleEventHandler>(ref OnRawAudioSampleEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawAudioSampleEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -526,12 +526,12 @@ namespace AxVidgrab_NET
             add
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawVideoSampleEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawVideoSampleEventHandler systemDelegate = bi;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawVideoSampleEventHandler systemDelegate = OnRawVideoSampleEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Atomic combine and publish.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawVideoSampleEventHandler>(ref bi, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawVideoSampleEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawVideoSampleEventHandler>(ref OnRawVideoSampleEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawVideoSampleEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -539,12 +539,12 @@ namespace AxVidgrab_NET
             remove
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawVideoSampleEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawVideoSampleEventHandler systemDelegate = bi;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawVideoSampleEventHandler systemDelegate = OnRawVideoSampleEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Repeats until the published list reflects this removal.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawVideoSampleEventHandler>(ref bi, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawVideoSampleEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawVideoSampleEventHandler>(ref OnRawVideoSampleEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRawVideoSampleEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -559,12 +559,12 @@ namespace AxVidgrab_NET
             add
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingCompletedEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingCompletedEventHandler systemDelegate = bj;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingCompletedEventHandler systemDelegate = OnRecordingCompletedEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Combine, then publish only against the unchanged snapshot.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingCompletedEventHandler>(ref bj, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingCompletedEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingCompletedEventHandler>(ref OnRecordingCompletedEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingCompletedEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -572,12 +572,12 @@ namespace AxVidgrab_NET
             remove
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingCompletedEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingCompletedEventHandler systemDelegate = bj;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingCompletedEventHandler systemDelegate = OnRecordingCompletedEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Removal with retry.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingCompletedEventHandler>(ref bj, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingCompletedEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingCompletedEventHandler>(ref OnRecordingCompletedEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingCompletedEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -592,12 +592,12 @@ namespace AxVidgrab_NET
             add
             {
                 global::System.EventHandler predecessor;
-                global::System.EventHandler systemDelegate = bk;
+                global::System.EventHandler systemDelegate = OnRecordingPausedEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Atomic combine.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref bk, (global::System.EventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref OnRecordingPausedEvent, (global::System.EventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -605,12 +605,12 @@ namespace AxVidgrab_NET
             remove
             {
                 global::System.EventHandler predecessor;
-                global::System.EventHandler systemDelegate = bk;
+                global::System.EventHandler systemDelegate = OnRecordingPausedEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Retries on contention.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref bk, (global::System.EventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref OnRecordingPausedEvent, (global::System.EventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -625,12 +625,12 @@ namespace AxVidgrab_NET
             add
             {
                 global::System.EventHandler predecessor;
-                global::System.EventHandler systemDelegate = bl;
+                global::System.EventHandler systemDelegate = OnRecordingReadyToStartEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Atomic combine.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref bl, (global::System.EventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref OnRecordingReadyToStartEvent, (global::System.EventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -638,12 +638,12 @@ namespace AxVidgrab_NET
             remove
             {
                 global::System.EventHandler predecessor;
-                global::System.EventHandler systemDelegate = bl;
+                global::System.EventHandler systemDelegate = OnRecordingReadyToStartEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Retries on contention.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref bl, (global::System.EventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref OnRecordingReadyToStartEvent, (global::System.EventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -658,12 +658,12 @@ namespace AxVidgrab_NET
             add
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingStartedEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingStartedEventHandler systemDelegate = bm;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingStartedEventHandler systemDelegate = OnRecordingStartedEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Atomic combine.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingStartedEventHandler>(ref bm, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingStartedEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingStartedEventHandler>(ref OnRecordingStartedEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingStartedEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -671,12 +671,12 @@ namespace AxVidgrab_NET
             remove
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingStartedEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingStartedEventHandler systemDelegate = bm;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingStartedEventHandler systemDelegate = OnRecordingStartedEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Retries on contention.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingStartedEventHandler>(ref bm, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingStartedEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingStartedEventHandler>(ref OnRecordingStartedEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingStartedEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -691,12 +691,12 @@ namespace AxVidgrab_NET
             add
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingCompletedEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingCompletedEventHandler systemDelegate = bn;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingCompletedEventHandler systemDelegate = OnReencodingCompletedEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Atomic combine.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingCompletedEventHandler>(ref bn, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingCompletedEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingCompletedEventHandler>(ref OnReencodingCompletedEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingCompletedEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -704,12 +704,12 @@ namespace AxVidgrab_NET
             remove
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingCompletedEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingCompletedEventHandler systemDelegate = bn;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingCompletedEventHandler systemDelegate = OnReencodingCompletedEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Retries on contention.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingCompletedEventHandler>(ref bn, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingCompletedEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingCompletedEventHandler>(ref OnReencodingCompletedEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingCompletedEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -724,12 +724,12 @@ namespace AxVidgrab_NET
             add
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingProgressEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingProgressEventHandler systemDelegate = bo;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingProgressEventHandler systemDelegate = OnReencodingProgressEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Atomic combine.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingProgressEventHandler>(ref bo, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingProgressEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingProgressEventHandler>(ref OnReencodingProgressEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingProgressEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -737,12 +737,12 @@ namespace AxVidgrab_NET
             remove
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingProgressEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingProgressEventHandler systemDelegate = bo;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingProgressEventHandler systemDelegate = OnReencodingProgressEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Retries on contention.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingProgressEventHandler>(ref bo, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingProgressEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingProgressEventHandler>(ref OnReencodingProgressEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingProgressEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -757,12 +757,12 @@ namespace AxVidgrab_NET
             add
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingStartedEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingStartedEventHandler systemDelegate = bp;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingStartedEventHandler systemDelegate = OnReencodingStartedEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Atomic combine.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingStartedEventHandler>(ref bp, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingStartedEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingStartedEventHandler>(ref OnReencodingStartedEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingStartedEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -770,12 +770,12 @@ namespace AxVidgrab_NET
             remove
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingStartedEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingStartedEventHandler systemDelegate = bp;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingStartedEventHandler systemDelegate = OnReencodingStartedEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Retries on contention.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingStartedEventHandler>(ref bp, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingStartedEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingStartedEventHandler>(ref OnReencodingStartedEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingStartedEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -790,12 +790,12 @@ namespace AxVidgrab_NET
             add
             {
                 global::System.EventHandler predecessor;
-                global::System.EventHandler systemDelegate = bq;
+                global::System.EventHandler systemDelegate = OnReinitializingEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Atomic combine.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref bq, (global::System.EventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref OnReinitializingEvent, (global::System.EventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -803,12 +803,12 @@ namespace AxVidgrab_NET
             remove
             {
                 global::System.EventHandler predecessor;
-                global::System.EventHandler systemDelegate = bq;
+                global::System.EventHandler systemDelegate = OnReinitializingEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Retries on contention.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref bq, (global::System.EventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref OnReinitializingEvent, (global::System.EventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -823,12 +823,12 @@ namespace AxVidgrab_NET
             add
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnResizeVideoEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnResizeVideoEventHandler systemDelegate = br;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnResizeVideoEventHandler systemDelegate = OnResizeVideoEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Atomic combine.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnResizeVideoEventHandler>(ref br, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnResizeVideoEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnResizeVideoEventHandler>(ref OnResizeVideoEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnResizeVideoEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -836,12 +836,12 @@ namespace AxVidgrab_NET
             remove
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnResizeVideoEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnResizeVideoEventHandler systemDelegate = br;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnResizeVideoEventHandler systemDelegate = OnResizeVideoEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Retries on contention.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnResizeVideoEventHandler>(ref br, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnResizeVideoEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnResizeVideoEventHandler>(ref OnResizeVideoEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnResizeVideoEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -856,12 +856,12 @@ namespace AxVidgrab_NET
             add
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnTextOverlayScrollingCompletedEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnTextOverlayScrollingCompletedEventHandler systemDelegate = bs;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnTextOverlayScrollingCompletedEventHandler systemDelegate = OnTextOverlayScrollingCompletedEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Atomic combine.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnTextOverlayScrollingCompletedEventHandler>(ref bs, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnTextOverlayScrollingCompletedEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnTextOverlayScrollingCompletedEventHandler>(ref OnTextOverlayScrollingCompletedEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnTextOverlayScrollingCompletedEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -869,12 +869,12 @@ namespace AxVidgrab_NET
             remove
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnTextOverlayScrollingCompletedEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnTextOverlayScrollingCompletedEventHandler systemDelegate = bs;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnTextOverlayScrollingCompletedEventHandler systemDelegate = OnTextOverlayScrollingCompletedEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Retries on contention.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnTextOverlayScrollingCompletedEventHandler>(ref bs, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnTextOverlayScrollingCompletedEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnTextOverlayScrollingCompletedEventHandler>(ref OnTextOverlayScrollingCompletedEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnTextOverlayScrollingCompletedEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -889,12 +889,12 @@ namespace AxVidgrab_NET
             add
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnThreadSyncEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnThreadSyncEventHandler systemDelegate = bt;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnThreadSyncEventHandler systemDelegate = OnThreadSyncEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Atomic combine.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnThreadSyncEventHandler>(ref bt, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnThreadSyncEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnThreadSyncEventHandler>(ref OnThreadSyncEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnThreadSyncEventHandler)global::System.Delegate.Combine(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }
@@ -902,12 +902,12 @@ namespace AxVidgrab_NET
             remove
             {
                 global::AxVidgrab_NET.IVideoGrabberNETEvents_OnThreadSyncEventHandler predecessor;
-                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnThreadSyncEventHandler systemDelegate = bt;
+                global::AxVidgrab_NET.IVideoGrabberNETEvents_OnThreadSyncEventHandler systemDelegate = OnThreadSyncEvent;
                 do
                 {
                     predecessor = systemDelegate;
                     // Retries on contention.
-                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnThreadSyncEventHandler>(ref bt, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnThreadSyncEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
+                    systemDelegate = global::System.Threading.Interlocked.CompareExchange<global::AxVidgrab_NET.IVideoGrabberNETEvents_OnThreadSyncEventHandler>(ref OnThreadSyncEvent, (global::AxVidgrab_NET.IVideoGrabberNETEvents_OnThreadSyncEventHandler)global::System.Delegate.Remove(systemDelegate, value), predecessor);
                 }
                 while ((object)systemDelegate != (object)predecessor);
             }

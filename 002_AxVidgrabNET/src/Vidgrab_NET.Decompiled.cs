@@ -329,7 +329,7 @@ namespace AxVidgrab_NET
 		{
 			add
 			{
-				EventHandler eventHandler = a;
+				EventHandler eventHandler = OnResizeEvent;
 				EventHandler eventHandler2;
 				// Lock-free subscribe: read the current list, build a new combined delegate, and
 				// publish it only if the field still holds what was read. If another thread
@@ -344,13 +344,13 @@ namespace AxVidgrab_NET
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
 					// Only the field itself is compared. Unchanged means the new list was stored
 					// and the loop ends; any other result means another thread got in first.
-					eventHandler = Interlocked.CompareExchange(ref a, value2, eventHandler2);
+					eventHandler = Interlocked.CompareExchange(ref OnResizeEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = a;
+				EventHandler eventHandler = OnResizeEvent;
 				EventHandler eventHandler2;
 				// Same retry loop as add. Remove takes out only the last occurrence of the
 				// handler, so a handler added twice stays subscribed once. Removing a handler that
@@ -362,7 +362,7 @@ namespace AxVidgrab_NET
 					// Delegate.Remove matches on target and method, so a new lambda with the same
 					// body will not unsubscribe an earlier one.
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange(ref a, value2, eventHandler2);
+					eventHandler = Interlocked.CompareExchange(ref OnResizeEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -376,25 +376,25 @@ namespace AxVidgrab_NET
 		{
 			add
 			{
-				IVideoGrabberNETEvents_OnCanResizeEventHandler iVideoGrabberNETEvents_OnCanResizeEventHandler = b;
+				IVideoGrabberNETEvents_OnCanResizeEventHandler iVideoGrabberNETEvents_OnCanResizeEventHandler = OnCanResizeEvent;
 				IVideoGrabberNETEvents_OnCanResizeEventHandler iVideoGrabberNETEvents_OnCanResizeEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnCanResizeEventHandler2 = iVideoGrabberNETEvents_OnCanResizeEventHandler;
 					IVideoGrabberNETEvents_OnCanResizeEventHandler value2 = (IVideoGrabberNETEvents_OnCanResizeEventHandler)Delegate.Combine(iVideoGrabberNETEvents_OnCanResizeEventHandler2, value);
-					iVideoGrabberNETEvents_OnCanResizeEventHandler = Interlocked.CompareExchange(ref b, value2, iVideoGrabberNETEvents_OnCanResizeEventHandler2);
+					iVideoGrabberNETEvents_OnCanResizeEventHandler = Interlocked.CompareExchange(ref OnCanResizeEvent, value2, iVideoGrabberNETEvents_OnCanResizeEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnCanResizeEventHandler != iVideoGrabberNETEvents_OnCanResizeEventHandler2);
 			}
 			remove
 			{
-				IVideoGrabberNETEvents_OnCanResizeEventHandler iVideoGrabberNETEvents_OnCanResizeEventHandler = b;
+				IVideoGrabberNETEvents_OnCanResizeEventHandler iVideoGrabberNETEvents_OnCanResizeEventHandler = OnCanResizeEvent;
 				IVideoGrabberNETEvents_OnCanResizeEventHandler iVideoGrabberNETEvents_OnCanResizeEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnCanResizeEventHandler2 = iVideoGrabberNETEvents_OnCanResizeEventHandler;
 					IVideoGrabberNETEvents_OnCanResizeEventHandler value2 = (IVideoGrabberNETEvents_OnCanResizeEventHandler)Delegate.Remove(iVideoGrabberNETEvents_OnCanResizeEventHandler2, value);
-					iVideoGrabberNETEvents_OnCanResizeEventHandler = Interlocked.CompareExchange(ref b, value2, iVideoGrabberNETEvents_OnCanResizeEventHandler2);
+					iVideoGrabberNETEvents_OnCanResizeEventHandler = Interlocked.CompareExchange(ref OnCanResizeEvent, value2, iVideoGrabberNETEvents_OnCanResizeEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnCanResizeEventHandler != iVideoGrabberNETEvents_OnCanResizeEventHandler2);
 			}
@@ -404,25 +404,25 @@ namespace AxVidgrab_NET
 		{
 			add
 			{
-				IVideoGrabberNETEvents_OnConstrainedResizeEventHandler iVideoGrabberNETEvents_OnConstrainedResizeEventHandler = c;
+				IVideoGrabberNETEvents_OnConstrainedResizeEventHandler iVideoGrabberNETEvents_OnConstrainedResizeEventHandler = OnConstrainedResizeEvent;
 				IVideoGrabberNETEvents_OnConstrainedResizeEventHandler iVideoGrabberNETEvents_OnConstrainedResizeEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnConstrainedResizeEventHandler2 = iVideoGrabberNETEvents_OnConstrainedResizeEventHandler;
 					IVideoGrabberNETEvents_OnConstrainedResizeEventHandler value2 = (IVideoGrabberNETEvents_OnConstrainedResizeEventHandler)Delegate.Combine(iVideoGrabberNETEvents_OnConstrainedResizeEventHandler2, value);
-					iVideoGrabberNETEvents_OnConstrainedResizeEventHandler = Interlocked.CompareExchange(ref c, value2, iVideoGrabberNETEvents_OnConstrainedResizeEventHandler2);
+					iVideoGrabberNETEvents_OnConstrainedResizeEventHandler = Interlocked.CompareExchange(ref OnConstrainedResizeEvent, value2, iVideoGrabberNETEvents_OnConstrainedResizeEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnConstrainedResizeEventHandler != iVideoGrabberNETEvents_OnConstrainedResizeEventHandler2);
 			}
 			remove
 			{
-				IVideoGrabberNETEvents_OnConstrainedResizeEventHandler iVideoGrabberNETEvents_OnConstrainedResizeEventHandler = c;
+				IVideoGrabberNETEvents_OnConstrainedResizeEventHandler iVideoGrabberNETEvents_OnConstrainedResizeEventHandler = OnConstrainedResizeEvent;
 				IVideoGrabberNETEvents_OnConstrainedResizeEventHandler iVideoGrabberNETEvents_OnConstrainedResizeEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnConstrainedResizeEventHandler2 = iVideoGrabberNETEvents_OnConstrainedResizeEventHandler;
 					IVideoGrabberNETEvents_OnConstrainedResizeEventHandler value2 = (IVideoGrabberNETEvents_OnConstrainedResizeEventHandler)Delegate.Remove(iVideoGrabberNETEvents_OnConstrainedResizeEventHandler2, value);
-					iVideoGrabberNETEvents_OnConstrainedResizeEventHandler = Interlocked.CompareExchange(ref c, value2, iVideoGrabberNETEvents_OnConstrainedResizeEventHandler2);
+					iVideoGrabberNETEvents_OnConstrainedResizeEventHandler = Interlocked.CompareExchange(ref OnConstrainedResizeEvent, value2, iVideoGrabberNETEvents_OnConstrainedResizeEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnConstrainedResizeEventHandler != iVideoGrabberNETEvents_OnConstrainedResizeEventHandler2);
 			}
@@ -432,25 +432,25 @@ namespace AxVidgrab_NET
 		{
 			add
 			{
-				IVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler = d;
+				IVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler = OnAVIDurationUpdatedEvent;
 				IVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler2 = iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler;
 					IVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler value2 = (IVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler)Delegate.Combine(iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler2, value);
-					iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler = Interlocked.CompareExchange(ref d, value2, iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler2);
+					iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler = Interlocked.CompareExchange(ref OnAVIDurationUpdatedEvent, value2, iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler != iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler2);
 			}
 			remove
 			{
-				IVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler = d;
+				IVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler = OnAVIDurationUpdatedEvent;
 				IVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler2 = iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler;
 					IVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler value2 = (IVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler)Delegate.Remove(iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler2, value);
-					iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler = Interlocked.CompareExchange(ref d, value2, iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler2);
+					iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler = Interlocked.CompareExchange(ref OnAVIDurationUpdatedEvent, value2, iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler != iVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler2);
 			}
@@ -460,25 +460,25 @@ namespace AxVidgrab_NET
 		{
 			add
 			{
-				EventHandler eventHandler = f;
+				EventHandler eventHandler = OnAudioDeviceSelectedEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange(ref f, value2, eventHandler2);
+					eventHandler = Interlocked.CompareExchange(ref OnAudioDeviceSelectedEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = f;
+				EventHandler eventHandler = OnAudioDeviceSelectedEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange(ref f, value2, eventHandler2);
+					eventHandler = Interlocked.CompareExchange(ref OnAudioDeviceSelectedEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -492,25 +492,25 @@ namespace AxVidgrab_NET
 		{
 			add
 			{
-				IVideoGrabberNETEvents_OnAudioPeakEventHandler iVideoGrabberNETEvents_OnAudioPeakEventHandler = g;
+				IVideoGrabberNETEvents_OnAudioPeakEventHandler iVideoGrabberNETEvents_OnAudioPeakEventHandler = OnAudioPeakEvent;
 				IVideoGrabberNETEvents_OnAudioPeakEventHandler iVideoGrabberNETEvents_OnAudioPeakEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnAudioPeakEventHandler2 = iVideoGrabberNETEvents_OnAudioPeakEventHandler;
 					IVideoGrabberNETEvents_OnAudioPeakEventHandler value2 = (IVideoGrabberNETEvents_OnAudioPeakEventHandler)Delegate.Combine(iVideoGrabberNETEvents_OnAudioPeakEventHandler2, value);
-					iVideoGrabberNETEvents_OnAudioPeakEventHandler = Interlocked.CompareExchange(ref g, value2, iVideoGrabberNETEvents_OnAudioPeakEventHandler2);
+					iVideoGrabberNETEvents_OnAudioPeakEventHandler = Interlocked.CompareExchange(ref OnAudioPeakEvent, value2, iVideoGrabberNETEvents_OnAudioPeakEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnAudioPeakEventHandler != iVideoGrabberNETEvents_OnAudioPeakEventHandler2);
 			}
 			remove
 			{
-				IVideoGrabberNETEvents_OnAudioPeakEventHandler iVideoGrabberNETEvents_OnAudioPeakEventHandler = g;
+				IVideoGrabberNETEvents_OnAudioPeakEventHandler iVideoGrabberNETEvents_OnAudioPeakEventHandler = OnAudioPeakEvent;
 				IVideoGrabberNETEvents_OnAudioPeakEventHandler iVideoGrabberNETEvents_OnAudioPeakEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnAudioPeakEventHandler2 = iVideoGrabberNETEvents_OnAudioPeakEventHandler;
 					IVideoGrabberNETEvents_OnAudioPeakEventHandler value2 = (IVideoGrabberNETEvents_OnAudioPeakEventHandler)Delegate.Remove(iVideoGrabberNETEvents_OnAudioPeakEventHandler2, value);
-					iVideoGrabberNETEvents_OnAudioPeakEventHandler = Interlocked.CompareExchange(ref g, value2, iVideoGrabberNETEvents_OnAudioPeakEventHandler2);
+					iVideoGrabberNETEvents_OnAudioPeakEventHandler = Interlocked.CompareExchange(ref OnAudioPeakEvent, value2, iVideoGrabberNETEvents_OnAudioPeakEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnAudioPeakEventHandler != iVideoGrabberNETEvents_OnAudioPeakEventHandler2);
 			}
@@ -520,25 +520,25 @@ namespace AxVidgrab_NET
 		{
 			add
 			{
-				EventHandler eventHandler = h;
+				EventHandler eventHandler = OnBacktimedFramesCountReachedEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange(ref h, value2, eventHandler2);
+					eventHandler = Interlocked.CompareExchange(ref OnBacktimedFramesCountReachedEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = h;
+				EventHandler eventHandler = OnBacktimedFramesCountReachedEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange(ref h, value2, eventHandler2);
+					eventHandler = Interlocked.CompareExchange(ref OnBacktimedFramesCountReachedEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -548,25 +548,25 @@ namespace AxVidgrab_NET
 		{
 			add
 			{
-				IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler = i;
+				IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler = OnBitmapsLoadingProgressEvent;
 				IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler2 = iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler;
 					IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler value2 = (IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler)Delegate.Combine(iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler2, value);
-					iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler = Interlocked.CompareExchange(ref i, value2, iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler2);
+					iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler = Interlocked.CompareExchange(ref OnBitmapsLoadingProgressEvent, value2, iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler != iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler2);
 			}
 			remove
 			{
-				IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler = i;
+				IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler = OnBitmapsLoadingProgressEvent;
 				IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler2 = iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler;
 					IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler value2 = (IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler)Delegate.Remove(iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler2, value);
-					iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler = Interlocked.CompareExchange(ref i, value2, iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler2);
+					iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler = Interlocked.CompareExchange(ref OnBitmapsLoadingProgressEvent, value2, iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler != iVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler2);
 			}
@@ -576,25 +576,25 @@ namespace AxVidgrab_NET
 		{
 			add
 			{
-				EventHandler eventHandler = j;
+				EventHandler eventHandler = OnClickEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange(ref j, value2, eventHandler2);
+					eventHandler = Interlocked.CompareExchange(ref OnClickEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = j;
+				EventHandler eventHandler = OnClickEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange(ref j, value2, eventHandler2);
+					eventHandler = Interlocked.CompareExchange(ref OnClickEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -604,25 +604,25 @@ namespace AxVidgrab_NET
 		{
 			add
 			{
-				EventHandler eventHandler = k;
+				EventHandler eventHandler = OnDblClickEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange(ref k, value2, eventHandler2);
+					eventHandler = Interlocked.CompareExchange(ref OnDblClickEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = k;
+				EventHandler eventHandler = OnDblClickEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange(ref k, value2, eventHandler2);
+					eventHandler = Interlocked.CompareExchange(ref OnDblClickEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -632,25 +632,25 @@ namespace AxVidgrab_NET
 		{
 			add
 			{
-				IVideoGrabberNETEvents_OnClientConnectionEventHandler iVideoGrabberNETEvents_OnClientConnectionEventHandler = l;
+				IVideoGrabberNETEvents_OnClientConnectionEventHandler iVideoGrabberNETEvents_OnClientConnectionEventHandler = OnClientConnectionEvent;
 				IVideoGrabberNETEvents_OnClientConnectionEventHandler iVideoGrabberNETEvents_OnClientConnectionEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnClientConnectionEventHandler2 = iVideoGrabberNETEvents_OnClientConnectionEventHandler;
 					IVideoGrabberNETEvents_OnClientConnectionEventHandler value2 = (IVideoGrabberNETEvents_OnClientConnectionEventHandler)Delegate.Combine(iVideoGrabberNETEvents_OnClientConnectionEventHandler2, value);
-					iVideoGrabberNETEvents_OnClientConnectionEventHandler = Interlocked.CompareExchange(ref l, value2, iVideoGrabberNETEvents_OnClientConnectionEventHandler2);
+					iVideoGrabberNETEvents_OnClientConnectionEventHandler = Interlocked.CompareExchange(ref OnClientConnectionEvent, value2, iVideoGrabberNETEvents_OnClientConnectionEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnClientConnectionEventHandler != iVideoGrabberNETEvents_OnClientConnectionEventHandler2);
 			}
 			remove
 			{
-				IVideoGrabberNETEvents_OnClientConnectionEventHandler iVideoGrabberNETEvents_OnClientConnectionEventHandler = l;
+				IVideoGrabberNETEvents_OnClientConnectionEventHandler iVideoGrabberNETEvents_OnClientConnectionEventHandler = OnClientConnectionEvent;
 				IVideoGrabberNETEvents_OnClientConnectionEventHandler iVideoGrabberNETEvents_OnClientConnectionEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnClientConnectionEventHandler2 = iVideoGrabberNETEvents_OnClientConnectionEventHandler;
 					IVideoGrabberNETEvents_OnClientConnectionEventHandler value2 = (IVideoGrabberNETEvents_OnClientConnectionEventHandler)Delegate.Remove(iVideoGrabberNETEvents_OnClientConnectionEventHandler2, value);
-					iVideoGrabberNETEvents_OnClientConnectionEventHandler = Interlocked.CompareExchange(ref l, value2, iVideoGrabberNETEvents_OnClientConnectionEventHandler2);
+					iVideoGrabberNETEvents_OnClientConnectionEventHandler = Interlocked.CompareExchange(ref OnClientConnectionEvent, value2, iVideoGrabberNETEvents_OnClientConnectionEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnClientConnectionEventHandler != iVideoGrabberNETEvents_OnClientConnectionEventHandler2);
 			}
@@ -660,25 +660,25 @@ namespace AxVidgrab_NET
 		{
 			add
 			{
-				IVideoGrabberNETEvents_OnColorKeyChangeEventHandler iVideoGrabberNETEvents_OnColorKeyChangeEventHandler = m;
+				IVideoGrabberNETEvents_OnColorKeyChangeEventHandler iVideoGrabberNETEvents_OnColorKeyChangeEventHandler = OnColorKeyChangeEvent;
 				IVideoGrabberNETEvents_OnColorKeyChangeEventHandler iVideoGrabberNETEvents_OnColorKeyChangeEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnColorKeyChangeEventHandler2 = iVideoGrabberNETEvents_OnColorKeyChangeEventHandler;
 					IVideoGrabberNETEvents_OnColorKeyChangeEventHandler value2 = (IVideoGrabberNETEvents_OnColorKeyChangeEventHandler)Delegate.Combine(iVideoGrabberNETEvents_OnColorKeyChangeEventHandler2, value);
-					iVideoGrabberNETEvents_OnColorKeyChangeEventHandler = Interlocked.CompareExchange(ref m, value2, iVideoGrabberNETEvents_OnColorKeyChangeEventHandler2);
+					iVideoGrabberNETEvents_OnColorKeyChangeEventHandler = Interlocked.CompareExchange(ref OnColorKeyChangeEvent, value2, iVideoGrabberNETEvents_OnColorKeyChangeEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnColorKeyChangeEventHandler != iVideoGrabberNETEvents_OnColorKeyChangeEventHandler2);
 			}
 			remove
 			{
-				IVideoGrabberNETEvents_OnColorKeyChangeEventHandler iVideoGrabberNETEvents_OnColorKeyChangeEventHandler = m;
+				IVideoGrabberNETEvents_OnColorKeyChangeEventHandler iVideoGrabberNETEvents_OnColorKeyChangeEventHandler = OnColorKeyChangeEvent;
 				IVideoGrabberNETEvents_OnColorKeyChangeEventHandler iVideoGrabberNETEvents_OnColorKeyChangeEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnColorKeyChangeEventHandler2 = iVideoGrabberNETEvents_OnColorKeyChangeEventHandler;
 					IVideoGrabberNETEvents_OnColorKeyChangeEventHandler value2 = (IVideoGrabberNETEvents_OnColorKeyChangeEventHandler)Delegate.Remove(iVideoGrabberNETEvents_OnColorKeyChangeEventHandler2, value);
-					iVideoGrabberNETEvents_OnColorKeyChangeEventHandler = Interlocked.CompareExchange(ref m, value2, iVideoGrabberNETEvents_OnColorKeyChangeEventHandler2);
+					iVideoGrabberNETEvents_OnColorKeyChangeEventHandler = Interlocked.CompareExchange(ref OnColorKeyChangeEvent, value2, iVideoGrabberNETEvents_OnColorKeyChangeEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnColorKeyChangeEventHandler != iVideoGrabberNETEvents_OnColorKeyChangeEventHandler2);
 			}
@@ -688,25 +688,25 @@ namespace AxVidgrab_NET
 		{
 			add
 			{
-				IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler = n;
+				IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler = OnCopyPreallocDataCompletedEvent;
 				IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler2 = iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler;
 					IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler value2 = (IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler)Delegate.Combine(iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler2, value);
-					iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler = Interlocked.CompareExchange(ref n, value2, iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler2);
+					iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler = Interlocked.CompareExchange(ref OnCopyPreallocDataCompletedEvent, value2, iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler != iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler2);
 			}
 			remove
 			{
-				IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler = n;
+				IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler = OnCopyPreallocDataCompletedEvent;
 				IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler2 = iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler;
 					IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler value2 = (IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler)Delegate.Remove(iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler2, value);
-					iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler = Interlocked.CompareExchange(ref n, value2, iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler2);
+					iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler = Interlocked.CompareExchange(ref OnCopyPreallocDataCompletedEvent, value2, iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler != iVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler2);
 			}
@@ -720,25 +720,25 @@ namespace AxVidgrab_NET
 		{
 			add
 			{
-				IVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler = o;
+				IVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler = OnCopyPreallocDataProgressEvent;
 				IVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler2 = iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler;
 					IVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler value2 = (IVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler)Delegate.Combine(iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler2, value);
-					iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler = Interlocked.CompareExchange(ref o, value2, iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler2);
+					iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler = Interlocked.CompareExchange(ref OnCopyPreallocDataProgressEvent, value2, iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler != iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler2);
 			}
 			remove
 			{
-				IVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler = o;
+				IVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler = OnCopyPreallocDataProgressEvent;
 				IVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler2 = iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler;
 					IVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler value2 = (IVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler)Delegate.Remove(iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler2, value);
-					iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler = Interlocked.CompareExchange(ref o, value2, iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler2);
+					iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler = Interlocked.CompareExchange(ref OnCopyPreallocDataProgressEvent, value2, iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler != iVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler2);
 			}
@@ -748,25 +748,25 @@ namespace AxVidgrab_NET
 		{
 			add
 			{
-				IVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler = p;
+				IVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler = OnCopyPreallocDataStartedEvent;
 				IVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler2 = iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler;
 					IVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler value2 = (IVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler)Delegate.Combine(iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler2, value);
-					iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler = Interlocked.CompareExchange(ref p, value2, iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler2);
+					iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler = Interlocked.CompareExchange(ref OnCopyPreallocDataStartedEvent, value2, iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler != iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler2);
 			}
 			remove
 			{
-				IVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler = p;
+				IVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler = OnCopyPreallocDataStartedEvent;
 				IVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler2 = iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler;
 					IVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler value2 = (IVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler)Delegate.Remove(iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler2, value);
-					iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler = Interlocked.CompareExchange(ref p, value2, iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler2);
+					iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler = Interlocked.CompareExchange(ref OnCopyPreallocDataStartedEvent, value2, iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler != iVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler2);
 			}
@@ -776,25 +776,25 @@ namespace AxVidgrab_NET
 		{
 			add
 			{
-				IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler = q;
+				IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler = OnCreatePreallocFileCompletedEvent;
 				IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler2 = iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler;
 					IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler value2 = (IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler)Delegate.Combine(iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler2, value);
-					iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler = Interlocked.CompareExchange(ref q, value2, iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler2);
+					iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler = Interlocked.CompareExchange(ref OnCreatePreallocFileCompletedEvent, value2, iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler != iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler2);
 			}
 			remove
 			{
-				IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler = q;
+				IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler = OnCreatePreallocFileCompletedEvent;
 				IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler2 = iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler;
 					IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler value2 = (IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler)Delegate.Remove(iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler2, value);
-					iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler = Interlocked.CompareExchange(ref q, value2, iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler2);
+					iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler = Interlocked.CompareExchange(ref OnCreatePreallocFileCompletedEvent, value2, iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler != iVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler2);
 			}
@@ -807,25 +807,25 @@ namespace AxVidgrab_NET
 		{
 			add
 			{
-				IVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler = r;
+				IVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler = OnCreatePreallocFileProgressEvent;
 				IVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler2 = iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler;
 					IVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler value2 = (IVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler)Delegate.Combine(iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler2, value);
-					iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler = Interlocked.CompareExchange(ref r, value2, iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler2);
+					iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler = Interlocked.CompareExchange(ref OnCreatePreallocFileProgressEvent, value2, iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler != iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler2);
 			}
 			remove
 			{
-				IVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler = r;
+				IVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler = OnCreatePreallocFileProgressEvent;
 				IVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler2;
 				do
 				{
 					iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler2 = iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler;
 					IVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler value2 = (IVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler)Delegate.Remove(iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler2, value);
-					iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler = Interlocked.CompareExchange(ref r, value2, iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler2);
+					iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler = Interlocked.CompareExchange(ref OnCreatePreallocFileProgressEvent, value2, iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler2);
 				}
 				while (iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler != iVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler2);
 			}
