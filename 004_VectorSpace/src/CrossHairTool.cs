@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Custom.Maths;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;

@@ -1,5 +1,4 @@
 using System;
-using Custom.Maths;
 using System.Windows.Forms;
 
 namespace VectorSpace {

@@ -1,5 +1,4 @@
 using System;
-using Custom.Maths;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;

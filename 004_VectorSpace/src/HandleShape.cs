@@ -7,6 +7,7 @@ namespace VectorSpace {
 		/// Selects the outline drawn for a grab handle.
 		/// </summary>
 		Square,
-		Circle
+		Circle,
+		Parallelogram
 	}
 }

@@ -77,10 +77,10 @@ namespace VectorSpace
         {
             P1 = p1;
             P2 = p2;
-            // Runs after P1 and P2 are set, since the handle is placed at their midpoint.
-            update_grab_handle();
             _line.P1 = p1;
             _line.P2 = p2;
+            // Runs after the end points are set, since the handle is placed at their midpoint.
+            update_grab_handle();
             _line.T = new TSeg(mgr.CurrentMoment, mgr.DefaultDuration);
             Pen = pen;
             // The text pen is a clone, so changing the label colour leaves the line pen alone.
@@ -90,7 +90,6 @@ namespace VectorSpace
 
         /// <summary>
         /// Start of an interactive draw. P1 is selected so the next CreateNextPoint places P2.
-        /// TextPen is not set here.
         /// </summary>
         public LineTool(Manager _mgr, Pen pen, PointF p1)
             : base(_mgr)
@@ -99,6 +98,8 @@ namespace VectorSpace
             _line.P1 = p1;
             _line.T = new TSeg(mgr.CurrentMoment, mgr.DefaultDuration);
             Pen = pen;
+            TextPen = (Pen)pen.Clone();
+            TextPen.Color = mgr.TextColor;
             _selected_point = SelectedPoint.P1;
         }
 
@@ -211,8 +212,8 @@ namespace VectorSpace
 
         protected void update_grab_handle()
         {
-            PointF nv = vector(P1, P2);
-            P3 = new PointF(P1.X + nv.X / 2, P1.Y + nv.Y / 2);
+            PointF nv = vector(_line.P1, _line.P2);
+            P3 = new PointF(_line.P1.X + nv.X / 2, _line.P1.Y + nv.Y / 2);
             _center = P3;
 
         }

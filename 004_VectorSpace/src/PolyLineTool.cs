@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Custom.Maths;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;

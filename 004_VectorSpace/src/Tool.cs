@@ -819,8 +819,7 @@ namespace VectorSpace {
       Pen.Color = Color.FromArgb ( Convert.ToInt32 ( reader["Pen.Color"] ) );
       Pen.Width = ( float ) Convert.ToDouble ( reader["Pen.Width"] );
 
-      // The line is replaced wholesale; bbox and center keep their old values until calc_centroid
-      // next runs.
+      // The line is replaced wholesale; bbox and center are recalculated once it is read.
       _line = new TsPolyLine ();
 
       int pi = 0;
@@ -848,7 +847,7 @@ namespace VectorSpace {
         pi++;
       }
 
-
+      calc_centroid ();
       return true;
     }
 
