@@ -1,3 +1,4 @@
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using stdole;
 
@@ -278,5 +279,138 @@ namespace MotionCaptureOcx
         [System.Runtime.InteropServices.DispId(1610809568)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void MCAP_SetBitmapOverlay([In][Out] ref int BitmapHandle);
+
+        // The 44 properties of MotionCapture___v16, in the same extern COM form as the methods.
+        [DispId(1073938432)]
+        public virtual extern VBA.Collection MCAP_CameraList { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938432)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938432)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1073938433)]
+        public virtual extern VBA.Collection MCAP_CodecList { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938433)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938433)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1073938434)]
+        public virtual extern int MCAP_DroppedFrames { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938434)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938434)] [param: In] set; }
+
+        [DispId(1073938435)]
+        public virtual extern int MCAP_CapturedMSecs { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938435)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938435)] [param: In] set; }
+
+        [DispId(1073938436)]
+        public virtual extern int MCAP_IsCapturing { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938436)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938436)] [param: In] set; }
+
+        [DispId(1073938437)]
+        public virtual extern string MCAP_videoFileName { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938437)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938437)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938438)]
+        public virtual extern int MCAP_VideoWidth { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938438)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938438)] [param: In] set; }
+
+        [DispId(1073938439)]
+        public virtual extern int MCAP_VideoHeight { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938439)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938439)] [param: In] set; }
+
+        [DispId(1073938440)]
+        public virtual extern int MCAP_NumFrames { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938440)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938440)] [param: In] set; }
+
+        [DispId(1073938441)]
+        public virtual extern double MCAP_FrameLenMS { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938441)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938441)] [param: In] set; }
+
+        [DispId(1073938442)]
+        public virtual extern double MCAP_CurrentPos { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938442)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938442)] [param: In] set; }
+
+        [DispId(1073938443)]
+        public virtual extern double MCAP_TotalLenMS { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938443)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938443)] [param: In] set; }
+
+        [DispId(1073938444)]
+        public virtual extern int MCAP_CurrentFrame { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938444)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938444)] [param: In] set; }
+
+        [DispId(1073938445)]
+        public virtual extern string MCAP_Version { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938445)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938445)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938446)]
+        public virtual extern string MCAP_LicenseKey { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938446)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938446)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938447)]
+        public virtual extern int MCAP_TrimProgress { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938447)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938447)] [param: In] set; }
+
+        [DispId(1073938448)]
+        public virtual extern bool MCAP_CancelTrim { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938448)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938448)] [param: In] set; }
+
+        [DispId(1073938500)]
+        public virtual extern VBA.Collection MCAP_ProfileList { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938500)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938500)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1073938525)]
+        public virtual extern string MCAP_SilentWMVProfile { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938525)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938525)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938534)]
+        public virtual extern int MCAP_ColorFormat { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938534)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938534)] [param: In] set; }
+
+        [DispId(1073938541)]
+        public virtual extern VBA.Collection MCAP_VideoFormatList { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938541)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938541)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1073938542)]
+        public virtual extern VBA.Collection MCAP_VideoPortsList { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938542)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938542)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1073938543)]
+        public virtual extern VBA.Collection MCAP_AudioDeviceList { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938543)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938543)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1073938544)]
+        public virtual extern VBA.Collection MCAP_AudioInputList { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938544)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938544)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1073938572)]
+        public virtual extern bool MCAP_CaptureAudio { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938572)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938572)] [param: In] set; }
+
+        [DispId(1073938587)]
+        public virtual extern short MCAP_GridSpacing { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938587)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938587)] [param: In] set; }
+
+        [DispId(1073938613)]
+        public virtual extern string MCAP_drawingTool { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938613)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938613)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938614)]
+        public virtual extern bool MCAP_DisplayGrid { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938614)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938614)] [param: In] set; }
+
+        [DispId(1073938615)]
+        public virtual extern bool MCAP_DisplayTarget { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938615)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938615)] [param: In] set; }
+
+        [DispId(1073938616)]
+        public virtual extern int MCAP_GridColor { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938616)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938616)] [param: In] set; }
+
+        [DispId(1073938617)]
+        public virtual extern int MCAP_drawingColor { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938617)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938617)] [param: In] set; }
+
+        [DispId(1073938618)]
+        public virtual extern short MCAP_drawingWidth { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938618)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938618)] [param: In] set; }
+
+        [DispId(1073938619)]
+        public virtual extern bool MCAP_IsPlaying { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938619)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938619)] [param: In] set; }
+
+        [DispId(1073938620)]
+        public virtual extern int MCAP_VolumeLevel { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938620)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938620)] [param: In] set; }
+
+        [DispId(1073938621)]
+        public virtual extern bool MCAP_DoDeinterlace { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938621)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938621)] [param: In] set; }
+
+        [DispId(1073938622)]
+        public virtual extern string MCAP_AngleText { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938622)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938622)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938623)]
+        public virtual extern int MCAP_TextColor { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938623)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938623)] [param: In] set; }
+
+        [DispId(1073938624)]
+        public virtual extern string MCAP_Text { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938624)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938624)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938625)]
+        public virtual extern short MCAP_FontSize { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938625)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938625)] [param: In] set; }
+
+        [DispId(1073938637)]
+        public virtual extern bool MCAP_UseHWAcceleration { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938637)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938637)] [param: In] set; }
+
+        [DispId(1073938649)]
+        public virtual extern bool MCAP_EmbedDrawings { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938649)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938649)] [param: In] set; }
+
+        [DispId(1073938650)]
+        public virtual extern int MCAP_OverlayImage { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938650)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938650)] [param: In] set; }
+
+        [DispId(1073938651)]
+        public virtual extern int MCAP_TransparentColor { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938651)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938651)] [param: In] set; }
+
+        [DispId(1073938657)]
+        public virtual extern bool MCAP_FlipVideo { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938657)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938657)] [param: In] set; }
     }
 }
