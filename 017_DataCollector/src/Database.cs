@@ -262,7 +262,7 @@ namespace DataCollector
             catch (SQLiteException ex)
             {
                 MessageBox.Show(ex.Message);
-                retVal = ex.ErrorCode;
+                retVal = ex.ResultCode;
             }
 
             return retVal;

@@ -1036,7 +1036,9 @@ namespace DataCollector
             else//set values directly.
             {
                 cnt = 0;
-                while (cnt < columnStartsAt)
+                // Without CUMULATIVE the file holds one fixed attribute fewer than columnStartsAt.
+                reader.MoveToNextAttribute();
+                while (cnt < columnStartsAt - 1)
                 {
                     
                     string val = reader[cnt];
@@ -1103,9 +1105,9 @@ namespace DataCollector
         /// </summary>
         private void validateFiles(ref DataRow theRow)
         {
-            if (license < dc_licenseType.Unlimited)
+            if (license < dc_licenseType.ELITE)
             {
-                // Columns 9 to 20 are FILE3/SYNC3 through FILE8/SYNC8, so below Unlimited only
+                // Columns 9 to 20 are FILE3/SYNC3 through FILE8/SYNC8, so below ELITE only
                 // cameras 1 and 2 are kept.
                 theRow[19] = "";
                 theRow[17] = "";
@@ -1120,9 +1122,9 @@ namespace DataCollector
                 theRow[12] = "0";
                 theRow[10] = "0";
             }
-            if (license < dc_licenseType.Basic)
+            if (license < dc_licenseType.BASIC)
             {
-                // Columns 7 and 8 are FILE2 and SYNC2, so below Basic only camera 1 remains.
+                // Columns 7 and 8 are FILE2 and SYNC2, so below BASIC only camera 1 remains.
                 theRow[7] = "";
                 theRow[8] = "0";
             }
@@ -1601,7 +1603,7 @@ namespace DataCollector
 
         /// <summary>
         /// Applies edited choices or limits to an existing descriptor, then renames it in tagData,
-        /// userData and minMaxranges.
+        /// userData, presetsData and minMaxranges.
         /// </summary>
         public Boolean updateExistingScenarioDescriptors(string oldColumnName, string newColumnName, string[] newChoices, minmax newMinmax)
         {
@@ -1695,6 +1697,7 @@ namespace DataCollector
 
             tagData.Columns[oldColumnName].ColumnName = newColumnName.ToUpper();
             userData.Columns[oldColumnName].ColumnName = newColumnName.ToUpper();
+            presetsData.Columns[oldColumnName].ColumnName = newColumnName.ToUpper();
             foreach (minmax mm in minMaxranges)
             {
                 if (mm.columnName.ToUpper().Equals(oldColumnName.ToUpper()))
