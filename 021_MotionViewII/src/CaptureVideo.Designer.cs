@@ -11,7 +11,6 @@ using System.Security.Principal;
 using System.Threading;
 using Microsoft.Win32;
 
-using MotionViewII.Properties;
 
 using DataCollectorInterface;
 using SimView;

@@ -11,47 +11,18 @@ using System.Net.NetworkInformation;
 using System.Net.Sockets;
 
 
-using AxMotionCaptureOcx;
 
 using DataCollector;
-using VideoAnalyzer;
-using DataConnectorInterface;
+using DataCollectorInterface;
 using PictureForm;
 using System.Linq;
 
 namespace MotionViewII  {
     public partial class PlayBack : C1RibbonForm, DataCollectorToPlayer {
 
-        /// <summary>
-        /// Setting the project folder also creates it on disk. An empty or invalid path makes
-        /// Directory.CreateDirectory throw here.
-        /// </summary>
         private string _projectFolder = "";
-        public string projectFolder {
-            get {
-                return _projectFolder;
-            }
-            set {
-                _projectFolder = value;
-                Directory.CreateDirectory(projectFolder);
-            }
-        }
         private string defaultCaptureFolder = "";
         private string _captureFolder = "";
-        public string captureFolder {
-            get {
-                if (!Directory.Exists(defaultCaptureFolder)) {
-                    Directory.CreateDirectory(defaultCaptureFolder);
-                }
-                return defaultCaptureFolder;
-            }
-            set {
-                _captureFolder = value;
-
-                Directory.CreateDirectory(captureFolder);
-            }
-        }
-        public string importFolder;
 
         public string rebrandingFolder="..\\..\\..\\..\\..\\Books and Manuals\\Jalmeria Digital Coach\\Branding";
 
@@ -70,18 +41,9 @@ namespace MotionViewII  {
 
         public CheckBox[] showVidCheckboxes = new CheckBox[8];
         public Panel[] cameraPanels = new Panel[8];
-        public Control activeMicroPlayer;
         public string expirationMessage = "";
-        private Splash showsplash;
         private string currentDrawingTool = "none";
         private bool _autoReverseGoingFoward = true;
-        private string[] commandLineArgs;
-        private DataCollectorProvider dataCollector;
-        private bool haveReadCompressionSettings = false;
-        private object mode;
-        private object qual;
-        private object maxKeyInterval;
-        private object minKeyInterval;
 
         private bool _showConfigBtn = true;
 

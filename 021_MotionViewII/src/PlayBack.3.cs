@@ -9,18 +9,11 @@ using System.Globalization;
 using Microsoft.Win32;
 using C1.Win.C1Ribbon;
 using ResourceManagerCtl;
-using EasyFileManagerCtl;
 using CaptureControl;
 using ThumbList;
 using MotionCapture2010;
 using VectorSpace;
-using ics;
-using ueye;
-using EasyTrigger;
 using ICloudProvider;
-using AxRTACTLib;
-using LManComponents;
-using DataConnectorInterface;
 using System.Dynamic;
 using System.Linq;
 using System.Threading;
@@ -143,8 +136,10 @@ namespace MotionViewII
 			audioTrigger = new AudioTriggerForm(this);
 			audioTrigger.audioTrigger1.AudioTriggerEvent += new AudioTrigger.AudioTrigger.AudioTriggerDetected(axAudioTrigger1_AudioTriggerEvent);
 			// The default root is "VideosForAnalysis" at the root of the Program Files drive, for
-			// example C:\VideosForAnalysis. The ecoach brand uses local application data instead.
-			string rFolder = Path.GetPathRoot(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles)) + "VideosForAnalysis";
+			// example C:\VideosForAnalysis. Where no Program Files folder is reported (Mono gives
+			// ""), the separator alone yields the file system root, /VideosForAnalysis. The
+			// ecoach brand uses local application data instead.
+			string rFolder = Path.GetPathRoot(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) + Path.DirectorySeparatorChar) + "VideosForAnalysis";
 			if (rebrandingFolder.ToLower().Contains("ecoach"))
 				rFolder = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\OSCVideoFiles";
 			rootFolder = rFolder;

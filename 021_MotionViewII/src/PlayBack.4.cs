@@ -11,13 +11,10 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using AudioTrigger;
 using C1.Win.C1Ribbon;
-using CircularAudioBuffer;
 using DataCollectorInterface;
 using ICloudProvider;
-using LightsProvider;
 using MotionControl;
 using Vidgrab_NET;
-using My.Resources;
 
 namespace MotionViewII
 {
@@ -448,7 +445,7 @@ namespace MotionViewII
         /// </summary>
         private void processTrigger(AudioTrigger.AudioTrigger.AudioTriggerInfoClass triggerType)
         {
-            if (triggerType.triggerType == AudioTrigger.AudioTrigger.AudioTriggerType.BeginLoudNoise)
+            if (triggerType.triggerType == AudioTrigger.AudioTrigger.AudioTriggerType.audible)
                 this.HandleRecord();
             else
                 if (triggerType.triggerType == AudioTrigger.AudioTrigger.AudioTriggerType.EndLongLeftClap)
@@ -837,10 +834,6 @@ namespace MotionViewII
 
         #region CHECK VIDEO SIZES
 
-        enum videoSize
-        {
-            HD_WIDE, HD_TALL, NOT_HD, HD_CANTOPEN
-        }
         private videoSize isVideoHighDef(string f)
         {
             // The result stays HD_CANTOPEN if the file can't be opened or reports zero length. The

@@ -124,7 +124,7 @@ namespace MotionViewII
                     finalOutputFileName = Path.GetDirectoryName(baseName) + "\\EXP-" + Path.GetFileNameWithoutExtension(baseName) +
                         ".avi";
                 }
-                else if (askAboutExportForm.ExportType == AskAboutExport.exportType.trimExistingFile)
+                else if (askAboutExportForm.ExportType == AskAboutExport.exportType.trimCurrentFile)
                 {
                     finalOutputFileName = currentSelectedControl.currentVideoFile;
                 }
@@ -162,7 +162,7 @@ namespace MotionViewII
                 bool jumpToEnd = false;
 
                 // emulate - easiest way to deal with overwriting the actual video file
-                if (((AskAboutExport.exportType)askAboutExportForm.ExportType == AskAboutExport.exportType.trimExistingFile))
+                if (((AskAboutExport.exportType)askAboutExportForm.ExportType == AskAboutExport.exportType.trimCurrentFile))
                 {
                     jumpToEnd = true;
                 }
@@ -385,7 +385,7 @@ namespace MotionViewII
             }
             // After an in-place trim the control reopens its file, since it was closed for the
             // rewrite.
-            if ((AskAboutExport.exportType)askAboutExportForm.ExportType == AskAboutExport.exportType.trimExistingFile)
+            if ((AskAboutExport.exportType)askAboutExportForm.ExportType == AskAboutExport.exportType.trimCurrentFile)
             {
                 currentSelectedControl.OpenFile(e.filename);
             }

@@ -4,29 +4,21 @@ using System.Windows.Forms;
 using System.Threading;
 using System.IO;
 
-using rtaMotionProcessing;
 using System.Drawing;
 using System.Drawing.Imaging;
 using DataCollectorInterface;
 using PictureForm;
 using CaptureControl;
 using MotionCapture2010;
-using ThumbMaker;
-using SimViewControl;
 using ThumbList;
 using C1.Win.C1Ribbon;
 
-using ResourceManager;
 using System.Management;
-using HeartRateSensor;
 using AudioTrigger;
-using DataConnectorInterface;
 using VectorSpace;
 using System.Linq;
 using System.IO.Compression;
 
-using MotionView2;
-using MilitaryTimeConverter;
 using System.Security.Policy;
 
 

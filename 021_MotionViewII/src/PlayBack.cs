@@ -94,7 +94,7 @@ namespace MotionViewII
         bool ShowOrHide = true;
         private AskAboutExport askAboutExportForm;
 
-        private LicenseType lt = LicenseType.Unknown;
+        private LicenseType lt = LicenseType.None;
         public bool dataCollectionOk = false;
         private bool forwardBackwardInProgress = false;
         private bool mouseIsDown;
@@ -453,19 +453,19 @@ namespace MotionViewII
             switch (getLicenseLevel())
             {
                 case LicenseType.Home:
-                    return dc_licenseType.Home;
+                    return dc_licenseType.HOME;
 
                 case LicenseType.Basic:
-                    return dc_licenseType.Basic;
+                    return dc_licenseType.BASIC;
 
                 case LicenseType.Advanced:
-                    return dc_licenseType.Advanced;
+                    return dc_licenseType.ADVANCED;
 
                 case LicenseType.Elite:
-                    return dc_licenseType.Elite;
+                    return dc_licenseType.ELITE;
 
                 default:
-                    return dc_licenseType.Unknown;
+                    return dc_licenseType.NONE;
             }
         }
 

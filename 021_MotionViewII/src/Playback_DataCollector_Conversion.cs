@@ -30,7 +30,7 @@ namespace MotionViewII
             videoSize vs = isConversionNeeded(videoFilePath);
             // Files that need no conversion, or that could not be probed, open directly as the
             // source file.
-            if (vs == videoSize.NOT_NEEDED || vs == videoSize.HD_CANTOPEN)
+            if (vs == videoSize.NOT_HD || vs == videoSize.HD_CANTOPEN)
             {
                 player.OpenFile(videoFilePath, false);
                 return;
