@@ -27,6 +27,7 @@ namespace MotionControl
             else
                 ContextMenu.MenuItems.AddRange(newMenu);
             permitEliteFeatures = HaveEliteLicense;
+            MeasureOK = HaveEliteLicense;
             MenuItem[] contextSubMenu = new MenuItem[]
             {
                 new MenuItem(Translate.translate("ShowDrawingAlways"),new EventHandler(ContextMenuClicked)),
@@ -180,7 +181,6 @@ private void genericMenu_Click(object sender, EventArgs e)
         #endregion
         
         #region Misc. Public Methods
-        string currentDrawingTool= "";
         /// <summary>
         /// The panel is placed at half height across the full width, and raw video mode is
         /// unchecked and disabled.
@@ -212,90 +212,90 @@ private void genericMenu_Click(object sender, EventArgs e)
             switch(theTool.ToLower())
             {
                 case "line":
-                    vs.SetTool(ToolType.line);
+                    vs.SetTool(ToolType.Line);
                     break;
                 case "circle":
-                    vs.SetTool(ToolType.circle);
+                    vs.SetTool(ToolType.Circle);
                     break;
                 case "angle":
-                    vs.SetTool(ToolType.angle);
+                    vs.SetTool(ToolType.Measure);
                     break;
                 case "quickangle":
-                    vs.SetTool(ToolType.quickangle);
+                    vs.SetTool(ToolType.QuickMeasure);
                     break;
                 case "square":
-                    vs.SetTool(ToolType.square);
+                    vs.SetTool(ToolType.Rect);
                     break;
                 case "lightmouseleft":
-                    vs.SetTool(ToolType.lightmouseleft);
+                    vs.SetTool(ToolType.LineEndArrow);
                     break;
                 case "select":
-                    vs.SetTool(ToolType.selector);
+                    vs.SetTool(ToolType.Select);
                     break;
                 case "target":
-                    vs.SetTool(ToolType.target);
+                    vs.SetTool(ToolType.CrossHair);
                     break;
                 case "free":
-                    vs.SetTool(ToolType.freehand);
+                    vs.SetTool(ToolType.Freehand);
                     break;
                 case "porthole":
-                    vs.SetTool(ToolType.porthole);
+                    vs.SetTool(ToolType.Portal);
                     break;
                 case "spotlight":
-                    vs.SetTool(ToolType.spotlight);
+                    vs.SetTool(ToolType.Spotlight);
                     break;
                 case "polyline":
-                    vs.SetTool(ToolType.polyline);
+                    vs.SetTool(ToolType.PolyLine);
                     break;
                 case "polycurve":
-                    vs.SetTool(ToolType.polycurve);
+                    vs.SetTool(ToolType.PolyCurve);
                     break;
                 case "polylinearrow":
-                    vs.SetTool(ToolType.polylinearrow);
+                    vs.SetTool(ToolType.PolyLineArrow);
                     break;
                 case "polycurvearrow":
-                    vs.SetTool(ToolType.polycurvearrow);
+                    vs.SetTool(ToolType.PolyCurveArrow);
                     break;
                 case "text":
                     // The tool is cleared before text drawing is selected, so the text tool starts
                     // from a reset state.
-                    vs.SetTool(ToolType.nothing);
-                    vs.SetTool(ToolType.textdrawing);
+                    vs.SetTool(ToolType.None);
+                    vs.SetTool(ToolType.Text);
                     break;
                 case "ekgleft":
                     vs.Settings.SineFrequency = 5;
-                    vs.SetTool(ToolType.ekgleft);
+                    vs.SetTool(ToolType.HeartMonitorLR);
                     break;
                 case "ekgright":
                     vs.Settings.SineFrequency = 5;
-                    vs.SetTool(ToolType.ekgright);
+                    vs.SetTool(ToolType.HeartMonitorRL);
                     break;
                 case "ekgup":
                     vs.Settings.SineFrequency = 5;
-                    vs.SetTool(ToolType.ekgup);
+                    vs.SetTool(ToolType.HeartMonitorTB);
                     break;
                 case "ekgdown":
                     vs.Settings.SineFrequency = 5;
-                    vs.SetTool(ToolType.ekgdown);
+                    vs.SetTool(ToolType.HeartMonitorBT);
                     break;
                 case "sineleft":
                     vs.Settings.SineFrequency = 5;
-                    vs.SetTool(ToolType.sineleft);
+                    vs.SetTool(ToolType.SineLR);
                     break;
                 case "sineright":
                     vs.Settings.SineFrequency = 5;
-                    vs.SetTool(ToolType.sineright);
+                    vs.SetTool(ToolType.SineRL);
                     break;
                 case "sineup":
                     vs.Settings.SineFrequency = 5;
-                    vs.SetTool(ToolType.sineup);
+                    vs.SetTool(ToolType.SineTB);
                     break;
                 case "sinedown":
                     vs.Settings.SineFrequency = 5;
-                    vs.SetTool(ToolType.sinedown);
+                    vs.SetTool(ToolType.SineBT);
                     break;
                 default:
-                    vs.SetTool(ToolType.nothing);
+                    vs.SetTool(ToolType.None);
                     break;
              }
             //set the drawing width incase the polyline or polycurve have changed the width of the white-outs
@@ -733,8 +733,6 @@ private void genericMenu_Click(object sender, EventArgs e)
         {
             onVideoEnd();
         }
-        public delegate void VideoPlaybackEndedEvent(object sender);
-        private VideoPlaybackEndedEvent videoEndedHandler;
         public event VideoPlaybackEndedEvent VideoPlaybackEnded
         {
             add { videoEndedHandler += value; }
@@ -755,8 +753,6 @@ private void genericMenu_Click(object sender, EventArgs e)
                 processingVideoEnd = false;
             }
         }
-        public delegate void SyncPositionChanged(object sender);
-        private SyncPositionChanged syncPositionChangedHandler;
         public event SyncPositionChanged SyncPositionChangedEvent
         {
             add { syncPositionChangedHandler += value; }

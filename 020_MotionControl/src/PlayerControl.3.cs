@@ -75,8 +75,8 @@ namespace MotionControl
                 Close();
 
                 axMotionPlayer1.MPL_VideoRenderer = 
-                    useHWAccelerationToolStripMenuItem.Checked ? MotionPlayer2010.MotionPlayer2010.VideoRenderer.VideoMixing : 
-                                                                 MotionPlayer2010.MotionPlayer2010.VideoRenderer.OverlayMixer;
+                    useHWAccelerationToolStripMenuItem.Checked ? MotionPlayer2010.MotionPlayer2010.VideoRenderer.VMR9 : 
+                                                                 MotionPlayer2010.MotionPlayer2010.VideoRenderer.SYSTEMDEFAULT;
 
                 // The extension check is case-insensitive and covers only .jpg, .bmp and .png;
                 // every other extension goes straight to the player.
@@ -595,8 +595,6 @@ namespace MotionControl
         }
 
         #region Events
-        private GrabPictureRequested grabPictureRequestedHandler;
-
         [Category("Action"),
     Description("Fires when the Grab Picture menu is clicked.")]
         public event GrabPictureRequested GrabPictureEvent
@@ -617,8 +615,6 @@ namespace MotionControl
                 grabPictureRequestedHandler(this, e);
             }
         }
-
-        private FileOpened fileOpenedHandler;
 
         [Category("Action"),
     Description("Fires when a file is opened.")]
@@ -641,8 +637,6 @@ namespace MotionControl
             }
         }
 
-        private FileClosed fileClosedHandler;
-
         [Category("Action"),
     Description("Fires when a file is closed.")]
         public event FileClosed FileClosedEvent
@@ -663,8 +657,6 @@ namespace MotionControl
                 fileClosedHandler(this, e);
             }
         }
-
-        private WillOpenFile willOpenFileHandler;
 
         [Category("Action"),
     Description("Fires when a file is about to be opened.")]
@@ -690,8 +682,6 @@ namespace MotionControl
             return true;
         }
 
-        private FileOpenRequested fileOpenRequestedHandler;
-
         [Category("Action"),
     Description("Fires when a file open is requested.")]
         public event FileOpenRequested FileOpenRequestedEvent
@@ -712,8 +702,6 @@ namespace MotionControl
                 fileOpenRequestedHandler(this, e);
             }
         }
-
-        private FileCloseRequested fileCloseRequestedHandler;
 
         [Category("Action"),
     Description("Fires when a file close is requested.")]
@@ -738,8 +726,6 @@ namespace MotionControl
             }
         }
 
-        private FileModified fileModifiedHandler;
-
         [Category("Action"),
     Description("Fires when a file is trimmed.")]
         public event FileModified FileModifiedEvent
@@ -763,8 +749,6 @@ namespace MotionControl
             }
         }
 
-        private FileConvertRequest fileConvertRequestHandler;
-
         [Category("Action"),
     Description("Fires when a file is opened that is not in .AVI format.")]
         public event FileConvertRequest FileConvertEvent
@@ -786,8 +770,6 @@ namespace MotionControl
                 fileConvertRequestHandler(this, InfoClass);
             }
         }
-
-        private FileTrimRequest fileTrimRequestHandler;
 
         [Category("Action"),
     Description("Fires when a file is being trimmed.")]
@@ -812,8 +794,6 @@ namespace MotionControl
             }
         }
 
-        private FileOverlayRequest fileOverlayRequestHandler;
-
         [Category("Action"),
     Description("Fires when a request is made to Overlay a video.")]
         public event FileOverlayRequest FileOverlayEvent
@@ -835,8 +815,6 @@ namespace MotionControl
             }
         }
 
-        private DockEvent dockHandler;
-
         [Category("Action"),
     Description("Fires when the docked status changes.")]
         public event DockEvent DockEventEvent
@@ -857,8 +835,6 @@ namespace MotionControl
                 dockHandler(this, e);
             }
         }
-
-        private AboutEvent aboutHandler;
 
         [Category("Action"),
     Description("Fires when About is requested.")]

@@ -208,7 +208,7 @@ namespace MotionControl
         private void axMotionCapture1_TrimProgress(object sender, EventArgs e)
         {
             MotionCapture2010.MotionCapture2010 thisOne = (MotionCapture2010.MotionCapture2010)sender;
-            short progress = thisOne.MCAP_TrimProgress;
+            int progress = thisOne.MCAP_TrimProgress;
 
             // A progress of zero is treated as indeterminate: the bar creeps forward one step at a
             // time and wraps back to zero on reaching Maximum.

@@ -43,7 +43,7 @@ namespace MotionControl
                 Bitmap lastCanvas = (Bitmap)pictureBox1.Image;
                 // Drawings go onto a copy, so the cached frame stays clean for the next repaint.
                 Bitmap theCanvas = (Bitmap)currentImage.Clone();
-                Renderer.RedrawMyBitmap((Bitmap)theCanvas, false);
+                vs.RedrawMyBitmap((Bitmap)theCanvas, false);
                 
                 pictureBox1.Image = theCanvas;
                 // The old canvas is disposed only after the picture box holds the new one.
@@ -60,7 +60,7 @@ namespace MotionControl
             IntPtr lastBmp = theBitmap;
             // A new GDI bitmap is made on each repaint. The previous one is deleted only after the
             // player, and the capture when it embeds drawings, have been given the new one.
-            theBitmap = Renderer.GetBitmap().GetHbitmap();
+            theBitmap = vs.GetBitmap().GetHbitmap();
             int thisBMp = (int)theBitmap;
 
             try
@@ -146,9 +146,9 @@ namespace MotionControl
                     
                     // With embedded drawings, the drawing surface takes the camera's video size so
                     // drawings line up with the captured frame.
-                    Renderer.Resize(new Size(captureCtl.axMotionCapture1.MCAP_VideoWidth, captureCtl.axMotionCapture1.MCAP_VideoHeight));
+                    vs.Resize(new Size(captureCtl.axMotionCapture1.MCAP_VideoWidth, captureCtl.axMotionCapture1.MCAP_VideoHeight));
                     drawingWidth = drawingWidth;
-                    Renderer.Redraw();
+                    vs.Redraw();
                 }
             }
 		}

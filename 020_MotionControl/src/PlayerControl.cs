@@ -182,7 +182,6 @@ namespace MotionControl
 		private int oldX;
 		private int oldY;
 		private System.Windows.Forms.ToolStripMenuItem[] lineWidth;
-		private bool inDigitalZoom;
 		private bool _PreventAllPanelsFromShowing;
 		public bool useVcapSlowmo;
 		private VideoPlaybackEndedEvent videoEndedHandler;
@@ -714,7 +713,6 @@ namespace MotionControl
 			this.onLessonCompressionProgress(axMotionPlayer1.MPL_LessonCompressionProgress);
 		} // axMotionPlayer1_LessonCompressionProgress
 
-		public delegate void LessonCompressionCompleteEvent(PlayerControl pc);
 		public event LessonCompressionCompleteEvent lessonCompressionComplete;
 
 		private void onLessonCompressionComplete()
@@ -725,7 +723,6 @@ namespace MotionControl
 			}
 		} // onLessonCompressionComplete
 
-		public delegate void LessonCompressionProgressEvent(PlayerControl pc, int progress);
 		public event LessonCompressionProgressEvent lessonCompressionProgress;
 
 		private void onLessonCompressionProgress(int progress)
@@ -767,13 +764,10 @@ namespace MotionControl
 			}
       else
       {
-        // For renderers other than Monitor, the current frame is set again so the grab reflects
-        // the latest state, for example a deinterlace change.
-        if (axMotionPlayer1.MPL_VideoRenderer != MotionPlayer2010.MotionPlayer2010.VideoRenderer.Monitor)
-        {
-          int frame = axMotionPlayer1.MPL_GetFrame();
-          axMotionPlayer1.MPL_SetFrame(frame);
-        } // if
+        // The current frame is set again so the grab reflects the latest state, for example a
+        // deinterlace change; MotionPlayer2010 has no renderer that skips this.
+        int frame = axMotionPlayer1.MPL_GetFrame();
+        axMotionPlayer1.MPL_SetFrame(frame);
       } // else
 
 			return axMotionPlayer1.MPL_GetFrameAsIPic();
