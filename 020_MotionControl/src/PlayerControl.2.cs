@@ -538,7 +538,7 @@ private void genericMenu_Click(object sender, EventArgs e)
                 axMotionPlayer1.MPL_SetPos(axMotionPlayer1.MPL_GetPosLive());
             }
         }
-        private void handleSetMoment(float currentMoment)
+        private void handleSetMoment(double currentMoment)
         {
             // When a poly drawing is in progress and the requested moment is at or past the clip
             // length (frame length times frame count), a right-button release is simulated through
@@ -551,7 +551,7 @@ private void genericMenu_Click(object sender, EventArgs e)
             }
             double movedPos = currentMoment;
             axMotionPlayer1.MPL_SetPos(movedPos);
-            vs.CurrentMoment = currentMoment;
+            vs.CurrentMoment = (float)currentMoment;
             updateVideoDetails();
             if(pictureBox1.Visible)
                 paintTheControl(true);
@@ -567,13 +567,13 @@ private void genericMenu_Click(object sender, EventArgs e)
                 frame = 0;
             axMotionPlayer1.MPL_CurrentPos = frame  * axMotionPlayer1.MPL_FrameLenMS;
             axMotionPlayer1.MPL_CurrentFrame = frame;
-            handleSetMoment(frame*(float)axMotionPlayer1.MPL_FrameLenMS);
+            handleSetMoment(frame*axMotionPlayer1.MPL_FrameLenMS);
         }
         public void SetPos(double newPos)
         {
             
             axMotionPlayer1.MPL_CurrentPos = newPos;
-            handleSetMoment((float)newPos);
+            handleSetMoment(newPos);
         }
         public double SetPosRelativeToSync(double newPos, double beginPos)
         {
@@ -609,7 +609,7 @@ private void genericMenu_Click(object sender, EventArgs e)
                 }
             }
 
-            handleSetMoment((float)newPos);
+            handleSetMoment(newPos);
             return newPos;
         }
         #endregion
