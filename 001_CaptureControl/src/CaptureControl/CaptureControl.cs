@@ -714,7 +714,7 @@ namespace CaptureControl
             {
                 this.axMotionCapture1.MCAP_StartCapture((int)aport);
                 System.Windows.Forms.Application.DoEvents();
-                if (origState == MotionCapture2010.MotionCapture2010.MCAP_CAPTURE_STATE.MCAP_PAUSED)
+                if (origState == MotionCapture2010.MotionCapture2010.MCAP_CAPTURE_STATE.Paused)
                 {
                     this.axMotionCapture1.MCAP_PauseCapture();
                 }
