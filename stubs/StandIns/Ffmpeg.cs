@@ -346,7 +346,7 @@ namespace StandIns
     }
 
     /// <summary>Writes pictures as the frames of a new video file through ffmpeg.</summary>
-    internal sealed class FfmpegWriter : IDisposable
+    internal sealed class FfmpegWriter
     {
         readonly FfmpegProcess process;
         readonly int width, height;
@@ -381,16 +381,18 @@ namespace StandIns
         {
             try
             {
-                process.Input.Close();
+                try
+                {
+                    process.Input.Close();
+                }
+                catch (IOException) { }
+                if (process.Finish() != 0)
+                    throw new IOException(process.Errors);
             }
-            catch (IOException) { }
-            if (process.Finish() != 0)
-                throw new IOException(process.Errors);
-        }
-
-        public void Dispose()
-        {
-            process.Dispose();
+            finally
+            {
+                process.Dispose();
+            }
         }
     }
 }
