@@ -828,8 +828,8 @@ namespace MotionControl
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.Controls.Add(this.menuStrip1);
 			this.Controls.Add(this.TextLabel);
+			this.Controls.Add(this.menuStrip1);
 			this.Controls.Add(this.NoLicensePanel);
 			this.Controls.Add(this.VideoTimingPanel);
 			this.Controls.Add(this.OverlayControls);
