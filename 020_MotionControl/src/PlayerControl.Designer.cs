@@ -672,11 +672,9 @@ namespace MotionControl
 			this.OverlayControls.Controls.Add(this.HorizOverlay);
 			this.OverlayControls.Controls.Add(this.VertOverlay);
 			this.OverlayControls.Controls.Add(this.ZoomOverlay);
-			this.OverlayControls.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-			| System.Windows.Forms.AnchorStyles.Right)));
-			this.OverlayControls.Location = new System.Drawing.Point(343, 24);
+			this.OverlayControls.Dock = System.Windows.Forms.DockStyle.Right;
 			this.OverlayControls.Name = "OverlayControls";
-			this.OverlayControls.Size = new System.Drawing.Size(120, 250);
+			this.OverlayControls.Size = new System.Drawing.Size(120, 298);
 			this.OverlayControls.Visible = false;
 			this.OverlayControls.Paint += new System.Windows.Forms.PaintEventHandler(this.OverlayControls_Paint);
 			// 
@@ -725,11 +723,9 @@ namespace MotionControl
 			// 
 			// UpDownSlider
 			// 
-			this.UpDownSlider.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-			| System.Windows.Forms.AnchorStyles.Right)));
-			this.UpDownSlider.Location = new System.Drawing.Point(463, 24);
+			this.UpDownSlider.Dock = System.Windows.Forms.DockStyle.Right;
 			this.UpDownSlider.Name = "UpDownSlider";
-			this.UpDownSlider.Size = new System.Drawing.Size(17, 250);
+			this.UpDownSlider.Size = new System.Drawing.Size(17, 298);
 			this.UpDownSlider.Visible = false;
 			this.UpDownSlider.Scroll += new System.Windows.Forms.ScrollEventHandler(this.UpDownSlider_Scroll);
 			this.UpDownSlider.MouseEnter += new System.EventHandler(this.UpDownSlider_MouseEnter);
