@@ -835,8 +835,8 @@ namespace MotionControl
 			this.Controls.Add(this.OverrideFrameRate);
 			this.Controls.Add(this.FramesMeasured);
 			this.Controls.Add(this.axMotionCapture1);
-			this.Controls.Add(this.panel6);
 			this.Controls.Add(this.BasePanel);
+			this.Controls.Add(this.panel6);
 			this.Name = "PlayerControl";
 			this.Size = new System.Drawing.Size(480, 360);
 			this.MouseEnter += new System.EventHandler(this.MotionControl_MouseEnter);
