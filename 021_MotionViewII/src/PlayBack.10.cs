@@ -318,7 +318,7 @@ namespace MotionViewII
             axVideoCapX1.PlayerClose();
             axVideoCapX1.SetVideoFormat(player.videoWidth, player.videoHeight);
             axVideoCapX1.CapFilename = Utilities.getTempVideoFilename();
-            axVideoCapX1.UseVideoFilter = (VIDEOCAPXLib.vcxUseVideoFilterEnum)eUseVideoFilterEnum.CAPX_USE_VIDEO_FILTER_ENABLE_TEST_MODE;
+            axVideoCapX1.UseVideoFilter = (VIDEOCAPXLib.vcxUseVideoFilterEnum)VIDEOCAPXLib.eUseVideoFilterEnum.CAPX_USE_VIDEO_FILTER_ENABLE_TEST_MODE;
             axVideoCapX1.Preview = true;
             axVideoCapX1.VideoCodecQuality = 100;
             axVideoCapX1.SingleFrameOpen((float)(1000.0 / player.frameLenMS));

@@ -10,6 +10,7 @@ using System.Reflection;
 
 using C1.Win.C1Ribbon;
 using MotionControl;
+using VIDEOCAPXLib;
 
 namespace MotionViewII
 {

@@ -59,14 +59,14 @@ namespace MotionViewII
         }
 
         /// <summary>
-        /// Creates the window of every visible control in the tree now, so a component that cannot
-        /// be created stops the start (false) instead of failing later.
+        /// Creates the window of every control in the tree now, shown or not, so a component that
+        /// cannot be created (not installed) stops the start (false) instead of failing later.
         /// </summary>
         public bool activateControls(Control c)
         {
             try
             {
-                c.CreateControl();
+                IntPtr handle = c.Handle;
                 foreach (Control child in c.Controls)
                 {
                     if (!activateControls(child))
@@ -125,16 +125,15 @@ namespace MotionViewII
         /// <summary>
         /// Applies the saved language to both string tables, then the captions and tips of the
         /// main window. The record button must read Translate.record while nothing is recorded
-        /// (dc_IsRecordingActive compares with it), so it goes first.
+        /// (dc_IsRecordingActive compares with it), so it is set before the language (an unknown
+        /// name throws) and again after.
         /// </summary>
         private void ProcessTranslation()
         {
             PlaybackCaptureBtn.Text = Translate.record;
             if (language != "")
-            {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo(language);
-                PlaybackCaptureBtn.Text = Translate.record;
-            }
+            PlaybackCaptureBtn.Text = Translate.record;
 
             ConfigButton.Text = Translate.config;
             PreviewLive.Text = Translate.preview;

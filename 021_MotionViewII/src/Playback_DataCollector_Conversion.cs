@@ -547,8 +547,6 @@ namespace MotionViewII
                 setRibbonToggleButtonImages(ribbonTrakToolBtn,         rebrandingFolder + "\\TrakTool.png");
             }
 
-            // MVT - maximized is the best default for the software. all parts are rebranded, people with big monitors can change it.
-            this.WindowState = FormWindowState.Maximized;
         } 
 
         /// <summary>

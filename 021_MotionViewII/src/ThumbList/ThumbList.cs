@@ -134,7 +134,7 @@ namespace ThumbList
         {
             foreach (string file in files)
             {
-                if (generation != refreshGeneration)
+                if (generation != refreshGeneration || IsDisposed)
                     return;
                 string thumbFile = thumbnailFileName(file);
                 if (!File.Exists(thumbFile))
