@@ -495,7 +495,6 @@ namespace MotionViewII
             // 
             // SideToolsPanel
             // 
-            this.SideToolsPanel.AutoScroll = true;
             this.SideToolsPanel.Controls.Add(this.ToolPanel);
             this.SideToolsPanel.Controls.Add(this.InternalSideToolPanel);
             this.SideToolsPanel.Controls.Add(this.draraRoPanel1);
@@ -549,49 +548,49 @@ namespace MotionViewII
             // SelectButton
             // 
             this.SelectButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.SelectButton.Location = new System.Drawing.Point(3, 3);
+            this.SelectButton.Location = new System.Drawing.Point(2, 3);
             this.SelectButton.Name = "SelectButton";
-            this.SelectButton.Size = new System.Drawing.Size(52, 28);
+            this.SelectButton.Size = new System.Drawing.Size(46, 28);
             this.SelectButton.Text = "Select";
             // 
             // DeleteButton
             // 
-            this.DeleteButton.Location = new System.Drawing.Point(58, 3);
+            this.DeleteButton.Location = new System.Drawing.Point(50, 3);
             this.DeleteButton.Name = "DeleteButton";
-            this.DeleteButton.Size = new System.Drawing.Size(52, 28);
+            this.DeleteButton.Size = new System.Drawing.Size(46, 28);
             this.DeleteButton.Text = "Delete";
             this.DeleteButton.Click += new System.EventHandler(this.DeleteButton_Click);
             // 
             // ClearAll
             // 
-            this.ClearAll.Location = new System.Drawing.Point(3, 33);
+            this.ClearAll.Location = new System.Drawing.Point(2, 33);
             this.ClearAll.Name = "ClearAll";
-            this.ClearAll.Size = new System.Drawing.Size(52, 28);
+            this.ClearAll.Size = new System.Drawing.Size(46, 28);
             this.ClearAll.Text = "ClearAll";
             this.ClearAll.Click += new System.EventHandler(this.ClearAll_Click);
             // 
             // PresetsButton
             // 
-            this.PresetsButton.Location = new System.Drawing.Point(58, 33);
+            this.PresetsButton.Location = new System.Drawing.Point(50, 33);
             this.PresetsButton.Name = "PresetsButton";
-            this.PresetsButton.Size = new System.Drawing.Size(52, 28);
+            this.PresetsButton.Size = new System.Drawing.Size(46, 28);
             this.PresetsButton.Text = "Presets";
             this.PresetsButton.MouseHover += new System.EventHandler(this.PresetsButton_MouseHover);
             // 
             // Step
             // 
             this.Step.Appearance = System.Windows.Forms.Appearance.Button;
-            this.Step.Location = new System.Drawing.Point(3, 63);
+            this.Step.Location = new System.Drawing.Point(2, 63);
             this.Step.Name = "Step";
-            this.Step.Size = new System.Drawing.Size(52, 28);
+            this.Step.Size = new System.Drawing.Size(46, 28);
             this.Step.Text = "Step";
             // 
             // ColorPanel
             // 
             this.ColorPanel.Controls.Add(this.ColorButton);
-            this.ColorPanel.Location = new System.Drawing.Point(58, 63);
+            this.ColorPanel.Location = new System.Drawing.Point(50, 63);
             this.ColorPanel.Name = "ColorPanel";
-            this.ColorPanel.Size = new System.Drawing.Size(52, 28);
+            this.ColorPanel.Size = new System.Drawing.Size(46, 28);
             // 
             // ColorButton
             // 
@@ -602,183 +601,183 @@ namespace MotionViewII
             // LineButton
             // 
             this.LineButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.LineButton.Location = new System.Drawing.Point(3, 93);
+            this.LineButton.Location = new System.Drawing.Point(2, 93);
             this.LineButton.Name = "LineButton";
-            this.LineButton.Size = new System.Drawing.Size(52, 28);
+            this.LineButton.Size = new System.Drawing.Size(46, 28);
             this.LineButton.Text = "Line";
             // 
             // PolyButton
             // 
             this.PolyButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.PolyButton.Location = new System.Drawing.Point(58, 93);
+            this.PolyButton.Location = new System.Drawing.Point(50, 93);
             this.PolyButton.Name = "PolyButton";
-            this.PolyButton.Size = new System.Drawing.Size(52, 28);
+            this.PolyButton.Size = new System.Drawing.Size(46, 28);
             this.PolyButton.Text = "Poly";
             // 
             // CurveButton
             // 
             this.CurveButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.CurveButton.Location = new System.Drawing.Point(3, 123);
+            this.CurveButton.Location = new System.Drawing.Point(2, 123);
             this.CurveButton.Name = "CurveButton";
-            this.CurveButton.Size = new System.Drawing.Size(52, 28);
+            this.CurveButton.Size = new System.Drawing.Size(46, 28);
             this.CurveButton.Text = "Curve";
             // 
             // ArrowButton
             // 
             this.ArrowButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.ArrowButton.Location = new System.Drawing.Point(58, 123);
+            this.ArrowButton.Location = new System.Drawing.Point(50, 123);
             this.ArrowButton.Name = "ArrowButton";
-            this.ArrowButton.Size = new System.Drawing.Size(52, 28);
+            this.ArrowButton.Size = new System.Drawing.Size(46, 28);
             this.ArrowButton.Text = "Arrow";
             // 
             // PolyArrowButton
             // 
             this.PolyArrowButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.PolyArrowButton.Location = new System.Drawing.Point(3, 153);
+            this.PolyArrowButton.Location = new System.Drawing.Point(2, 153);
             this.PolyArrowButton.Name = "PolyArrowButton";
-            this.PolyArrowButton.Size = new System.Drawing.Size(52, 28);
+            this.PolyArrowButton.Size = new System.Drawing.Size(46, 28);
             this.PolyArrowButton.Text = "PolyArrow";
             // 
             // CurveArrowButton
             // 
             this.CurveArrowButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.CurveArrowButton.Location = new System.Drawing.Point(58, 153);
+            this.CurveArrowButton.Location = new System.Drawing.Point(50, 153);
             this.CurveArrowButton.Name = "CurveArrowButton";
-            this.CurveArrowButton.Size = new System.Drawing.Size(52, 28);
+            this.CurveArrowButton.Size = new System.Drawing.Size(46, 28);
             this.CurveArrowButton.Text = "CurveArrow";
             // 
             // CircleButton
             // 
             this.CircleButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.CircleButton.Location = new System.Drawing.Point(3, 183);
+            this.CircleButton.Location = new System.Drawing.Point(2, 183);
             this.CircleButton.Name = "CircleButton";
-            this.CircleButton.Size = new System.Drawing.Size(52, 28);
+            this.CircleButton.Size = new System.Drawing.Size(46, 28);
             this.CircleButton.Text = "Circle";
             // 
             // BoxButton
             // 
             this.BoxButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.BoxButton.Location = new System.Drawing.Point(58, 183);
+            this.BoxButton.Location = new System.Drawing.Point(50, 183);
             this.BoxButton.Name = "BoxButton";
-            this.BoxButton.Size = new System.Drawing.Size(52, 28);
+            this.BoxButton.Size = new System.Drawing.Size(46, 28);
             this.BoxButton.Text = "Box";
             // 
             // TargetButton
             // 
             this.TargetButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.TargetButton.Location = new System.Drawing.Point(3, 213);
+            this.TargetButton.Location = new System.Drawing.Point(2, 213);
             this.TargetButton.Name = "TargetButton";
-            this.TargetButton.Size = new System.Drawing.Size(52, 28);
+            this.TargetButton.Size = new System.Drawing.Size(46, 28);
             this.TargetButton.Text = "Target";
             // 
             // AngleButton
             // 
             this.AngleButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.AngleButton.Location = new System.Drawing.Point(58, 213);
+            this.AngleButton.Location = new System.Drawing.Point(50, 213);
             this.AngleButton.Name = "AngleButton";
-            this.AngleButton.Size = new System.Drawing.Size(52, 28);
+            this.AngleButton.Size = new System.Drawing.Size(46, 28);
             this.AngleButton.Text = "Angle";
             // 
             // QuickAngleButton
             // 
             this.QuickAngleButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.QuickAngleButton.Location = new System.Drawing.Point(3, 243);
+            this.QuickAngleButton.Location = new System.Drawing.Point(2, 243);
             this.QuickAngleButton.Name = "QuickAngleButton";
-            this.QuickAngleButton.Size = new System.Drawing.Size(52, 28);
+            this.QuickAngleButton.Size = new System.Drawing.Size(46, 28);
             this.QuickAngleButton.Text = "QuickAngle";
             // 
             // FreeButton
             // 
             this.FreeButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.FreeButton.Location = new System.Drawing.Point(58, 243);
+            this.FreeButton.Location = new System.Drawing.Point(50, 243);
             this.FreeButton.Name = "FreeButton";
-            this.FreeButton.Size = new System.Drawing.Size(52, 28);
+            this.FreeButton.Size = new System.Drawing.Size(46, 28);
             this.FreeButton.Text = "Free";
             // 
             // SpotLightButton
             // 
             this.SpotLightButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.SpotLightButton.Location = new System.Drawing.Point(3, 273);
+            this.SpotLightButton.Location = new System.Drawing.Point(2, 273);
             this.SpotLightButton.Name = "SpotLightButton";
-            this.SpotLightButton.Size = new System.Drawing.Size(52, 28);
+            this.SpotLightButton.Size = new System.Drawing.Size(46, 28);
             this.SpotLightButton.Text = "Spotlight";
             // 
             // PortButton
             // 
             this.PortButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.PortButton.Location = new System.Drawing.Point(58, 273);
+            this.PortButton.Location = new System.Drawing.Point(50, 273);
             this.PortButton.Name = "PortButton";
-            this.PortButton.Size = new System.Drawing.Size(52, 28);
+            this.PortButton.Size = new System.Drawing.Size(46, 28);
             this.PortButton.Text = "Porthole";
             // 
             // ZoomButton
             // 
             this.ZoomButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.ZoomButton.Location = new System.Drawing.Point(3, 303);
+            this.ZoomButton.Location = new System.Drawing.Point(2, 303);
             this.ZoomButton.Name = "ZoomButton";
-            this.ZoomButton.Size = new System.Drawing.Size(52, 28);
+            this.ZoomButton.Size = new System.Drawing.Size(46, 28);
             this.ZoomButton.Text = "Zoom";
             // 
             // ImageButton
             // 
             this.ImageButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.ImageButton.Location = new System.Drawing.Point(58, 303);
+            this.ImageButton.Location = new System.Drawing.Point(50, 303);
             this.ImageButton.Name = "ImageButton";
-            this.ImageButton.Size = new System.Drawing.Size(52, 28);
+            this.ImageButton.Size = new System.Drawing.Size(46, 28);
             this.ImageButton.Text = "Image";
             // 
             // TextButton
             // 
             this.TextButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.TextButton.Location = new System.Drawing.Point(3, 333);
+            this.TextButton.Location = new System.Drawing.Point(2, 333);
             this.TextButton.Name = "TextButton";
-            this.TextButton.Size = new System.Drawing.Size(52, 28);
+            this.TextButton.Size = new System.Drawing.Size(46, 28);
             this.TextButton.Text = "Text";
             // 
             // TrakButton
             // 
             this.TrakButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.TrakButton.Location = new System.Drawing.Point(58, 333);
+            this.TrakButton.Location = new System.Drawing.Point(50, 333);
             this.TrakButton.Name = "TrakButton";
-            this.TrakButton.Size = new System.Drawing.Size(52, 28);
+            this.TrakButton.Size = new System.Drawing.Size(46, 28);
             this.TrakButton.Text = "Trak";
             // 
             // RPMButton
             // 
-            this.RPMButton.Location = new System.Drawing.Point(3, 363);
+            this.RPMButton.Location = new System.Drawing.Point(2, 363);
             this.RPMButton.Name = "RPMButton";
-            this.RPMButton.Size = new System.Drawing.Size(52, 28);
+            this.RPMButton.Size = new System.Drawing.Size(46, 28);
             this.RPMButton.Text = "RPM";
             // 
             // StopWatchButton
             // 
-            this.StopWatchButton.Location = new System.Drawing.Point(58, 363);
+            this.StopWatchButton.Location = new System.Drawing.Point(50, 363);
             this.StopWatchButton.Name = "StopWatchButton";
-            this.StopWatchButton.Size = new System.Drawing.Size(52, 28);
+            this.StopWatchButton.Size = new System.Drawing.Size(46, 28);
             this.StopWatchButton.Text = "StopWatch";
             this.StopWatchButton.Click += new System.EventHandler(this.StopWatchButton_Click);
             // 
             // ShowDrawingNow
             // 
-            this.ShowDrawingNow.Location = new System.Drawing.Point(3, 393);
+            this.ShowDrawingNow.Location = new System.Drawing.Point(2, 393);
             this.ShowDrawingNow.Name = "ShowDrawingNow";
-            this.ShowDrawingNow.Size = new System.Drawing.Size(52, 28);
+            this.ShowDrawingNow.Size = new System.Drawing.Size(46, 28);
             this.ShowDrawingNow.Text = "In";
             this.ShowDrawingNow.Click += new System.EventHandler(this.ShowDrawingNow_Click);
             // 
             // HideDrawingNow
             // 
-            this.HideDrawingNow.Location = new System.Drawing.Point(58, 393);
+            this.HideDrawingNow.Location = new System.Drawing.Point(50, 393);
             this.HideDrawingNow.Name = "HideDrawingNow";
-            this.HideDrawingNow.Size = new System.Drawing.Size(52, 28);
+            this.HideDrawingNow.Size = new System.Drawing.Size(46, 28);
             this.HideDrawingNow.Text = "Out";
             this.HideDrawingNow.Click += new System.EventHandler(this.HideDrawingNow_Click);
             // 
             // ShowDrawingAlways
             // 
-            this.ShowDrawingAlways.Location = new System.Drawing.Point(3, 423);
+            this.ShowDrawingAlways.Location = new System.Drawing.Point(2, 423);
             this.ShowDrawingAlways.Name = "ShowDrawingAlways";
-            this.ShowDrawingAlways.Size = new System.Drawing.Size(52, 28);
+            this.ShowDrawingAlways.Size = new System.Drawing.Size(46, 28);
             this.ShowDrawingAlways.Text = "On";
             this.ShowDrawingAlways.Click += new System.EventHandler(this.ShowDrawingAlways_Click);
             // 
@@ -786,70 +785,70 @@ namespace MotionViewII
             // 
             this.RevealAllDrawingsCB.Appearance = System.Windows.Forms.Appearance.Button;
             this.RevealAllDrawingsCB.Checked = true;
-            this.RevealAllDrawingsCB.Location = new System.Drawing.Point(58, 423);
+            this.RevealAllDrawingsCB.Location = new System.Drawing.Point(50, 423);
             this.RevealAllDrawingsCB.Name = "RevealAllDrawingsCB";
-            this.RevealAllDrawingsCB.Size = new System.Drawing.Size(52, 28);
+            this.RevealAllDrawingsCB.Size = new System.Drawing.Size(46, 28);
             this.RevealAllDrawingsCB.Text = "All";
             this.RevealAllDrawingsCB.CheckedChanged += new System.EventHandler(this.RevealAllDrawingsCB_CheckedChanged);
             // 
             // SineLeftButton
             // 
             this.SineLeftButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.SineLeftButton.Location = new System.Drawing.Point(3, 453);
+            this.SineLeftButton.Location = new System.Drawing.Point(2, 453);
             this.SineLeftButton.Name = "SineLeftButton";
-            this.SineLeftButton.Size = new System.Drawing.Size(52, 28);
+            this.SineLeftButton.Size = new System.Drawing.Size(46, 28);
             this.SineLeftButton.Text = "SineLeft";
             this.SineLeftButton.Visible = false;
             // 
             // SineRightButton
             // 
             this.SineRightButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.SineRightButton.Location = new System.Drawing.Point(58, 453);
+            this.SineRightButton.Location = new System.Drawing.Point(50, 453);
             this.SineRightButton.Name = "SineRightButton";
-            this.SineRightButton.Size = new System.Drawing.Size(52, 28);
+            this.SineRightButton.Size = new System.Drawing.Size(46, 28);
             this.SineRightButton.Text = "SineRight";
             this.SineRightButton.Visible = false;
             // 
             // SineUpButton
             // 
             this.SineUpButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.SineUpButton.Location = new System.Drawing.Point(3, 483);
+            this.SineUpButton.Location = new System.Drawing.Point(2, 483);
             this.SineUpButton.Name = "SineUpButton";
-            this.SineUpButton.Size = new System.Drawing.Size(52, 28);
+            this.SineUpButton.Size = new System.Drawing.Size(46, 28);
             this.SineUpButton.Text = "SineUp";
             this.SineUpButton.Visible = false;
             // 
             // SineDownButton
             // 
             this.SineDownButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.SineDownButton.Location = new System.Drawing.Point(58, 483);
+            this.SineDownButton.Location = new System.Drawing.Point(50, 483);
             this.SineDownButton.Name = "SineDownButton";
-            this.SineDownButton.Size = new System.Drawing.Size(52, 28);
+            this.SineDownButton.Size = new System.Drawing.Size(46, 28);
             this.SineDownButton.Text = "SineDown";
             this.SineDownButton.Visible = false;
             // 
             // EKGCheckbox
             // 
             this.EKGCheckbox.Appearance = System.Windows.Forms.Appearance.Button;
-            this.EKGCheckbox.Location = new System.Drawing.Point(3, 513);
+            this.EKGCheckbox.Location = new System.Drawing.Point(2, 513);
             this.EKGCheckbox.Name = "EKGCheckbox";
-            this.EKGCheckbox.Size = new System.Drawing.Size(52, 28);
+            this.EKGCheckbox.Size = new System.Drawing.Size(46, 28);
             this.EKGCheckbox.Text = "EKG";
             this.EKGCheckbox.Visible = false;
             this.EKGCheckbox.CheckedChanged += new System.EventHandler(this.EKGCheckbox_CheckedChanged);
             // 
             // panel15
             // 
-            this.panel15.Location = new System.Drawing.Point(58, 513);
+            this.panel15.Location = new System.Drawing.Point(50, 513);
             this.panel15.Name = "panel15";
-            this.panel15.Size = new System.Drawing.Size(52, 28);
+            this.panel15.Size = new System.Drawing.Size(46, 28);
             this.panel15.Visible = false;
             // 
             // panel16
             // 
-            this.panel16.Location = new System.Drawing.Point(3, 543);
+            this.panel16.Location = new System.Drawing.Point(2, 543);
             this.panel16.Name = "panel16";
-            this.panel16.Size = new System.Drawing.Size(107, 10);
+            this.panel16.Size = new System.Drawing.Size(94, 10);
             this.panel16.Visible = false;
             // 
             // InternalSideToolPanel
@@ -1149,120 +1148,120 @@ namespace MotionViewII
             // 
             this.ShowThumbs.Location = new System.Drawing.Point(3, 3);
             this.ShowThumbs.Name = "ShowThumbs";
-            this.ShowThumbs.Size = new System.Drawing.Size(44, 38);
+            this.ShowThumbs.Size = new System.Drawing.Size(54, 38);
             this.ShowThumbs.Text = "Thumbs";
             this.ShowThumbs.Click += new System.EventHandler(this.ShowThumbs_Click);
             // 
             // UnDock
             // 
             this.UnDock.Appearance = System.Windows.Forms.Appearance.Button;
-            this.UnDock.Location = new System.Drawing.Point(49, 3);
+            this.UnDock.Location = new System.Drawing.Point(59, 3);
             this.UnDock.Name = "UnDock";
-            this.UnDock.Size = new System.Drawing.Size(44, 38);
+            this.UnDock.Size = new System.Drawing.Size(54, 38);
             this.UnDock.Text = "Undock";
             // 
             // SnapShot
             // 
-            this.SnapShot.Location = new System.Drawing.Point(95, 3);
+            this.SnapShot.Location = new System.Drawing.Point(115, 3);
             this.SnapShot.Name = "SnapShot";
-            this.SnapShot.Size = new System.Drawing.Size(44, 38);
+            this.SnapShot.Size = new System.Drawing.Size(54, 38);
             this.SnapShot.Text = "Snap";
             this.SnapShot.Click += new System.EventHandler(this.SnapShot_Click);
             // 
             // FilmStripNone
             // 
-            this.FilmStripNone.Location = new System.Drawing.Point(141, 3);
+            this.FilmStripNone.Location = new System.Drawing.Point(171, 3);
             this.FilmStripNone.Name = "FilmStripNone";
-            this.FilmStripNone.Size = new System.Drawing.Size(44, 38);
+            this.FilmStripNone.Size = new System.Drawing.Size(54, 38);
             this.FilmStripNone.Text = "1x1";
             this.FilmStripNone.Click += new System.EventHandler(this.FilmStripNone_Click);
             // 
             // Film1x4
             // 
-            this.Film1x4.Location = new System.Drawing.Point(187, 3);
+            this.Film1x4.Location = new System.Drawing.Point(227, 3);
             this.Film1x4.Name = "Film1x4";
-            this.Film1x4.Size = new System.Drawing.Size(44, 38);
+            this.Film1x4.Size = new System.Drawing.Size(54, 38);
             this.Film1x4.Text = "1x4";
             this.Film1x4.Click += new System.EventHandler(this.Film1x4_Click);
             // 
             // Film1x8
             // 
-            this.Film1x8.Location = new System.Drawing.Point(233, 3);
+            this.Film1x8.Location = new System.Drawing.Point(283, 3);
             this.Film1x8.Name = "Film1x8";
-            this.Film1x8.Size = new System.Drawing.Size(44, 38);
+            this.Film1x8.Size = new System.Drawing.Size(54, 38);
             this.Film1x8.Text = "1x8";
             this.Film1x8.Click += new System.EventHandler(this.Film1x8_Click);
             // 
             // Film2x4
             // 
-            this.Film2x4.Location = new System.Drawing.Point(279, 3);
+            this.Film2x4.Location = new System.Drawing.Point(339, 3);
             this.Film2x4.Name = "Film2x4";
-            this.Film2x4.Size = new System.Drawing.Size(44, 38);
+            this.Film2x4.Size = new System.Drawing.Size(54, 38);
             this.Film2x4.Text = "2x4";
             this.Film2x4.Click += new System.EventHandler(this.Film2x4_Click);
             // 
             // ResetSliders
             // 
             this.ResetSliders.Appearance = System.Windows.Forms.Appearance.Button;
-            this.ResetSliders.Location = new System.Drawing.Point(325, 3);
+            this.ResetSliders.Location = new System.Drawing.Point(395, 3);
             this.ResetSliders.Name = "ResetSliders";
-            this.ResetSliders.Size = new System.Drawing.Size(44, 38);
+            this.ResetSliders.Size = new System.Drawing.Size(54, 38);
             this.ResetSliders.Text = "1";
             // 
             // ShowVid2
             // 
             this.ShowVid2.Appearance = System.Windows.Forms.Appearance.Button;
-            this.ShowVid2.Location = new System.Drawing.Point(371, 3);
+            this.ShowVid2.Location = new System.Drawing.Point(451, 3);
             this.ShowVid2.Name = "ShowVid2";
-            this.ShowVid2.Size = new System.Drawing.Size(44, 38);
+            this.ShowVid2.Size = new System.Drawing.Size(54, 38);
             this.ShowVid2.Text = "2";
             // 
             // ShowVid3
             // 
             this.ShowVid3.Appearance = System.Windows.Forms.Appearance.Button;
-            this.ShowVid3.Location = new System.Drawing.Point(417, 3);
+            this.ShowVid3.Location = new System.Drawing.Point(507, 3);
             this.ShowVid3.Name = "ShowVid3";
-            this.ShowVid3.Size = new System.Drawing.Size(44, 38);
+            this.ShowVid3.Size = new System.Drawing.Size(54, 38);
             this.ShowVid3.Text = "3";
             // 
             // ShowVid4
             // 
             this.ShowVid4.Appearance = System.Windows.Forms.Appearance.Button;
-            this.ShowVid4.Location = new System.Drawing.Point(463, 3);
+            this.ShowVid4.Location = new System.Drawing.Point(563, 3);
             this.ShowVid4.Name = "ShowVid4";
-            this.ShowVid4.Size = new System.Drawing.Size(44, 38);
+            this.ShowVid4.Size = new System.Drawing.Size(54, 38);
             this.ShowVid4.Text = "4";
             // 
             // ShowVid5
             // 
             this.ShowVid5.Appearance = System.Windows.Forms.Appearance.Button;
-            this.ShowVid5.Location = new System.Drawing.Point(509, 3);
+            this.ShowVid5.Location = new System.Drawing.Point(619, 3);
             this.ShowVid5.Name = "ShowVid5";
-            this.ShowVid5.Size = new System.Drawing.Size(44, 38);
+            this.ShowVid5.Size = new System.Drawing.Size(54, 38);
             this.ShowVid5.Text = "5";
             // 
             // ShowVid6
             // 
             this.ShowVid6.Appearance = System.Windows.Forms.Appearance.Button;
-            this.ShowVid6.Location = new System.Drawing.Point(555, 3);
+            this.ShowVid6.Location = new System.Drawing.Point(675, 3);
             this.ShowVid6.Name = "ShowVid6";
-            this.ShowVid6.Size = new System.Drawing.Size(44, 38);
+            this.ShowVid6.Size = new System.Drawing.Size(54, 38);
             this.ShowVid6.Text = "6";
             // 
             // ShowVid7
             // 
             this.ShowVid7.Appearance = System.Windows.Forms.Appearance.Button;
-            this.ShowVid7.Location = new System.Drawing.Point(601, 3);
+            this.ShowVid7.Location = new System.Drawing.Point(731, 3);
             this.ShowVid7.Name = "ShowVid7";
-            this.ShowVid7.Size = new System.Drawing.Size(44, 38);
+            this.ShowVid7.Size = new System.Drawing.Size(54, 38);
             this.ShowVid7.Text = "7";
             // 
             // ShowVid8
             // 
             this.ShowVid8.Appearance = System.Windows.Forms.Appearance.Button;
-            this.ShowVid8.Location = new System.Drawing.Point(647, 3);
+            this.ShowVid8.Location = new System.Drawing.Point(787, 3);
             this.ShowVid8.Name = "ShowVid8";
-            this.ShowVid8.Size = new System.Drawing.Size(44, 38);
+            this.ShowVid8.Size = new System.Drawing.Size(54, 38);
             this.ShowVid8.Text = "8";
             // 
             // topRightImagePanel
@@ -1305,7 +1304,7 @@ namespace MotionViewII
             this.panel7.Controls.Add(this.AutoSeek);
             this.panel7.Dock = System.Windows.Forms.DockStyle.Left;
             this.panel7.Name = "panel7";
-            this.panel7.Size = new System.Drawing.Size(250, 54);
+            this.panel7.Size = new System.Drawing.Size(280, 54);
             // 
             // LockStepCB
             // 
@@ -1327,7 +1326,7 @@ namespace MotionViewII
             // 
             this.AutoReverse.Location = new System.Drawing.Point(169, 3);
             this.AutoReverse.Name = "AutoReverse";
-            this.AutoReverse.Size = new System.Drawing.Size(78, 24);
+            this.AutoReverse.Size = new System.Drawing.Size(108, 24);
             this.AutoReverse.Text = "AutoReverse";
             // 
             // AutoSkip
@@ -1335,15 +1334,15 @@ namespace MotionViewII
             this.AutoSkip.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.AutoSkip.Location = new System.Drawing.Point(3, 29);
             this.AutoSkip.Name = "AutoSkip";
-            this.AutoSkip.Size = new System.Drawing.Size(120, 21);
+            this.AutoSkip.Size = new System.Drawing.Size(135, 21);
             this.AutoSkip.SelectedIndexChanged += new System.EventHandler(this.AutoSkip_SelectedIndexChanged);
             // 
             // AutoSeek
             // 
             this.AutoSeek.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.AutoSeek.Location = new System.Drawing.Point(126, 29);
+            this.AutoSeek.Location = new System.Drawing.Point(141, 29);
             this.AutoSeek.Name = "AutoSeek";
-            this.AutoSeek.Size = new System.Drawing.Size(121, 21);
+            this.AutoSeek.Size = new System.Drawing.Size(136, 21);
             // 
             // PlayPauseSliderPanel
             // 
