@@ -306,7 +306,7 @@ namespace MotionViewII
             string source = player.currentVideoFile;
             if (source == "")
                 return;
-            string strobeFile = Path.GetDirectoryName(source) + "\\STROBE-" + Path.GetFileNameWithoutExtension(source) + ".avi";
+            string strobeFile = Path.Combine(Path.GetDirectoryName(source), "STROBE-" + Path.GetFileNameWithoutExtension(source) + ".avi");
 
             PlayPause.Checked = false;
             EnableDisableTheApp(false);
@@ -416,8 +416,8 @@ namespace MotionViewII
             if (p.currentVideoFile == "")
                 return;
             PlayPause.Checked = false;
-            string imageFileName = Path.GetDirectoryName(p.currentVideoFile) + "\\" + Path.GetFileNameWithoutExtension(p.currentVideoFile)
-                + "_IMAGE_" + trackBar1.Value.ToString() + ".jpg";
+            string imageFileName = Path.Combine(Path.GetDirectoryName(p.currentVideoFile),
+                Path.GetFileNameWithoutExtension(p.currentVideoFile) + "_IMAGE_" + trackBar1.Value.ToString() + ".jpg");
             using (Image frame = p.getFrameAsIPic())
             {
                 if (frame == null)
@@ -478,20 +478,18 @@ namespace MotionViewII
 
         /// <summary>
         /// none: player 1 and the players whose ShowVid box is ticked; film1x4: players 1 to 4;
-        /// film2x4 and film1x8: all eight. Players 1 to 4 sit above 5 to 8, except in film1x8,
+        /// film2x4 and film1x8: all eight (their ShowVid boxes are ticked to match). Players 1 to 4 sit above 5 to 8, except in film1x8,
         /// where all eight share one row.
         /// </summary>
         private void showFilmStrip(FilmStripType filmStrip)
         {
             processingFilmStrip = true;
             EnableLayout(false);
-            for (int i = 1; i < Ucontrols.Count(); i++)
+            if (filmStrip != FilmStripType.none)
             {
-                if (filmStrip != FilmStripType.none)
+                for (int i = 1; i < Ucontrols.Count(); i++)
                     showVidCheckboxes[i].Checked = (filmStrip != FilmStripType.film1x4) || (i < 4);
-                Ucontrols[i].Visible = showVidCheckboxes[i].Checked;
             }
-            Ucontrols[0].Visible = true;
             SplitBase.Orientation = (filmStrip == FilmStripType.film1x8) ? Orientation.Vertical : Orientation.Horizontal;
             adjustSplitters();
             EnableLayout(true);
@@ -499,17 +497,23 @@ namespace MotionViewII
         }
 
         /// <summary>
-        /// Each split shares its room evenly between its two sides; a side with no visible player
-        /// is folded away.
+        /// Player 1 and the players whose ShowVid box is ticked are shown. Each split shares its
+        /// room evenly between its two sides; a side with no player shown is folded away.
         /// </summary>
         private void adjustSplitters()
         {
+            bool[] shown = new bool[Ucontrols.Count()];
+            for (int i = 0; i < shown.Length; i++)
+            {
+                shown[i] = (i == 0) || showVidCheckboxes[i].Checked;
+                Ucontrols[i].Visible = shown[i];
+            }
             SplitContainer[] pairs = { SplitVid1And2, SplitVid3And4, SplitVid5and6, SplitVid7and8 };
             bool[] pairShown = new bool[pairs.Length];
             for (int k = 0; k < pairs.Length; k++)
             {
-                foldSplit(pairs[k], Ucontrols[2 * k].Visible, Ucontrols[2 * k + 1].Visible);
-                pairShown[k] = Ucontrols[2 * k].Visible || Ucontrols[2 * k + 1].Visible;
+                foldSplit(pairs[k], shown[2 * k], shown[2 * k + 1]);
+                pairShown[k] = shown[2 * k] || shown[2 * k + 1];
             }
             foldSplit(SplitVid1and2Base, pairShown[0], pairShown[1]);
             foldSplit(SplitVid5And6Base, pairShown[2], pairShown[3]);
@@ -646,7 +650,8 @@ namespace MotionViewII
                     takeCameras();
             }
             PlaybackCaptureBtn.Text = CaptureVideo.toggleCapture(pauseAndKeepCurrentFile, forceStop);
-            UpdateStatus(CaptureVideo.isAnyCameraCapturing() ? Translate.recording_video : "");
+            if (CaptureVideo.isAnyCameraCapturing())
+                UpdateStatus(Translate.recording_video);
         }
 
         /// <summary>
