@@ -149,10 +149,10 @@ namespace MotionViewII
 
         private void processTrigger(AudioTrigger.AudioTrigger.AudioTriggerInfoClass triggerType)
         {
-            if (triggerType.triggerType == AudioTrigger.AudioTrigger.AudioTriggerType.AUD_TRIG_START ||
-                triggerType.triggerType == AudioTrigger.AudioTrigger.AudioTriggerType.AUD_TRIG_NONE ||
-                triggerType.triggerType == AudioTrigger.AudioTrigger.AudioTriggerType.AUD_TRIG_STOP ||
-                triggerType.triggerType == AudioTrigger.AudioTrigger.AudioTriggerType.AUD_TRIG_ERROR)
+            if (triggerType.triggerType == AudioTrigger.AudioTrigger.AudioTriggerType.externalStart ||
+                triggerType.triggerType == AudioTrigger.AudioTrigger.AudioTriggerType.externalPause ||
+                triggerType.triggerType == AudioTrigger.AudioTrigger.AudioTriggerType.externalStop ||
+                triggerType.triggerType == AudioTrigger.AudioTrigger.AudioTriggerType.externalStartAndRetain)
             {
                 return;
             }

@@ -448,12 +448,12 @@ namespace MotionViewII
             if (triggerType.triggerType == AudioTrigger.AudioTrigger.AudioTriggerType.audible)
                 this.HandleRecord();
             else
-                if (triggerType.triggerType == AudioTrigger.AudioTrigger.AudioTriggerType.EndLongLeftClap)
+                if (triggerType.triggerType == AudioTrigger.AudioTrigger.AudioTriggerType.externalStop)
                     this.HandleRecord(false, false, true);
                 else
-                    if (triggerType.triggerType == AudioTrigger.AudioTrigger.AudioTriggerType.EndOfRecording)
+                    if (triggerType.triggerType == AudioTrigger.AudioTrigger.AudioTriggerType.externalPause)
                         this.HandleRecord(true, true, false);
-                    else if (triggerType.triggerType == AudioTrigger.AudioTrigger.AudioTriggerType.EndRightClap)
+                    else if (triggerType.triggerType == AudioTrigger.AudioTrigger.AudioTriggerType.externalStart)
                         this.HandleRecord(false, true);
         }
 
