@@ -1,0 +1,83 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using MotionViewII;
+using Xunit;
+
+namespace MotionViewII.Tests {
+  // The main window's thumbnail list and its trial licence.
+  public class PlayBackTests {
+    static void MakeClip(string file) {
+      Process.Start(new ProcessStartInfo("ffmpeg",
+        "-v error -f lavfi -i color=c=black:s=160x120:r=10:d=1 -c:v mjpeg \"" + file + "\"") { UseShellExecute = false }).WaitForExit();
+    }
+
+    static void Pump(Func<bool> done, int ms) {
+      var clock = Stopwatch.StartNew();
+      while (!done() && clock.ElapsedMilliseconds < ms) {
+        Application.DoEvents();
+        Thread.Sleep(10);
+      }
+    }
+
+    static object Get(object o, string name) {
+      return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+    }
+
+    static void Set(object o, string name, object value) {
+      o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(o, value);
+    }
+
+    static void Call(object o, string name, params object[] args) {
+      o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+    }
+
+    [Fact]
+    public void ThumbnailsListAFoldersVideosNewestFirstAndOnlyCameraOneWhenFiltered() {
+      string dir = TestFiles.NewFolder();
+      MakeClip(Path.Combine(dir, "CAM1-swing.avi"));
+      MakeClip(Path.Combine(dir, "CAM2-swing.avi"));
+      File.WriteAllText(Path.Combine(dir, "notes.txt"), "");
+      MakeClip(Path.Combine(dir, "lesson.avi"));
+      File.SetLastWriteTime(Path.Combine(dir, "CAM1-swing.avi"), DateTime.Now.AddHours(-1));
+      var thumbs = new ThumbList.ThumbList(Path.Combine(dir, "Thumbnails"), "thumbs");
+      var form = new Form();
+      form.Controls.Add(thumbs);
+      form.Show();
+      ThumbList.ThumbList.ThumbListEventArgs listed = null;
+      thumbs.RefreshEvent += (s, e) => listed = e;
+
+      thumbs.refreshThumbs(dir);
+      Pump(() => Directory.GetFiles(thumbs.ThumbnailFolder).Length == 2, 10000);
+      form.Dispose();
+
+      Assert.Equal(new[] { "lesson.avi", "CAM1-swing.avi" }, listed.files.ConvertAll(Path.GetFileName).ToArray());
+      Assert.Equal(2, Directory.GetFiles(thumbs.ThumbnailFolder, "*.jpg").Length);
+    }
+
+    [Fact]
+    public void TheTrialEditionSetsTheLevelAndTheTrialEndsDisabled() {
+      var pb = new PlayBack();
+      Set(pb, "regId", "EVAL-D5T4-BASI-CEDI-TION");
+      Call(pb, "setFeatures");
+      Assert.Equal(PlayBack.LicenseType.Basic, pb.getLicenseLevel());
+      Assert.False(((Control)Get(pb, "ShowVid2")).Enabled);
+      Assert.False(pb.dualCameraOK);
+
+      var killTimer = new System.Windows.Forms.Timer();
+      Call(pb, "killTimer_Tick", killTimer, EventArgs.Empty);
+      Set(pb, "DemoStartTime", DateTime.Now.AddHours(-1));
+      var answer = new System.Windows.Forms.Timer { Interval = 50, Enabled = true };
+      answer.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.Modal) { answer.Dispose(); f.Close(); return; } };
+      Call(pb, "killTimer_Tick", killTimer, EventArgs.Empty);
+      pb.setAppEnabled(true);
+
+      Assert.False(killTimer.Enabled);
+      Assert.False(((Control)Get(pb, "SplitBase")).Enabled);
+      pb.Dispose();
+    }
+  }
+}
