@@ -146,7 +146,15 @@ namespace ThumbList
                 {
                     picture = Image.FromStream(fs);
                 }
-                this.BeginInvoke(new Action(() => showThumbnail(generation, file, picture)));
+                try
+                {
+                    this.BeginInvoke(new Action(() => showThumbnail(generation, file, picture)));
+                }
+                catch (InvalidOperationException)
+                {
+                    // the list was closed while the picture was made
+                    return;
+                }
             }
         }
 
