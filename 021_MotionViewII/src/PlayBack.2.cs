@@ -296,7 +296,7 @@ namespace MotionViewII  {
 
                 // The collector's form is embedded borderless and docked in the lower split panel
                 // rather than shown as a separate window.
-                dataForm.MdiParent = this;
+                dataForm.TopLevel = false;
                 dataForm.Parent = BottomMostSplitContainer.Panel2;
                 dataCollector.dc_showDataCollector(false);
                 dataForm.FormBorderStyle = FormBorderStyle.None;

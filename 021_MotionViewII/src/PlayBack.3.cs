@@ -553,8 +553,8 @@ namespace MotionViewII
 					showsplash.Hide();
 				}
 				this.Visible = true;
-				this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
 				this.Left = 0;
+				this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
 				EnableLayout(true);
 				this.BringToFront();
 				FilmStripNone_Click(null, null);
