@@ -50,6 +50,72 @@ namespace MotionViewII
         }
 
         /// <summary>
+        /// Play: in lock step the shared slider steps on SlowMoTimer; otherwise every loaded player
+        /// plays and fullSpeedTimer moves the slider with player 1. Pause stops both.
+        /// </summary>
+        private void PlayPause_CheckedChanged(object sender, EventArgs e)
+        {
+            isPlaying = PlayPause.Checked;
+            SlowMoTimer.Enabled = isPlaying && LockStepCB.Checked;
+            fullSpeedTimer.Enabled = isPlaying && !LockStepCB.Checked;
+            foreach (PlayerControl p in Ucontrols)
+            {
+                if (p.currentVideoFile == "")
+                    continue;
+                if (fullSpeedTimer.Enabled)
+                    p.Play();
+                else
+                    p.Stop();
+            }
+        }
+
+        /// <summary>
+        /// The shared slider follows player 1; playback stops at the end mark.
+        /// </summary>
+        private void fullSpeedTimer_Tick(object sender, EventArgs e)
+        {
+            Ucontrols[0].updateCurrentPosition();
+            int frame = Ucontrols[0].currentFrame - BeginMoment.Value;
+            trackBar1.Value = Math.Max(trackBar1.Minimum, Math.Min(trackBar1.Maximum, frame));
+            toolStripStatusLabel2.Text = "[" + (trackBar1.Value * Ucontrols[0].frameLenMS / 1000.0).ToString("0.000") + "s]";
+            if (frame >= trackBar1.Maximum)
+                PlayPause.Checked = false;
+        }
+
+        private void ForwardStep_Click(object sender, EventArgs e)
+        {
+            PlayPause.Checked = false;
+            handleForwardStep();
+        }
+
+        private void BackStep_Click(object sender, EventArgs e)
+        {
+            PlayPause.Checked = false;
+            handleBackStep();
+        }
+
+        /// <summary>
+        /// A new end mark (never before the begin mark) ends the shared slider there.
+        /// </summary>
+        private void EndMoment_Scroll(object sender, EventArgs e)
+        {
+            if (EndMoment.Value < BeginMoment.Value)
+                EndMoment.Value = BeginMoment.Value;
+            trackBar1.Maximum = EndMoment.Value - BeginMoment.Value;
+            trackBar1_Scroll(null, null);
+            TellDCSomethingHasChanged();
+        }
+
+        /// <summary>
+        /// The current frame becomes the end mark.
+        /// </summary>
+        private void SetEndBtn_Click(object sender, EventArgs e)
+        {
+            EndMoment.Value = BeginMoment.Value + trackBar1.Value;
+            EndMoment_Scroll(null, null);
+        }
+
+        /// <summary>
         /// A new begin mark (never past the end mark) restarts the shared slider there.
         /// </summary>
         private void BeginMoment_Scroll(object sender, EventArgs e)
@@ -167,6 +233,35 @@ namespace MotionViewII
             p.vs.Settings.OverlayPosition = new Point(0, 0);
             p.vs.Redraw();
             p.vs.ProcessEvents();
+        }
+
+        /// <summary>
+        /// The checked classic tool button gives every player its tool, named as the ribbon buttons
+        /// name them; the sine buttons draw EKG waves while EKG is pressed, and Step (no tool) lets
+        /// a drag on the video step it.
+        /// </summary>
+        private void ToolButton_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton b = (RadioButton)sender;
+            if (!b.Checked)
+                return;
+            string tool = b.Name.Replace("Button", "").ToLower();
+            switch (tool)
+            {
+                case "poly": tool = "polyline"; break;
+                case "curve": tool = "polycurve"; break;
+                case "arrow": tool = "lightmouseleft"; break;
+                case "polyarrow": tool = "polylinearrow"; break;
+                case "curvearrow": tool = "polycurvearrow"; break;
+                case "box": tool = "square"; break;
+                case "port": tool = "porthole"; break;
+                case "step": tool = "none"; break;
+                case "sineleft": case "sineright": case "sineup": case "sinedown":
+                    if (EKGCheckbox.Checked)
+                        tool = tool.Replace("sine", "ekg");
+                    break;
+            }
+            setNewTools(tool, null);
         }
 
         private void DeleteButton_Click(object sender, EventArgs e)
@@ -538,6 +633,28 @@ namespace MotionViewII
         /// <summary>
         /// Shows or hides the thumbnail list; shown, it lists the folder last opened.
         /// </summary>
+        /// <summary>
+        /// Players 2 to 8 are shown while their box is ticked (a film layout sets the boxes and lays
+        /// the players out once).
+        /// </summary>
+        private void ShowVid_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!processingFilmStrip)
+                adjustSplitters();
+        }
+
+        /// <summary>
+        /// Undocked, every player with a video floats in its own window; docked, it goes back.
+        /// </summary>
+        private void UnDock_CheckedChanged(object sender, EventArgs e)
+        {
+            foreach (PlayerControl p in Ucontrols)
+            {
+                if (p.currentVideoFile != "")
+                    p.DockUndockControl(!UnDock.Checked);
+            }
+        }
+
         private void ShowThumbs_Click(object sender, EventArgs e)
         {
             PreviewContainerPanel.Visible = !PreviewContainerPanel.Visible;
@@ -616,7 +733,17 @@ namespace MotionViewII
             CaptureVideo.Location = this.Location;
             CaptureVideo.WindowState = this.WindowState;
             CaptureVideo.ShowDialog(this);
+            // CaptureVideo ends its dialog by hiding itself; Mono then leaves this window disabled
+            this.Enabled = true;
             takeCameras();
+        }
+
+        /// <summary>
+        /// The record button starts a recording, or stops the one running.
+        /// </summary>
+        private void PlaybackCaptureBtn_Click(object sender, EventArgs e)
+        {
+            HandleRecord();
         }
 
         public void HandleRecord()

@@ -993,7 +993,7 @@ namespace MotionViewII
 
         private void ribbonBoxToolBtn_Click(object sender, EventArgs e)
         {
-            setNewTools("box", null);
+            setNewTools("square", null);
         }
 
         private void ribbonTargetToolBtn_Click(object sender, EventArgs e)

@@ -552,6 +552,7 @@ namespace MotionViewII
             this.SelectButton.Name = "SelectButton";
             this.SelectButton.Size = new System.Drawing.Size(46, 28);
             this.SelectButton.Text = "Select";
+            this.SelectButton.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // DeleteButton
             // 
@@ -584,6 +585,7 @@ namespace MotionViewII
             this.Step.Name = "Step";
             this.Step.Size = new System.Drawing.Size(46, 28);
             this.Step.Text = "Step";
+            this.Step.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // ColorPanel
             // 
@@ -605,6 +607,7 @@ namespace MotionViewII
             this.LineButton.Name = "LineButton";
             this.LineButton.Size = new System.Drawing.Size(46, 28);
             this.LineButton.Text = "Line";
+            this.LineButton.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // PolyButton
             // 
@@ -613,6 +616,7 @@ namespace MotionViewII
             this.PolyButton.Name = "PolyButton";
             this.PolyButton.Size = new System.Drawing.Size(46, 28);
             this.PolyButton.Text = "Poly";
+            this.PolyButton.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // CurveButton
             // 
@@ -621,6 +625,7 @@ namespace MotionViewII
             this.CurveButton.Name = "CurveButton";
             this.CurveButton.Size = new System.Drawing.Size(46, 28);
             this.CurveButton.Text = "Curve";
+            this.CurveButton.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // ArrowButton
             // 
@@ -629,6 +634,7 @@ namespace MotionViewII
             this.ArrowButton.Name = "ArrowButton";
             this.ArrowButton.Size = new System.Drawing.Size(46, 28);
             this.ArrowButton.Text = "Arrow";
+            this.ArrowButton.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // PolyArrowButton
             // 
@@ -637,6 +643,7 @@ namespace MotionViewII
             this.PolyArrowButton.Name = "PolyArrowButton";
             this.PolyArrowButton.Size = new System.Drawing.Size(46, 28);
             this.PolyArrowButton.Text = "PolyArrow";
+            this.PolyArrowButton.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // CurveArrowButton
             // 
@@ -645,6 +652,7 @@ namespace MotionViewII
             this.CurveArrowButton.Name = "CurveArrowButton";
             this.CurveArrowButton.Size = new System.Drawing.Size(46, 28);
             this.CurveArrowButton.Text = "CurveArrow";
+            this.CurveArrowButton.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // CircleButton
             // 
@@ -653,6 +661,7 @@ namespace MotionViewII
             this.CircleButton.Name = "CircleButton";
             this.CircleButton.Size = new System.Drawing.Size(46, 28);
             this.CircleButton.Text = "Circle";
+            this.CircleButton.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // BoxButton
             // 
@@ -661,6 +670,7 @@ namespace MotionViewII
             this.BoxButton.Name = "BoxButton";
             this.BoxButton.Size = new System.Drawing.Size(46, 28);
             this.BoxButton.Text = "Box";
+            this.BoxButton.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // TargetButton
             // 
@@ -669,6 +679,7 @@ namespace MotionViewII
             this.TargetButton.Name = "TargetButton";
             this.TargetButton.Size = new System.Drawing.Size(46, 28);
             this.TargetButton.Text = "Target";
+            this.TargetButton.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // AngleButton
             // 
@@ -677,6 +688,7 @@ namespace MotionViewII
             this.AngleButton.Name = "AngleButton";
             this.AngleButton.Size = new System.Drawing.Size(46, 28);
             this.AngleButton.Text = "Angle";
+            this.AngleButton.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // QuickAngleButton
             // 
@@ -685,6 +697,7 @@ namespace MotionViewII
             this.QuickAngleButton.Name = "QuickAngleButton";
             this.QuickAngleButton.Size = new System.Drawing.Size(46, 28);
             this.QuickAngleButton.Text = "QuickAngle";
+            this.QuickAngleButton.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // FreeButton
             // 
@@ -693,6 +706,7 @@ namespace MotionViewII
             this.FreeButton.Name = "FreeButton";
             this.FreeButton.Size = new System.Drawing.Size(46, 28);
             this.FreeButton.Text = "Free";
+            this.FreeButton.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // SpotLightButton
             // 
@@ -701,6 +715,7 @@ namespace MotionViewII
             this.SpotLightButton.Name = "SpotLightButton";
             this.SpotLightButton.Size = new System.Drawing.Size(46, 28);
             this.SpotLightButton.Text = "Spotlight";
+            this.SpotLightButton.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // PortButton
             // 
@@ -709,6 +724,7 @@ namespace MotionViewII
             this.PortButton.Name = "PortButton";
             this.PortButton.Size = new System.Drawing.Size(46, 28);
             this.PortButton.Text = "Porthole";
+            this.PortButton.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // ZoomButton
             // 
@@ -717,6 +733,7 @@ namespace MotionViewII
             this.ZoomButton.Name = "ZoomButton";
             this.ZoomButton.Size = new System.Drawing.Size(46, 28);
             this.ZoomButton.Text = "Zoom";
+            this.ZoomButton.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // ImageButton
             // 
@@ -725,6 +742,7 @@ namespace MotionViewII
             this.ImageButton.Name = "ImageButton";
             this.ImageButton.Size = new System.Drawing.Size(46, 28);
             this.ImageButton.Text = "Image";
+            this.ImageButton.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // TextButton
             // 
@@ -733,6 +751,7 @@ namespace MotionViewII
             this.TextButton.Name = "TextButton";
             this.TextButton.Size = new System.Drawing.Size(46, 28);
             this.TextButton.Text = "Text";
+            this.TextButton.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // TrakButton
             // 
@@ -741,6 +760,7 @@ namespace MotionViewII
             this.TrakButton.Name = "TrakButton";
             this.TrakButton.Size = new System.Drawing.Size(46, 28);
             this.TrakButton.Text = "Trak";
+            this.TrakButton.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // RPMButton
             // 
@@ -799,6 +819,7 @@ namespace MotionViewII
             this.SineLeftButton.Size = new System.Drawing.Size(46, 28);
             this.SineLeftButton.Text = "SineLeft";
             this.SineLeftButton.Visible = false;
+            this.SineLeftButton.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // SineRightButton
             // 
@@ -808,6 +829,7 @@ namespace MotionViewII
             this.SineRightButton.Size = new System.Drawing.Size(46, 28);
             this.SineRightButton.Text = "SineRight";
             this.SineRightButton.Visible = false;
+            this.SineRightButton.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // SineUpButton
             // 
@@ -817,6 +839,7 @@ namespace MotionViewII
             this.SineUpButton.Size = new System.Drawing.Size(46, 28);
             this.SineUpButton.Text = "SineUp";
             this.SineUpButton.Visible = false;
+            this.SineUpButton.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // SineDownButton
             // 
@@ -826,6 +849,7 @@ namespace MotionViewII
             this.SineDownButton.Size = new System.Drawing.Size(46, 28);
             this.SineDownButton.Text = "SineDown";
             this.SineDownButton.Visible = false;
+            this.SineDownButton.CheckedChanged += new System.EventHandler(this.ToolButton_CheckedChanged);
             // 
             // EKGCheckbox
             // 
@@ -1159,6 +1183,7 @@ namespace MotionViewII
             this.UnDock.Name = "UnDock";
             this.UnDock.Size = new System.Drawing.Size(54, 38);
             this.UnDock.Text = "Undock";
+            this.UnDock.CheckedChanged += new System.EventHandler(this.UnDock_CheckedChanged);
             // 
             // SnapShot
             // 
@@ -1215,6 +1240,7 @@ namespace MotionViewII
             this.ShowVid2.Name = "ShowVid2";
             this.ShowVid2.Size = new System.Drawing.Size(54, 38);
             this.ShowVid2.Text = "2";
+            this.ShowVid2.CheckedChanged += new System.EventHandler(this.ShowVid_CheckedChanged);
             // 
             // ShowVid3
             // 
@@ -1223,6 +1249,7 @@ namespace MotionViewII
             this.ShowVid3.Name = "ShowVid3";
             this.ShowVid3.Size = new System.Drawing.Size(54, 38);
             this.ShowVid3.Text = "3";
+            this.ShowVid3.CheckedChanged += new System.EventHandler(this.ShowVid_CheckedChanged);
             // 
             // ShowVid4
             // 
@@ -1231,6 +1258,7 @@ namespace MotionViewII
             this.ShowVid4.Name = "ShowVid4";
             this.ShowVid4.Size = new System.Drawing.Size(54, 38);
             this.ShowVid4.Text = "4";
+            this.ShowVid4.CheckedChanged += new System.EventHandler(this.ShowVid_CheckedChanged);
             // 
             // ShowVid5
             // 
@@ -1239,6 +1267,7 @@ namespace MotionViewII
             this.ShowVid5.Name = "ShowVid5";
             this.ShowVid5.Size = new System.Drawing.Size(54, 38);
             this.ShowVid5.Text = "5";
+            this.ShowVid5.CheckedChanged += new System.EventHandler(this.ShowVid_CheckedChanged);
             // 
             // ShowVid6
             // 
@@ -1247,6 +1276,7 @@ namespace MotionViewII
             this.ShowVid6.Name = "ShowVid6";
             this.ShowVid6.Size = new System.Drawing.Size(54, 38);
             this.ShowVid6.Text = "6";
+            this.ShowVid6.CheckedChanged += new System.EventHandler(this.ShowVid_CheckedChanged);
             // 
             // ShowVid7
             // 
@@ -1255,6 +1285,7 @@ namespace MotionViewII
             this.ShowVid7.Name = "ShowVid7";
             this.ShowVid7.Size = new System.Drawing.Size(54, 38);
             this.ShowVid7.Text = "7";
+            this.ShowVid7.CheckedChanged += new System.EventHandler(this.ShowVid_CheckedChanged);
             // 
             // ShowVid8
             // 
@@ -1263,6 +1294,7 @@ namespace MotionViewII
             this.ShowVid8.Name = "ShowVid8";
             this.ShowVid8.Size = new System.Drawing.Size(54, 38);
             this.ShowVid8.Text = "8";
+            this.ShowVid8.CheckedChanged += new System.EventHandler(this.ShowVid_CheckedChanged);
             // 
             // topRightImagePanel
             // 
@@ -1360,6 +1392,7 @@ namespace MotionViewII
             this.BackStep.Size = new System.Drawing.Size(40, 48);
             this.BackStep.Text = "<";
             this.BackStep.MouseDown += new System.Windows.Forms.MouseEventHandler(this.BackStep_MouseDown);
+            this.BackStep.Click += new System.EventHandler(this.BackStep_Click);
             // 
             // PlayPause
             // 
@@ -1368,6 +1401,7 @@ namespace MotionViewII
             this.PlayPause.Name = "PlayPause";
             this.PlayPause.Size = new System.Drawing.Size(48, 48);
             this.PlayPause.Text = ">>";
+            this.PlayPause.CheckedChanged += new System.EventHandler(this.PlayPause_CheckedChanged);
             // 
             // ForwardStep
             // 
@@ -1376,6 +1410,7 @@ namespace MotionViewII
             this.ForwardStep.Size = new System.Drawing.Size(40, 48);
             this.ForwardStep.Text = ">";
             this.ForwardStep.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ForwardStep_MouseDown);
+            this.ForwardStep.Click += new System.EventHandler(this.ForwardStep_Click);
             // 
             // AudioVUPanel
             // 
@@ -1497,6 +1532,7 @@ namespace MotionViewII
             this.PlaybackCaptureBtn.Name = "PlaybackCaptureBtn";
             this.PlaybackCaptureBtn.Size = new System.Drawing.Size(65, 48);
             this.PlaybackCaptureBtn.Text = "record";
+            this.PlaybackCaptureBtn.Click += new System.EventHandler(this.PlaybackCaptureBtn_Click);
             // 
             // VideoPositionPanel
             // 
@@ -1522,6 +1558,7 @@ namespace MotionViewII
             this.EndMoment.Name = "EndMoment";
             this.EndMoment.Size = new System.Drawing.Size(908, 20);
             this.EndMoment.TickStyle = System.Windows.Forms.TickStyle.None;
+            this.EndMoment.Scroll += new System.EventHandler(this.EndMoment_Scroll);
             // 
             // BeginMoment
             // 
@@ -1539,6 +1576,7 @@ namespace MotionViewII
             this.SetEndBtn.Size = new System.Drawing.Size(50, 40);
             this.SetEndBtn.Text = "End";
             this.SetEndBtn.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SetEndBtn_MouseDown);
+            this.SetEndBtn.Click += new System.EventHandler(this.SetEndBtn_Click);
             // 
             // SetBeginBtn
             // 
@@ -2060,6 +2098,14 @@ namespace MotionViewII
             // SlowMoTimer
             // 
             this.SlowMoTimer.Tick += new System.EventHandler(this.SlowMoTimer_Tick);
+            // 
+            // thumbTimer2
+            // 
+            this.thumbTimer2.Tick += new System.EventHandler(this.thumbTimer2_Tick);
+            // 
+            // fullSpeedTimer
+            // 
+            this.fullSpeedTimer.Tick += new System.EventHandler(this.fullSpeedTimer_Tick);
             // 
             // PlayBack
             // 
