@@ -897,7 +897,7 @@ namespace MotionViewII
 
             // The second call runs with the fifth argument false, as a retry after the first
             // attempt.
-            if (!File.Exists(finalFileName) || new FileInfo(finalFileName).Length <= 0L)
+            if (!File.Exists(tempTrimFilename) || new FileInfo(tempTrimFilename).Length <= 0L)
             {
                 reEncodeVideo(orig_filename, tempTrimFilename, e.startMoment, trimDuration,
                     Translate.converting + " " + Path.GetFileName(orig_filename) + "...", false, (double)e.frameRate);
@@ -905,7 +905,7 @@ namespace MotionViewII
 
             // If re-encoding fails, the trim ActiveX copies the span given in milliseconds
             // instead.
-            if (!File.Exists(finalFileName) || new FileInfo(finalFileName).Length <= 0L)
+            if (!File.Exists(tempTrimFilename) || new FileInfo(tempTrimFilename).Length <= 0L)
             {
                 //
                 // If the reencoding didn't work, fall back to 
