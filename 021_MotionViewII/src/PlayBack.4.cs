@@ -714,8 +714,8 @@ namespace MotionViewII
             // Images are written next to the video as <name>_IMAGE_<frame>.jpg, where the frame
             // number is the trackbar value (an offset from BeginMoment). Files with the same name
             // are replaced.
-            currentVideoFile = System.IO.Path.GetDirectoryName(currentVideoFile)
-                + "\\" + System.IO.Path.GetFileNameWithoutExtension(currentVideoFile);
+            currentVideoFile = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(currentVideoFile),
+                System.IO.Path.GetFileNameWithoutExtension(currentVideoFile));
             string imageFileName;
             cancelForm.Show();
             this.Enabled = false;

@@ -91,10 +91,10 @@ namespace MotionViewII
                 }
                 if (askAboutExportForm.ExportType == AskAboutExport.exportType.strobeVideo)
                 {
-                    // Strobe, JPG and frame-double exports return at once and skip the restore
-                    // block at the end of this method.
+                    // Strobe, JPG and frame-double exports go straight to the restore block at
+                    // the end of this method.
                     processStrobe((PlayerControl)sender);
-                    return;
+                    goto restore;
 
                 }
                 if (askAboutExportForm.ExportType == AskAboutExport.exportType.exportJpgs)
@@ -111,13 +111,12 @@ namespace MotionViewII
                     {
                         PlayBack_ExportJPGs((PlayerControl)sender, System.Drawing.RotateFlipType.RotateNoneFlipNone);
                     }
-                    return;
+                    goto restore;
                 }
                 else if (askAboutExportForm.ExportType == AskAboutExport.exportType.frameDouble)
                 {
                     convertTo60FPS(e.filename);
-                    // leave.
-                    return;
+                    goto restore;
                 }
                 else if (askAboutExportForm.ExportType == AskAboutExport.exportType.createNewFile)
                 {
@@ -384,6 +383,7 @@ namespace MotionViewII
 
                 }
             }
+            restore:
             // After an in-place trim the control reopens its file, since it was closed for the
             // rewrite.
             if ((AskAboutExport.exportType)askAboutExportForm.ExportType == AskAboutExport.exportType.trimCurrentFile)

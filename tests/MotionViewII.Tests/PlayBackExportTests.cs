@@ -130,5 +130,38 @@ namespace MotionViewII.Tests {
 
       Stop(pb);
     }
+
+    [Fact]
+    public void ExportPicturesStrobeFrameDoubleAndAllPlayersCombined() {
+      string dir = TestFiles.NewFolder();
+      string clip = MakeClip(dir, "swing.avi");
+      var pb = Start();
+      var player = pb.Ucontrols[0];
+      Open(player, clip);
+      Mark(pb, 0, 4);
+
+      answer = Export("JpgRB", rotation: "Rotate90Left");
+      Click(player, "ExportToolStripMenuItem");
+      var jpgs = Directory.GetFiles(dir, "swing_IMAGE_*.jpg");
+      Assert.Equal(5, jpgs.Length);
+      using (var first = Image.FromFile(jpgs[0])) Assert.Equal(new Size(120, 160), first.Size);
+      Assert.False(((Form)Get(pb, "cancelForm")).Visible);
+
+      answer = Export("StrobeRB");
+      Click(player, "ExportToolStripMenuItem");
+      Assert.Equal("5", Probe(Path.Combine(dir, "STROBE-swing.avi"), "nb_frames"));
+      Assert.Contains("STROBE;", shown);
+
+      answer = Export("frameDblRB");
+      Click(player, "ExportToolStripMenuItem");
+      Assert.Contains("IncompleteInstallation;", shown);
+
+      answer = Export("MergedRB");
+      Click(player, "ExportToolStripMenuItem");
+      Assert.Equal("1280,720", Probe(Path.Combine(dir, "EXP-swing.avi"), "width,height"));
+      Assert.True(((MenuStrip)Get(player, "menuStrip1")).Height > 4);
+
+      Stop(pb);
+    }
   }
 }
