@@ -34,7 +34,7 @@ namespace MotionViewII
 
             // The setter runs refreshFlags at once, so cultures and resourcesFolder must already
             // be set above.
-            flagsFolder = Application.StartupPath + "\\Images";
+            flagsFolder = Path.Combine(Application.StartupPath, "Images");
         }
 
         private void refreshFlags()

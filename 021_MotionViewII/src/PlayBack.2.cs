@@ -58,7 +58,7 @@ namespace MotionViewII  {
         public string camFilePrefix = "-CAM";
         public string camFileSuffix = "-";
         public string cam1FileKey = "-CAM1-";
-        string pathToDefaultSettings = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\VideoAnalyzer\\VideoAnalysisSettings.resx";
+        string pathToDefaultSettings = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "VideoAnalyzer", "VideoAnalysisSettings.resx");
         string myName = "";
 
         string wifigrabber = "";

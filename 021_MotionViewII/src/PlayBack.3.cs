@@ -102,6 +102,17 @@ namespace MotionViewII
 			userSettings = new global::ResourceManagerCtl.ResourceManagerCtl();
 			userSettings.pathToResxFile = pathToDefaultSettings;
 			language = userSettings.readSetting("Language", "");
+			// With no saved language the user picks one from the flags beside the program, if any;
+			// saveUserSettings keeps the choice.
+			if (language == "")
+			{
+				ChooseLanguage chooseLanguage = new ChooseLanguage();
+				if (Directory.Exists(chooseLanguage.flagsFolder))
+				{
+					chooseLanguage.ShowDialog();
+					language = chooseLanguage.Language;
+				}
+			}
 
 			// A failure while translating must not stop startup, so any exception leaves the
 			// default strings in place.
@@ -170,9 +181,9 @@ namespace MotionViewII
 
 
 			
-			captureFolder = rootFolder + "\\Captured Videos";
+			captureFolder = Path.Combine(rootFolder, "Captured Videos");
 			if (rebrandingFolder.ToLower().Contains("ecoach"))
-				captureFolder = rootFolder + "\\CaptureVideos";
+				captureFolder = Path.Combine(rootFolder, "CaptureVideos");
 			defaultCaptureFolder = captureFolder;
 			// Only the root and the import folder are created here. The capture folder is not
 			// created in this method.

@@ -290,6 +290,16 @@ namespace MotionViewII
         }
 
         /// <summary>
+        /// Started by a refresh the user asked for; runs once and reads the folder again, so a
+        /// file still being written at the request shows as it ended up.
+        /// </summary>
+        private void thumbTimer2_Tick(object sender, EventArgs e)
+        {
+            thumbTimer2.Enabled = false;
+            updateThumbList(thumbMaker.ActiveFolder, false);
+        }
+
+        /// <summary>
         /// The thumbnail menu entries PlayBack_Load created: open in player 1, delete, rename, and
         /// send to the cloud provider's clipboard.
         /// </summary>

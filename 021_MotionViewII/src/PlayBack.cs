@@ -549,11 +549,10 @@ namespace MotionViewII
             double newEndMS = -1;
 
             // Close players whose video is changing before loading the new ones
-            for (int idx = 0; idx < 7; idx++)
+            for (int idx = 0; idx < 8; idx++)
             {
-                // Only indices 0 to 6 are visited, so the list must hold at least seven entries; a
-                // shorter list makes ElementAt throw. An eighth entry, if present, is never read
-                // here.
+                // One entry per player, so the list must hold eight entries; a shorter list makes
+                // ElementAt throw.
                 playerFileInfo playerData = theListOfVideos.ElementAt(idx);
                 // A player is closed when its file differs by case-insensitive name or when its
                 // slot is empty. Closing every changed player first means no player is still
@@ -564,7 +563,7 @@ namespace MotionViewII
                 }
             }
 
-            for (int idx = 0; idx < 7; idx++)
+            for (int idx = 0; idx < 8; idx++)
             {
                 playerFileInfo playerData = theListOfVideos.ElementAt(idx);
                 if (playerData.VideoFilename != "")
