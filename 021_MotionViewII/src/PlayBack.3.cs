@@ -570,10 +570,8 @@ namespace MotionViewII
 				this.BringToFront();
 				FilmStripNone_Click(null, null);
 				adjustSplitters();
-				// Checks for "Captured videos" but opens "Captured Videos"; this works only
-				// because Windows paths are case-insensitive.
-				if (thumbMaker.ActiveFolder == "" && Directory.Exists(rootFolder + "\\Captured videos"))
-					this.updateThumbList(rootFolder + "\\Captured Videos", false);
+				if (thumbMaker.ActiveFolder == "" && Directory.Exists(Path.Combine(rootFolder, "Captured Videos")))
+					this.updateThumbList(Path.Combine(rootFolder, "Captured Videos"), false);
 			}
 			this.FormClosing += new FormClosingEventHandler(PlayBack_FormClosing);
 			//setup to save the users settings

@@ -1,0 +1,207 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using MotionViewII;
+using Xunit;
+
+namespace MotionViewII.Tests {
+  // The main window's thumbnails and files, settings, language, colours, data collector and clipboard.
+  public class PlayBackFilesTests {
+    static string MakeClip(string dir, string name) {
+      string file = Path.Combine(dir, name);
+      Process.Start(new ProcessStartInfo("ffmpeg", "-v error -f lavfi -i testsrc=s=160x120:r=10:d=1 -c:v mjpeg \"" + file + "\"") { UseShellExecute = false }).WaitForExit();
+      return file;
+    }
+
+    static void Pump(Func<bool> done, int ms) {
+      var clock = Stopwatch.StartNew();
+      while (!done() && clock.ElapsedMilliseconds < ms) {
+        Application.DoEvents();
+        Thread.Sleep(10);
+      }
+    }
+
+    const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+    static object Get(object o, string name) { return o.GetType().GetField(name, All).GetValue(o); }
+    static void Set(object o, string name, object value) { o.GetType().GetField(name, All).SetValue(o, value); }
+    static object Call(object o, string name, params object[] args) {
+      return o.GetType().GetMethods(All).First(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(o, args);
+    }
+
+    // Answers each modal dialog as it opens: the test's answer first, else the start-up questions
+    // (no activation, Elite trial, no conversion of the runner's own argument); every other message box is noted and answered Yes.
+    static Func<Form, bool> answer = f => false;
+    static string shown = "";
+    static System.Windows.Forms.Timer answerer;
+
+    static PlayBack Start(string settings, string branding = null) {
+      answer = f => false;
+      shown = "";
+      answerer = new System.Windows.Forms.Timer { Interval = 100, Enabled = true };
+      answerer.Tick += (s, e) => {
+        foreach (Form f in Application.OpenForms) {
+          if (!f.Modal || !f.Visible) continue;
+          if (answer(f)) return;
+          if (f is AskAboutConversion) { ((Button)Get(f, "CancelConvertButton")).PerformClick(); return; }
+          if (f is AskAboutDemo) { ((AskAboutDemo)f).Elite.Checked = true; f.DialogResult = DialogResult.OK; return; }
+          if (f.GetType().Name == "MessageBoxForm") { shown += f.Text + ";"; f.DialogResult = f.Text == "no_license_detected" ? DialogResult.No : DialogResult.Yes; return; }
+        }
+      };
+      var pb = new PlayBack();
+      Set(pb, "pathToDefaultSettings", settings);
+      if (branding != null) pb.rebrandingFolder = branding;
+      pb.Show();
+      Pump(() => pb.Visible, 20000);
+      return pb;
+    }
+
+    static void Stop(PlayBack pb) {
+      answerer.Dispose();
+      pb.Dispose();
+    }
+
+    static ThumbList.ThumbList.ThumbListEventArgs Menu(string text, params string[] files) {
+      return new ThumbList.ThumbList.ThumbListEventArgs { menuText = text, files = files.ToList() };
+    }
+
+    [Fact]
+    public void ThumbnailsFilterFollowTheFolderOpenRenameDeleteAndTrashItsFiles() {
+      string dir = TestFiles.NewFolder();
+      string cam1 = MakeClip(dir, "CAM1-a.avi");
+      MakeClip(dir, "CAM2-a.avi");
+      var pb = Start(Path.Combine(dir, "settings.resx"));
+      var thumbs = (ThumbList.ThumbList)Get(pb, "thumbMaker");
+      Func<int> count = () => (int)Get(pb, "currentThumbnailCount");
+
+      pb.updateThumbList(dir, false);
+      Assert.Equal(1, count());
+      ((CheckBox)Get(pb, "FilterThumbs")).Checked = true;
+      Assert.Equal(2, count());
+      var again = (System.Windows.Forms.Timer)Get(pb, "thumbTimer2");
+      Call(pb, "thumbMaker_RefreshRequestedEvent", thumbs, Menu(""));
+      Pump(() => !again.Enabled, 5000);
+      Assert.False(again.Enabled);
+
+      string added = MakeClip(dir, "CAM1-b.avi");
+      Pump(() => count() == 3, 5000);
+      Assert.Equal(3, count());
+
+      Call(pb, "thumbMaker_MenuEvent", thumbs, Menu("open_in_player_1", added));
+      Pump(() => pb.Ucontrols[0].currentVideoFile == added, 10000);
+      Assert.Equal(added, pb.Ucontrols[0].currentVideoFile);
+
+      answer = f => {
+        if (!(f is AskAboutAnything)) return false;
+        ((TextBox)Get(f, "AnswerBox")).Text = "renamed";
+        ((Button)Get(f, "OK")).PerformClick();
+        return true;
+      };
+      Call(pb, "thumbMaker_MenuEvent", thumbs, Menu("Rename", added));
+      Assert.True(File.Exists(Path.Combine(dir, "renamed.avi")));
+      Assert.Equal("", pb.Ucontrols[0].currentVideoFile);
+
+      Call(pb, "thumbMaker_MenuEvent", thumbs, Menu("delete_file", Path.Combine(dir, "renamed.avi")));
+      var drop = new DataObject(DataFormats.FileDrop, new[] { cam1 });
+      Call(pb, "TrashPanel_DragDrop", null, new DragEventArgs(drop, 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move));
+      Assert.Equal(new[] { "CAM2-a.avi" }, Directory.GetFiles(dir, "*.avi").Select(Path.GetFileName));
+      Assert.Equal(1, count());
+
+      int sent = 0;
+      answer = f => {
+        if (!(f is HtmlGenerator.Form1)) return false;
+        sent = f.Controls.Find("flowLayoutPanel1", true)[0].Controls.OfType<HtmlGenerator.VideoSegment>().Count();
+        f.Close();
+        return true;
+      };
+      Call(pb, "thumbMaker_MenuEvent", thumbs, Menu("SendToCoachesClipboard", Path.Combine(dir, "CAM2-a.avi")));
+      Assert.Equal(1, sent);
+
+      string project = Path.Combine(dir, "Project");
+      pb.projectFolder = project;
+      Assert.Equal(new[] { project, project, project }, new[] { pb.captureFolder, pb.importFolder, thumbs.ActiveFolder });
+      Assert.Contains("ActiveProject", shown);
+      Stop(pb);
+    }
+
+    [Fact]
+    public void SettingsAndLanguageAreKeptBetweenRunsColoursComeFromTheBrandingAndClosingReleasesTheCamera() {
+      string dir = TestFiles.NewFolder();
+      string settings = Path.Combine(dir, "VideoAnalysisSettings.resx");
+      File.WriteAllText(Path.Combine(dir, "ColorScheme.xml"), "<Colors><ColorControl>#336699</ColorControl></Colors>");
+      var pb = Start(settings, dir);
+      Assert.Equal(Color.FromArgb(0x33, 0x66, 0x99).ToArgb(), pb.BackColor.ToArgb());
+
+      var autoPlay = (CheckBox)Get(pb, "AutoPlayCheckBox");
+      var skip = (ComboBox)Get(pb, "AutoSkip");
+      string config = Path.Combine(dir, "config.resx");
+      autoPlay.Checked = true;
+      skip.SelectedIndex = 3;
+      Call(pb, "saveUserSettings", config);
+      autoPlay.Checked = false;
+      skip.SelectedIndex = 0;
+      Call(pb, "loadUserSettings", config);
+      Assert.Equal(3, skip.SelectedIndex);
+      Assert.True(autoPlay.Checked);
+
+      var choose = new ChooseLanguage();
+      Call(choose, "nb_Click", new Button { Tag = "de" }, EventArgs.Empty);
+      Call(choose, "button1_Click", null, EventArgs.Empty);
+      pb.language = choose.Language;
+      var camera = ((CaptureVideo)Get(pb, "CaptureVideo")).Cam[0];
+      camera.CameraList.SelectedIndex = 2;
+      Assert.True(camera.axMotionCapture1.MCAP_QueryConnected());
+      ((ToolStripItem)Get(pb.Ucontrols[0], "aboutToolStripMenuItem")).PerformClick();
+      Assert.Contains("about ", shown);
+      Call(pb, "PlayBack_FormClosing", pb, new FormClosingEventArgs(CloseReason.UserClosing, false));
+      Stop(pb);
+      Assert.False(camera.axMotionCapture1.MCAP_QueryConnected());
+
+      CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
+      pb = Start(settings);
+      try {
+        Assert.Equal("de", Thread.CurrentThread.CurrentUICulture.Name);
+        Assert.Equal("de", pb.language);
+        Assert.True(((CheckBox)Get(pb, "AutoPlayCheckBox")).Checked);
+        Assert.True(((CaptureVideo)Get(pb, "CaptureVideo")).Cam[0].axMotionCapture1.MCAP_QueryConnected());
+      } finally {
+        Thread.CurrentThread.CurrentUICulture = culture;
+        Call(pb, "PlayBack_FormClosing", pb, new FormClosingEventArgs(CloseReason.UserClosing, false));
+        Stop(pb);
+      }
+    }
+
+    [Fact]
+    public void TheDataCollectorBelowThePlayersAddsScenariosFromTheRangeAndOpensTheirFiles() {
+      string dir = TestFiles.NewFolder();
+      string a = MakeClip(dir, "a.avi"), b = MakeClip(dir, "b.avi");
+      var pb = Start(Path.Combine(dir, "settings.resx"));
+      Call(pb, "PlayBack_MenuSelectedEvent", pb.Ucontrols[0], new ToolStripMenuItem("DC_ShowDataCollector"));
+      var dc = (DataCollector.DataCollectorProvider)Get(pb, "dataCollector");
+      Form collector = dc.dc_getMainCollectorForm();
+      Assert.Same(((SplitContainer)Get(pb, "BottomMostSplitContainer")).Panel2, collector.Parent);
+      Assert.True(collector.Visible);
+
+      var msg = new Message();
+      foreach (string clip in new[] { a, b }) {
+        pb.Ucontrols[0].OpenFile(clip);
+        Pump(() => pb.Ucontrols[0].currentVideoFile == clip, 10000);
+        pb.dc_setBeginEnd(200, 600);
+        Assert.True(dc.dc_ProcessCmdKey(ref msg, Keys.Insert));
+      }
+      var rows = ((DataCollector.MotionClipForm)collector).mgr.userData.Rows;
+      Assert.Equal(2, rows.Count);
+      Assert.True(dc.dc_selectPreviousEvent(1));
+      Assert.Equal(a, pb.Ucontrols[0].currentVideoFile);
+      Assert.True(dc.dc_selectNextEvent(1));
+      Assert.Equal(b, pb.Ucontrols[0].currentVideoFile);
+      Stop(pb);
+    }
+  }
+}
