@@ -625,9 +625,15 @@ namespace MotionViewII
                     split.SplitterDistance = room / 2;
             }
             else if (showSecond)
+            {
+                split.Panel2Collapsed = false;
                 split.Panel1Collapsed = true;
+            }
             else
+            {
+                split.Panel1Collapsed = false;
                 split.Panel2Collapsed = true;
+            }
         }
 
         /// <summary>
