@@ -224,6 +224,10 @@ namespace MotionViewII
                     NewFileSecurity.AddAccessRule(test064);
                     File.SetAccessControl(capturedfilename, NewFileSecurity);
                 }
+                catch (PlatformNotSupportedException)
+                {
+                    // no file ACLs on this platform (Mono): the file keeps the permissions it has
+                }
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message + "\n\n" + ex.StackTrace, "Exception!");
@@ -234,12 +238,12 @@ namespace MotionViewII
                 {
                     try
                     {
-                        string destFile = masterForm.captureFolder + "\\"; 
+                        string destFile = ""; 
                         if (masterForm.projectFolder != "") 
                         {
                             destFile += Path.GetFileName(masterForm.projectFolder) + "-"; 
                         }
-                        destFile += Path.GetFileName(capturedfilename);
+                        destFile = Path.Combine(masterForm.captureFolder, destFile + Path.GetFileName(capturedfilename));
 
                         if (File.Exists(capturedfilename))
                         {
@@ -285,12 +289,12 @@ namespace MotionViewII
                     playerFileInfo p = new playerFileInfo();
                     if (isCapturing[ndx++])
                     {
-                        string destFile = masterForm.captureFolder + "\\";
+                        string destFile = "";
                         if (masterForm.projectFolder != "")
                         {
                             destFile += Path.GetFileName(masterForm.projectFolder) + "-";
                         }
-                        destFile += Path.GetFileName(c.axMotionCapture1.MCAP_videoFileName);
+                        destFile = Path.Combine(masterForm.captureFolder, destFile + Path.GetFileName(c.axMotionCapture1.MCAP_videoFileName));
                         p.VideoFilename = destFile;
                         c.axMotionCapture1.MCAP_RefreshCaptureStats();
                         p.totalLenMS = c.axMotionCapture1.MCAP_CapturedMSecs;
@@ -669,7 +673,7 @@ namespace MotionViewII
             else
                 outFolder = Path.Combine(Path.GetTempPath(), "MVCAPVideos");
             Directory.CreateDirectory(outFolder);
-            outFolder = outFolder + "\\CAM" + camNdx.ToString() + "-" + DateTime.Now.ToString("MMddyy") + "-" + DateTime.Now.ToString("hhmmss.fffffff") + ".avi";
+            outFolder = Path.Combine(outFolder, "CAM" + camNdx.ToString() + "-" + DateTime.Now.ToString("MMddyy") + "-" + DateTime.Now.ToString("hhmmss.fffffff") + ".avi");
             return outFolder;
         }
 
@@ -848,6 +852,8 @@ namespace MotionViewII
             {
                 masterForm.audioTrigger.StartPosition = FormStartPosition.CenterParent;
                 masterForm.audioTrigger.ShowDialog();
+                // the trigger window ends its dialog by hiding itself; Mono then leaves this form disabled
+                this.Enabled = true;
                 this.BringToFront();
             }
             else

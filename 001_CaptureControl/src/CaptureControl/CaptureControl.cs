@@ -405,6 +405,8 @@ namespace CaptureControl
             this.Settings.Visible = false;
             this.camSetupForm.StartPosition = FormStartPosition.Manual;
             this.camSetupForm.ShowDialog();
+            // the setup window ends its dialog by hiding itself; Mono then leaves this form disabled
+            this.ParentForm.Enabled = true;
         }
 
         public void showHideConfigSettings(bool showIt)

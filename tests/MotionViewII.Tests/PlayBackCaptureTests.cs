@@ -1,0 +1,175 @@
+using System;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using MotionViewII;
+using Xunit;
+
+namespace MotionViewII.Tests {
+  // The main window's camera jobs on the stand-in camera: the capture window, live preview,
+  // recording (record button, time limit, continuous/auto record), trigger files and snapshot.
+  public class PlayBackCaptureTests {
+    static void Pump(Func<bool> done, int ms) {
+      var clock = Stopwatch.StartNew();
+      while (!done() && clock.ElapsedMilliseconds < ms) {
+        Application.DoEvents();
+        Thread.Sleep(10);
+      }
+    }
+
+    const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+    static object Get(object o, string name) { return o.GetType().GetField(name, All).GetValue(o); }
+    static void Call(object o, string name) { o.GetType().GetMethod(name, All).Invoke(o, new object[] { null, EventArgs.Empty }); }
+    static void Press(object o, string button) { ((Button)Get(o, button)).PerformClick(); }
+    static CheckBox Box(object o, string name) { return (CheckBox)Get(o, name); }
+
+    static double Seconds(string file) {
+      var p = Process.Start(new ProcessStartInfo("ffprobe", "-v error -show_entries format=duration -of csv=p=0 \"" + file + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+      string s = p.StandardOutput.ReadToEnd().Trim();
+      p.WaitForExit();
+      return double.Parse(s, CultureInfo.InvariantCulture);
+    }
+
+    // Answers each modal window as it opens: the test's answer first, else the start-up
+    // questions (no activation, Elite trial); other windows are cancelled (under the test runner
+    // the program is started with the test assembly as its file argument).
+    static Func<Form, bool> answer;
+    static System.Windows.Forms.Timer answerer;
+
+    // Starts the main window (Elite trial) with its captures going to a temp folder, and connects
+    // the test-pattern camera in slot 1 from the capture window the config button opens.
+    static PlayBack Start() {
+      answer = f => false;
+      answerer = new System.Windows.Forms.Timer { Interval = 100, Enabled = true };
+      answerer.Tick += (s, e) => {
+        foreach (Form f in Application.OpenForms) {
+          if (!f.Modal || !f.Visible) continue;
+          if (answer(f)) return;
+          if (f is AskAboutDemo) { ((AskAboutDemo)f).Elite.Checked = true; f.DialogResult = DialogResult.OK; return; }
+          f.DialogResult = f.GetType().Name == "MessageBoxForm" ? DialogResult.No : DialogResult.Cancel;
+          return;
+        }
+      };
+      var pb = new PlayBack();
+      pb.Show();
+      Pump(() => pb.Visible, 20000);
+      pb.captureFolder = TestFiles.NewFolder();
+      answer = f => {
+        if (!(f is CaptureVideo)) return false;
+        answer = g => false;
+        ((CaptureVideo)f).Cam[0].CameraList.SelectedIndex = 2;  // after "select a camera" and "IP webcam"
+        Press(f, "button3");                                    // Return
+        return true;
+      };
+      Press(pb, "ConfigButton");
+      return pb;
+    }
+
+    static void Stop(PlayBack pb) {
+      answerer.Dispose();
+      Cv(pb).DisconnectCamerasAndAudio();
+      pb.Dispose();
+    }
+
+    static CaptureVideo Cv(PlayBack pb) { return (CaptureVideo)Get(pb, "CaptureVideo"); }
+
+    static void Record(PlayBack pb, int ms) {
+      Press(pb, "PlaybackCaptureBtn");
+      Pump(() => false, ms);
+      Press(pb, "PlaybackCaptureBtn");
+    }
+
+    [Fact]
+    public void TheCaptureWindowConnectsTheCameraWhichPreviewsInPlayerOneAndGoesBack() {
+      var pb = Start();
+      var cv = Cv(pb);
+
+      Assert.True(pb.Enabled);
+      Assert.True(cv.Cam[0].axMotionCapture1.MCAP_QueryConnected());
+      Assert.Same(pb, cv.Cam[0].VideoPanel.FindForm());
+      Box(pb, "PreviewLive").Checked = true;
+      Box(pb, "PreviewLive").Checked = false;
+      Assert.Same(cv, cv.Cam[0].VideoPanel.FindForm());
+
+      // Rescan cameras makes new camera slots; the players are linked to them
+      Call(cv, "button1_Click");
+      Assert.Same(cv.Cam[0], pb.Ucontrols[0].captureCtl);
+      Stop(pb);
+    }
+
+    [Fact]
+    public void RecordingsLandInTheCaptureOrProjectFolderAndOpenInPlayerOne() {
+      var pb = Start();
+      var cv = Cv(pb);
+      Box(pb, "AutoPlayCheckBox").Checked = true;
+
+      Record(pb, 1500);
+      string file = Assert.Single(Directory.GetFiles(pb.captureFolder, "CAM1-*.avi"));
+      Assert.Equal(file, pb.Ucontrols[0].currentVideoFile);
+      Assert.True(Box(pb, "PlayPause").Checked);
+      Assert.Equal(pb.captureFolder, pb.thumbMaker.ActiveFolder);
+      Box(pb, "PlayPause").Checked = false;
+      Press(pb, "SnapShot");
+      Assert.Single(Directory.GetFiles(pb.captureFolder, "*_IMAGE_*.jpg"));
+
+      // continuous record: ticking auto record unticks it, which stops the recording
+      Press(pb, "PlaybackCaptureBtn");
+      Box(pb, "ContinuousRecord").Checked = true;
+      Assert.False(Box(pb, "AutoPlayCheckBox").Checked);
+      Box(pb, "AutoRecord").Checked = true;
+      Assert.False(cv.isAnyCameraCapturing());
+      Assert.Equal(2, Directory.GetFiles(pb.captureFolder, "CAM1-*.avi").Length);
+
+      // a 4 s time limit stops the recording by itself, into the project folder
+      string project = TestFiles.NewFolder();
+      pb.projectFolder = project;
+      ((ComboBox)Get(pb, "CaptureTime")).SelectedIndex = 1;
+      Press(pb, "PlaybackCaptureBtn");
+      Pump(() => !cv.isAnyCameraCapturing(), 10000);
+      file = Assert.Single(Directory.GetFiles(project, Path.GetFileName(project) + "-CAM1-*.avi"));
+      Assert.InRange(Seconds(file), 3.5, 4.5);
+      Stop(pb);
+    }
+
+    [Fact]
+    public void TriggerFilesStartPauseResumeAndStopTheRecording() {
+      string folder = Path.GetTempPath() + "ShotTrigger";
+      var pb = Start();
+      var cv = Cv(pb);
+      var audioTrigger = pb.audioTrigger.audioTrigger1;
+
+      File.Delete(Path.Combine(folder, "record.txt"));
+      File.WriteAllText(Path.Combine(folder, "record.txt"), "abc");
+      Pump(() => cv.isAnyCameraCapturing(), 5000);
+      File.Delete(Path.Combine(folder, "record.txt"));
+      Assert.True(cv.isAnyCameraCapturing());
+
+      // the other files raise these (Mono's watcher reports only the first file it sees here)
+      string recording = cv.Cam[0].axMotionCapture1.MCAP_videoFileName;
+      audioTrigger.triggerHappened(AudioTrigger.AudioTrigger.AudioTriggerType.externalPause);
+      Assert.False(cv.isAnyCameraCapturing());
+      audioTrigger.triggerHappened(AudioTrigger.AudioTrigger.AudioTriggerType.externalPause);
+      Assert.True(cv.isAnyCameraCapturing());
+      Assert.Equal(recording, cv.Cam[0].axMotionCapture1.MCAP_videoFileName);
+      // the time-lapse file (start and retain) leaves the recording as it is
+      audioTrigger.triggerHappened(AudioTrigger.AudioTrigger.AudioTriggerType.externalStartAndRetain);
+      Assert.True(cv.isAnyCameraCapturing());
+      Pump(() => false, 1000);
+      audioTrigger.triggerHappened(AudioTrigger.AudioTrigger.AudioTriggerType.externalStop);
+      string file = Path.Combine(pb.captureFolder, Path.GetFileName(recording));
+      Assert.True(File.Exists(file));
+      Assert.Equal(file, pb.Ucontrols[0].currentVideoFile);
+
+      // trigger.txt starts the capture window's post-trigger timer (0 s), which stops recording
+      audioTrigger.triggerHappened(AudioTrigger.AudioTrigger.AudioTriggerType.externalStart);
+      Pump(() => false, 1000);
+      audioTrigger.triggerHappened(AudioTrigger.AudioTrigger.AudioTriggerType.externalQueue);
+      Pump(() => !cv.isAnyCameraCapturing(), 5000);
+      Assert.Equal(2, Directory.GetFiles(pb.captureFolder, "CAM1-*.avi").Length);
+      Stop(pb);
+    }
+  }
+}
