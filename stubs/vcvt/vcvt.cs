@@ -18,9 +18,10 @@ namespace vcvt
             if (ffmpegArgs.Remove("-sameq"))
                 ffmpegArgs.InsertRange(ffmpegArgs.Count - 1, new string[] { "-q:v", "0" });
 
+            // The program joins its paths with backslashes; here they become this system's separator.
             StringBuilder line = new StringBuilder();
             foreach (string arg in ffmpegArgs)
-                line.Append(" \"").Append(arg.Replace("\\", "\\\\").Replace("\"", "\\\"")).Append('"');
+                line.Append(" \"").Append(arg.Replace('\\', System.IO.Path.DirectorySeparatorChar).Replace("\\", "\\\\").Replace("\"", "\\\"")).Append('"');
 
             ProcessStartInfo info = new ProcessStartInfo("ffmpeg", line.ToString());
             info.UseShellExecute = false;

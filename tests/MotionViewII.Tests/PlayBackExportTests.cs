@@ -58,7 +58,7 @@ namespace MotionViewII.Tests {
       };
       // the program runs its converter from its own folder: under the test runner that is the runner's
       string vcvt = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "vcvt.exe");
-      if (!File.Exists(vcvt)) File.Copy(Path.Combine(Path.GetDirectoryName(typeof(PlayBack).Assembly.Location), "vcvt.exe"), vcvt);
+      File.Copy(Path.Combine(Path.GetDirectoryName(typeof(PlayBack).Assembly.Location), "vcvt.exe"), vcvt, true);
       var pb = new PlayBack();
       // the runner's own arguments are no file to open in player 1
       pb.GetType().GetField("commandLineArgs", All).SetValue(pb, new string[0]);
@@ -161,6 +161,77 @@ namespace MotionViewII.Tests {
       Assert.Equal("1280,720", Probe(Path.Combine(dir, "EXP-swing.avi"), "width,height"));
       Assert.True(((MenuStrip)Get(player, "menuStrip1")).Height > 4);
 
+      Stop(pb);
+    }
+
+    [Fact]
+    public void MergedExportAndTrimAllFiles() {
+      string dir = TestFiles.NewFolder();
+      string clip = MakeClip(dir, "swing.avi"), clip2 = MakeClip(dir, "face.avi");
+      var pb = Start();
+      Open(pb.Ucontrols[0], clip);
+      Open(pb.Ucontrols[1], clip2);
+
+      Call(pb, "ExportMerged_Click", null, EventArgs.Empty);
+      Assert.Equal("1280,720", Probe(Path.Combine(dir, "EXP-swing.avi"), "width,height"));
+
+      Mark(pb, 5, 9);
+      answer = f => { if (f.Text != "TrimAllFiles") return false; f.DialogResult = DialogResult.OK; return true; };
+      Call(pb, "TrimAllFilesBtn_Click", null, EventArgs.Empty);
+      Assert.Equal("5", Probe(clip, "nb_frames"));
+      Assert.Equal("5", Probe(clip2, "nb_frames"));
+      Assert.Equal(clip2, pb.Ucontrols[1].currentVideoFile);
+      Stop(pb);
+    }
+
+    [Fact]
+    public void AnHDVideoIsConvertedIntoTheImportFolderAndOpens() {
+      string dir = TestFiles.NewFolder();
+      string clip = MakeClip(dir, "phone.mp4", "1920x1080", 5);
+      var pb = Start();
+      pb.importFolder = Path.Combine(dir, "import");
+      answer = f => { if (!(f is AskAboutConversion)) return false; ((Button)Get(f, "ConvertButton")).PerformClick(); return true; };
+      string converted = Path.Combine(dir, "import", "phone.avi");
+      pb.Ucontrols[0].OpenFile(clip);
+      Pump(() => pb.Ucontrols[0].currentVideoFile != "", 20000);
+      Assert.Equal(converted, pb.Ucontrols[0].currentVideoFile.Replace('\\', '/'));
+      Assert.Equal("1280,720", Probe(converted, "width,height"));
+      Stop(pb);
+    }
+
+    [Fact]
+    public void OverlayGrabbedPictureAndLessonCompression() {
+      string dir = TestFiles.NewFolder();
+      string clip = MakeClip(dir, "swing.avi"), clip2 = MakeClip(dir, "face.avi");
+      var pb = Start();
+      var player = pb.Ucontrols[0];
+      Open(player, clip);
+      Open(pb.Ucontrols[1], clip2);
+
+      Click(pb.Ucontrols[1], "overlayMicroPlayer2ToolStripMenuItem");
+      Assert.True(((Control)Get(player, "OverlayControls")).Visible);
+      var mixer = Get(Get(player, "axMotionPlayer1"), "axVideoMixerX1");
+      ((TrackBar)Get(player, "Opacity")).Value = 40;
+      Call(player, "Opacity_Scroll_1", null, EventArgs.Empty);
+      ((TrackBar)Get(player, "HorizOverlay")).Value = 30;
+      Call(player, "HorizOverlay_Scroll", null, EventArgs.Empty);
+      var layers = (System.Collections.IList)Get(mixer, "layers");
+      Assert.Equal(0.4f, (float)Get(layers[1], "Alpha"), 3);
+      Assert.Equal(30f, ((RectangleF)Get(layers[0], "Place")).X);
+      Click(player, "overlayMicroPlayer2ToolStripMenuItem");
+      Assert.False(((Control)Get(player, "OverlayControls")).Visible);
+
+      Size grabbed = Size.Empty;
+      answer = f => { if (!(f is PictureForm.PictureForm)) return false; grabbed = ((PictureForm.PictureForm)f).pictureBox1.Image.Size; f.Close(); return true; };
+      Click(player, "grabPictureToolStripMenuItem");
+      Assert.Equal(new Size(160, 120), grabbed);
+
+      string lesson = Path.Combine(dir, "lesson.wmv");
+      pb.GetType().GetField("lessonFileName", All).SetValue(pb, lesson);
+      player.CompressLesson(clip2, lesson);
+      Pump(() => (bool)Get(pb, "lessonFinalized"), 20000);
+      Assert.True(File.Exists(lesson));
+      Assert.False(((ToolStripProgressBar)Get(pb, "toolStripProgressBar1")).Visible);
       Stop(pb);
     }
   }
