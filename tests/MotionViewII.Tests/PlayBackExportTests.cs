@@ -56,9 +56,6 @@ namespace MotionViewII.Tests {
           if (f.GetType().Name == "MessageBoxForm") { shown += f.Text + ";"; f.DialogResult = DialogResult.No; return; }
         }
       };
-      // the program runs its converter from its own folder: under the test runner that is the runner's
-      string vcvt = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "vcvt.exe");
-      File.Copy(Path.Combine(Path.GetDirectoryName(typeof(PlayBack).Assembly.Location), "vcvt.exe"), vcvt, true);
       var pb = new PlayBack();
       // the runner's own arguments are no file to open in player 1
       pb.GetType().GetField("commandLineArgs", All).SetValue(pb, new string[0]);
