@@ -1,3 +1,5 @@
+using System.Linq;
+using System.Collections.Generic;
 using System;
 using System.Diagnostics;
 using System.Drawing;
@@ -219,9 +221,29 @@ namespace MotionViewII.Tests {
       Assert.False(((Control)Get(player, "OverlayControls")).Visible);
 
       Size grabbed = Size.Empty;
-      answer = f => { if (!(f is PictureForm.PictureForm)) return false; grabbed = ((PictureForm.PictureForm)f).pictureBox1.Image.Size; f.Close(); return true; };
+      string picture = Path.Combine(dir, "picture.jpg");
+      Func<Control, IEnumerable<Control>> inside = null;
+      inside = c => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(inside(k)));
+      bool saving = false;
+      answer = f => {
+        var pf = f as PictureForm.PictureForm;
+        if (pf != null) {
+          grabbed = pf.pictureBox1.Image.Size;
+          if (File.Exists(picture)) f.Close();
+          else if (saving) return false;
+          else pf.BeginInvoke(new Action(inside(pf).OfType<Button>().First().PerformClick));
+          saving = true;
+          return true;
+        }
+        if (f.GetType().Name != "DialogForm") return false;
+        inside(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = picture;
+        inside(f).OfType<Button>().First(b => b.Text.Contains("Save")).PerformClick();
+        return true;
+      };
       Click(player, "grabPictureToolStripMenuItem");
       Assert.Equal(new Size(160, 120), grabbed);
+      using (Image saved = Image.FromFile(picture))
+        Assert.Equal(new Size(160, 120), saved.Size);
 
       string lesson = Path.Combine(dir, "lesson.wmv");
       pb.GetType().GetField("lessonFileName", All).SetValue(pb, lesson);
