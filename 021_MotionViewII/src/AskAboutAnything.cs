@@ -33,13 +33,13 @@ namespace MotionViewII
         {
             answer = AnswerBox.Text;
             canceled = false;
-            this.Hide();
+            this.DialogResult = DialogResult.OK;
         }
 
         private void Cancel_Click(object sender, EventArgs e)
         {
             canceled = true;
-            this.Hide();
+            this.DialogResult = DialogResult.OK;
         }
 
         #region Windows Form Designer generated code

@@ -34,20 +34,20 @@ namespace MotionViewII
         {
             canceled = false;
             dontconvert = false;
-            this.Hide();
+            this.DialogResult = DialogResult.OK;
         }
 
         private void DontConvertButton_Click(object sender, EventArgs e)
         {
             canceled = false;
             dontconvert = true;
-            this.Hide();
+            this.DialogResult = DialogResult.OK;
         }
 
         private void CancelConvertButton_Click(object sender, EventArgs e)
         {
             canceled = true;
-            this.Hide();
+            this.DialogResult = DialogResult.OK;
         }
 
         #region Windows Form Designer generated code

@@ -116,10 +116,10 @@ namespace MotionViewII
 
 		private void CancelButton_Click(object sender, System.EventArgs e)
 		{
-            // Hide rather than Close keeps the form and its control state, so the caller can still
-            // read the chosen options.
+            // Ending the dialog rather than closing it keeps the form and its control state, so the
+            // caller can still read the chosen options.
             wasCanceled = true ;
-           this.Hide() ;
+           this.DialogResult = DialogResult.Cancel ;
 		}
 
 
@@ -171,7 +171,7 @@ namespace MotionViewII
         private void button1_Click(object sender, System.EventArgs e)
         {
             wasCanceled = false;
-            this.Hide();
+            this.DialogResult = DialogResult.OK;
         }
 
         private void RotateNone_CheckedChanged(object sender, System.EventArgs e)
@@ -265,7 +265,7 @@ namespace MotionViewII
         private void button2_Click(object sender, System.EventArgs e)
         {
             wasCanceled = false;
-            this.Hide();
+            this.DialogResult = DialogResult.OK;
         }
 
         private void sliderPanel_Paint(object sender, PaintEventArgs e)

@@ -42,13 +42,13 @@ namespace MotionViewII
         private void presetButton_Click(object sender, EventArgs e)
         {
             decision = ((Button)sender).Text;
-            this.Hide();
+            this.DialogResult = DialogResult.OK;
         }
 
         private void Cancel_Click(object sender, EventArgs e)
         {
             decision = "";
-            this.Hide();
+            this.DialogResult = DialogResult.OK;
         }
 
         #region Windows Form Designer generated code

@@ -36,7 +36,7 @@ namespace MotionViewII
 
         private void OK_Click(object sender, EventArgs e)
         {
-            this.Hide();
+            this.DialogResult = DialogResult.OK;
         }
 
         #region Windows Form Designer generated code

@@ -852,8 +852,6 @@ namespace MotionViewII
             {
                 masterForm.audioTrigger.StartPosition = FormStartPosition.CenterParent;
                 masterForm.audioTrigger.ShowDialog();
-                // the trigger window ends its dialog by hiding itself; Mono then leaves this form disabled
-                this.Enabled = true;
                 this.BringToFront();
             }
             else

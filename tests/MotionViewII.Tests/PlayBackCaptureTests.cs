@@ -7,19 +7,12 @@ using System.Threading;
 using System.Windows.Forms;
 using MotionViewII;
 using Xunit;
+using static MotionViewII.Tests.TestFiles;
 
 namespace MotionViewII.Tests {
   // The main window's camera jobs on the stand-in camera: the capture window, live preview,
   // recording (record button, time limit, continuous/auto record), trigger files and snapshot.
   public class PlayBackCaptureTests {
-    static void Pump(Func<bool> done, int ms) {
-      var clock = Stopwatch.StartNew();
-      while (!done() && clock.ElapsedMilliseconds < ms) {
-        Application.DoEvents();
-        Thread.Sleep(10);
-      }
-    }
-
     const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
     static object Get(object o, string name) { return o.GetType().GetField(name, All).GetValue(o); }
     static void Call(object o, string name) { o.GetType().GetMethod(name, All).Invoke(o, new object[] { null, EventArgs.Empty }); }

@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using MotionControl;
 using MotionViewII;
 using Xunit;
+using static MotionViewII.Tests.TestFiles;
 
 namespace MotionViewII.Tests {
   // The main window's export, convert, trim, strobe, overlay and picture jobs, run from a player's menus.
@@ -25,14 +26,6 @@ namespace MotionViewII.Tests {
       string s = p.StandardOutput.ReadToEnd().Trim();
       p.WaitForExit();
       return s;
-    }
-
-    static void Pump(Func<bool> done, int ms) {
-      var clock = Stopwatch.StartNew();
-      while (!done() && clock.ElapsedMilliseconds < ms) {
-        Application.DoEvents();
-        Thread.Sleep(10);
-      }
     }
 
     const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;

@@ -10,6 +10,7 @@ using System.Threading;
 using System.Windows.Forms;
 using MotionViewII;
 using Xunit;
+using static MotionViewII.Tests.TestFiles;
 
 namespace MotionViewII.Tests {
   // The main window's thumbnails and files, settings, language, colours, data collector and clipboard.
@@ -18,14 +19,6 @@ namespace MotionViewII.Tests {
       string file = Path.Combine(dir, name);
       Process.Start(new ProcessStartInfo("ffmpeg", "-v error -f lavfi -i testsrc=s=160x120:r=10:d=1 -c:v mjpeg \"" + file + "\"") { UseShellExecute = false }).WaitForExit();
       return file;
-    }
-
-    static void Pump(Func<bool> done, int ms) {
-      var clock = Stopwatch.StartNew();
-      while (!done() && clock.ElapsedMilliseconds < ms) {
-        Application.DoEvents();
-        Thread.Sleep(10);
-      }
     }
 
     const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using MotionControl;
 using MotionViewII;
 using Xunit;
+using static MotionViewII.Tests.TestFiles;
 
 namespace MotionViewII.Tests {
   // The main window's playback jobs: open, play, step, scrub, range, sync, layouts and drawing tools.
@@ -16,14 +17,6 @@ namespace MotionViewII.Tests {
       string file = Path.Combine(dir, name);
       Process.Start(new ProcessStartInfo("ffmpeg", "-v error -f lavfi -i testsrc=s=160x120:r=10:d=4 -c:v mjpeg \"" + file + "\"") { UseShellExecute = false }).WaitForExit();
       return file;
-    }
-
-    static void Pump(Func<bool> done, int ms) {
-      var clock = Stopwatch.StartNew();
-      while (!done() && clock.ElapsedMilliseconds < ms) {
-        Application.DoEvents();
-        Thread.Sleep(10);
-      }
     }
 
     const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;

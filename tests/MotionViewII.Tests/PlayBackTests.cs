@@ -6,6 +6,7 @@ using System.Threading;
 using System.Windows.Forms;
 using MotionViewII;
 using Xunit;
+using static MotionViewII.Tests.TestFiles;
 
 namespace MotionViewII.Tests {
   // The main window's thumbnail list and its trial licence.
@@ -13,14 +14,6 @@ namespace MotionViewII.Tests {
     static void MakeClip(string file) {
       Process.Start(new ProcessStartInfo("ffmpeg",
         "-v error -f lavfi -i color=c=black:s=160x120:r=10:d=1 -c:v mjpeg \"" + file + "\"") { UseShellExecute = false }).WaitForExit();
-    }
-
-    static void Pump(Func<bool> done, int ms) {
-      var clock = Stopwatch.StartNew();
-      while (!done() && clock.ElapsedMilliseconds < ms) {
-        Application.DoEvents();
-        Thread.Sleep(10);
-      }
     }
 
     static object Get(object o, string name) {

@@ -7,6 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using MotionControl;
 using Xunit;
+using static MotionViewII.Tests.TestFiles;
 
 namespace MotionViewII.Tests {
   // One player pane as the main window uses it: shown in a window, the file opened through the
@@ -38,14 +39,6 @@ namespace MotionViewII.Tests {
       p.OpenFile(Clip.Value);
       Pump(() => false, 200);
       return p;
-    }
-
-    static void Pump(Func<bool> done, int ms) {
-      var clock = Stopwatch.StartNew();
-      while (!done() && clock.ElapsedMilliseconds < ms) {
-        Application.DoEvents();
-        Thread.Sleep(10);
-      }
     }
 
     // Acts on the next modal window (dialog or message box) once it is up.
