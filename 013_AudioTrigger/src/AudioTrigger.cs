@@ -96,10 +96,15 @@ namespace AudioTrigger
 			if (Name.ToLower()=="recordandretain.txt")
 				ty =AudioTriggerType.externalStartAndRetain;
 
-			if (ty!=AudioTriggerType.audible)
-				triggerHappened(ty);
-
-			this.fileSystemWatcher1.EnableRaisingEvents= true;
+			try
+			{
+				if (ty!=AudioTriggerType.audible)
+					triggerHappened(ty);
+			}
+			finally
+			{
+				this.fileSystemWatcher1.EnableRaisingEvents= true;
+			}
 
 		}
 

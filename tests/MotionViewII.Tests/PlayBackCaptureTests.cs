@@ -140,10 +140,14 @@ namespace MotionViewII.Tests {
       File.Delete(Path.Combine(folder, "record.txt"));
       Assert.True(cv.isAnyCameraCapturing());
 
-      // the other files raise these (Mono's watcher reports only the first file it sees here)
+      // a second file is seen too (the watcher is on again after the first)
       string recording = cv.Cam[0].axMotionCapture1.MCAP_videoFileName;
-      audioTrigger.triggerHappened(AudioTrigger.AudioTrigger.AudioTriggerType.externalPause);
+      File.Delete(Path.Combine(folder, "pauserecord.txt"));
+      File.WriteAllText(Path.Combine(folder, "pauserecord.txt"), "abc");
+      Pump(() => !cv.isAnyCameraCapturing(), 5000);
+      File.Delete(Path.Combine(folder, "pauserecord.txt"));
       Assert.False(cv.isAnyCameraCapturing());
+      // the others raise these through the trigger control's own entry point
       audioTrigger.triggerHappened(AudioTrigger.AudioTrigger.AudioTriggerType.externalPause);
       Assert.True(cv.isAnyCameraCapturing());
       Assert.Equal(recording, cv.Cam[0].axMotionCapture1.MCAP_videoFileName);
