@@ -139,7 +139,8 @@ namespace MotionViewII
             if (this.InvokeRequired)
             {
                 processTriggerDelegate d = new processTriggerDelegate(processTrigger);
-                this.Invoke(d, new object[] { triggerType });
+                // through the main window, on the same thread: a hidden capture window may have no window handle
+                masterForm.Invoke(d, new object[] { triggerType });
             }
             else
             {

@@ -163,8 +163,10 @@ namespace MotionViewII.Tests {
       // trigger.txt starts the capture window's post-trigger timer (0 s), which stops recording
       audioTrigger.triggerHappened(AudioTrigger.AudioTrigger.AudioTriggerType.externalStart);
       Pump(() => false, 1000);
-      audioTrigger.triggerHappened(AudioTrigger.AudioTrigger.AudioTriggerType.externalQueue);
+      File.Delete(Path.Combine(folder, "trigger.txt"));
+      File.WriteAllText(Path.Combine(folder, "trigger.txt"), "abc");
       Pump(() => !cv.isAnyCameraCapturing(), 5000);
+      File.Delete(Path.Combine(folder, "trigger.txt"));
       Assert.Equal(2, Directory.GetFiles(pb.captureFolder, "CAM1-*.avi").Length);
       Stop(pb);
     }
