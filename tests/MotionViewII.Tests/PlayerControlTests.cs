@@ -83,14 +83,6 @@ namespace MotionViewII.Tests {
       return false;
     }
 
-    static int Count(Bitmap b, Color c) {
-      int n = 0;
-      for (int x = 0; x < b.Width; x++)
-        for (int y = 0; y < b.Height; y++)
-          if (b.GetPixel(x, y).ToArgb() == c.ToArgb()) n++;
-      return n;
-    }
-
     [Fact]
     public void OpenedClipReportsItsFramesLengthAndSize() {
       var p = OpenClip();

@@ -4,6 +4,7 @@ using System.IO;
 using System.Windows.Forms;
 using VectorSpace;
 using Xunit;
+using static MotionViewII.Tests.TestFiles;
 
 namespace MotionViewII.Tests {
   // The drawing layer driven as PlayerControl drives it: mouse and key input, GetBitmap to paint.
@@ -34,14 +35,6 @@ namespace MotionViewII.Tests {
       m.MouseMove(null, At(x2, y2));
       m.MouseUp(null, At(x2, y2));
       Click(m, x2, y2);
-    }
-
-    static int Count(Bitmap b, Color c) {
-      int n = 0;
-      for (int x = 0; x < b.Width; x++)
-        for (int y = 0; y < b.Height; y++)
-          if (b.GetPixel(x, y).ToArgb() == c.ToArgb()) n++;
-      return n;
     }
 
     [Fact]
