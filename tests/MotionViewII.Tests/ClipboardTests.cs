@@ -9,6 +9,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using HtmlGenerator;
 using Xunit;
+using static MotionViewII.Tests.TestFiles;
 
 namespace MotionViewII.Tests
 {
@@ -23,7 +24,7 @@ namespace MotionViewII.Tests
         {
             InProfile(new[] { "DropBox/Public" }, home =>
             {
-                List<string> files = new List<string> { MakeVideo(home, "Serve 1.mp4"), MakeVideo(home, "Serve 2.mp4") };
+                List<string> files = new List<string> { MakeClip(home, "Serve 1.mp4", 1), MakeClip(home, "Serve 2.mp4", 1) };
                 List<string> boxes = new List<string>();
                 ICloudProvider.ICloudProvider icloud = new ICloudProvider.ICloudProvider();
 
@@ -64,7 +65,7 @@ namespace MotionViewII.Tests
                 // control, which has no licence here.
                 ICloudProvider.ICloudProvider icloud = new ICloudProvider.ICloudProvider();
 
-                Drive(() => icloud.sendFiles(new List<string> { MakeVideo(home, "Serve 1.mp4") }),
+                Drive(() => icloud.sendFiles(new List<string> { MakeClip(home, "Serve 1.mp4", 1) }),
                     Clipboard(f => Click(f, "SaveClipboard")),
                     Answer("OK", boxes),
                     Clipboard(f => f.Close()));
@@ -172,14 +173,6 @@ namespace MotionViewII.Tests
                 Directory.Delete(home, true);
                 Assert.True(done && p.ExitCode == 0, output.Result);
             }
-        }
-
-        static string MakeVideo(string folder, string name)
-        {
-            string path = Path.Combine(folder, name);
-
-            Process.Start(new ProcessStartInfo("ffmpeg", "-v error -f lavfi -i testsrc=duration=1:size=160x120:rate=10 -pix_fmt yuv420p \"" + path + "\"") { UseShellExecute = false }).WaitForExit();
-            return path;
         }
 
         /// <summary>

@@ -1,9 +1,5 @@
 using System;
-using System.Diagnostics;
-using System.Globalization;
 using System.IO;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using MotionViewII;
 using Xunit;
@@ -13,42 +9,13 @@ namespace MotionViewII.Tests {
   // The main window's camera jobs on the stand-in camera: the capture window, live preview,
   // recording (record button, time limit, continuous/auto record), trigger files and snapshot.
   public class PlayBackCaptureTests {
-    const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-    static object Get(object o, string name) { return o.GetType().GetField(name, All).GetValue(o); }
-    static void Call(object o, string name) { o.GetType().GetMethod(name, All).Invoke(o, new object[] { null, EventArgs.Empty }); }
     static void Press(object o, string button) { ((Button)Get(o, button)).PerformClick(); }
     static CheckBox Box(object o, string name) { return (CheckBox)Get(o, name); }
-
-    static double Seconds(string file) {
-      var p = Process.Start(new ProcessStartInfo("ffprobe", "-v error -show_entries format=duration -of csv=p=0 \"" + file + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-      string s = p.StandardOutput.ReadToEnd().Trim();
-      p.WaitForExit();
-      return double.Parse(s, CultureInfo.InvariantCulture);
-    }
-
-    // Answers each modal window as it opens: the test's answer first, else the start-up
-    // questions (no activation, Elite trial); other windows are cancelled (under the test runner
-    // the program is started with the test assembly as its file argument).
-    static Func<Form, bool> answer;
-    static System.Windows.Forms.Timer answerer;
 
     // Starts the main window (Elite trial) with its captures going to a temp folder, and connects
     // the test-pattern camera in slot 1 from the capture window the config button opens.
     static PlayBack Start() {
-      answer = f => false;
-      answerer = new System.Windows.Forms.Timer { Interval = 100, Enabled = true };
-      answerer.Tick += (s, e) => {
-        foreach (Form f in Application.OpenForms) {
-          if (!f.Modal || !f.Visible) continue;
-          if (answer(f)) return;
-          if (f is AskAboutDemo) { ((AskAboutDemo)f).Elite.Checked = true; f.DialogResult = DialogResult.OK; return; }
-          f.DialogResult = f.GetType().Name == "MessageBoxForm" ? DialogResult.No : DialogResult.Cancel;
-          return;
-        }
-      };
-      var pb = new PlayBack();
-      pb.Show();
-      Pump(() => pb.Visible, 20000);
+      var pb = StartMainWindow();
       pb.captureFolder = TestFiles.NewFolder();
       answer = f => {
         if (!(f is CaptureVideo)) return false;
@@ -62,9 +29,8 @@ namespace MotionViewII.Tests {
     }
 
     static void Stop(PlayBack pb) {
-      answerer.Dispose();
       Cv(pb).DisconnectCamerasAndAudio();
-      pb.Dispose();
+      StopMainWindow(pb);
     }
 
     static CaptureVideo Cv(PlayBack pb) { return (CaptureVideo)Get(pb, "CaptureVideo"); }
@@ -88,7 +54,7 @@ namespace MotionViewII.Tests {
       Assert.Same(cv, cv.Cam[0].VideoPanel.FindForm());
 
       // Rescan cameras makes new camera slots; the players are linked to them
-      Call(cv, "button1_Click");
+      Call(cv, "button1_Click", null, EventArgs.Empty);
       Assert.Same(cv.Cam[0], pb.Ucontrols[0].captureCtl);
       Stop(pb);
     }

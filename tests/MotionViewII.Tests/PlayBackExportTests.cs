@@ -1,11 +1,8 @@
 using System.Linq;
 using System.Collections.Generic;
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using MotionControl;
 using MotionViewII;
@@ -15,54 +12,11 @@ using static MotionViewII.Tests.TestFiles;
 namespace MotionViewII.Tests {
   // The main window's export, convert, trim, strobe, overlay and picture jobs, run from a player's menus.
   public class PlayBackExportTests {
-    static string MakeClip(string dir, string name, string size = "160x120", int fps = 10) {
-      string file = Path.Combine(dir, name);
-      Process.Start(new ProcessStartInfo("ffmpeg", "-v error -f lavfi -i testsrc=s=" + size + ":r=" + fps + ":d=2 -c:v mjpeg \"" + file + "\"") { UseShellExecute = false }).WaitForExit();
-      return file;
-    }
-
     static string Probe(string file, string entries) {
-      var p = Process.Start(new ProcessStartInfo("ffprobe", "-v error -select_streams v:0 -show_entries stream=" + entries + " -of csv=p=0 \"" + file + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-      string s = p.StandardOutput.ReadToEnd().Trim();
-      p.WaitForExit();
-      return s;
+      return Run("ffprobe", "-v error -select_streams v:0 -show_entries stream=" + entries + " -of csv=p=0 \"" + file + "\"");
     }
 
-    const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-    static object Get(object o, string name) { return o.GetType().GetField(name, All).GetValue(o); }
-    static void Call(object o, string name, params object[] args) { o.GetType().GetMethod(name, All).Invoke(o, args); }
     static void Click(object o, string menuItem) { ((ToolStripItem)Get(o, menuItem)).PerformClick(); }
-
-    // Answers each modal dialog as it opens: the test's answer first, else the start-up questions
-    // (no activation, Elite trial); every other message box is noted and closed.
-    static Func<Form, bool> answer = f => false;
-    static string shown = "";
-    static System.Windows.Forms.Timer answerer;
-
-    static PlayBack Start() {
-      answer = f => false;
-      shown = "";
-      answerer = new System.Windows.Forms.Timer { Interval = 100, Enabled = true };
-      answerer.Tick += (s, e) => {
-        foreach (Form f in Application.OpenForms) {
-          if (!f.Modal || !f.Visible) continue;
-          if (answer(f)) return;
-          if (f is AskAboutDemo) { ((AskAboutDemo)f).Elite.Checked = true; f.DialogResult = DialogResult.OK; return; }
-          if (f.GetType().Name == "MessageBoxForm") { shown += f.Text + ";"; f.DialogResult = DialogResult.No; return; }
-        }
-      };
-      var pb = new PlayBack();
-      // the runner's own arguments are no file to open in player 1
-      pb.GetType().GetField("commandLineArgs", All).SetValue(pb, new string[0]);
-      pb.Show();
-      Pump(() => pb.Visible, 20000);
-      return pb;
-    }
-
-    static void Stop(PlayBack pb) {
-      answerer.Dispose();
-      pb.Dispose();
-    }
 
     // Picks an export type (and rate/rotation) in the Export Options dialog and presses a button.
     static Func<Form, bool> Export(string option, int rateIndex = -1, string rotation = null, string button = "GoButton") {
@@ -98,8 +52,8 @@ namespace MotionViewII.Tests {
     [Fact]
     public void ExportANewVideoTrimInPlaceAndCancel() {
       string dir = TestFiles.NewFolder();
-      string clip = MakeClip(dir, "swing.avi");
-      var pb = Start();
+      string clip = MakeClip(dir, "swing.avi", 2);
+      var pb = StartMainWindow();
       var player = pb.Ucontrols[0];
       Open(player, clip);
 
@@ -120,14 +74,14 @@ namespace MotionViewII.Tests {
       Click(player, "ExportToolStripMenuItem");
       Assert.Equal(files, Directory.GetFiles(dir));
 
-      Stop(pb);
+      StopMainWindow(pb);
     }
 
     [Fact]
     public void ExportPicturesStrobeFrameDoubleAndAllPlayersCombined() {
       string dir = TestFiles.NewFolder();
-      string clip = MakeClip(dir, "swing.avi");
-      var pb = Start();
+      string clip = MakeClip(dir, "swing.avi", 2);
+      var pb = StartMainWindow();
       var player = pb.Ucontrols[0];
       Open(player, clip);
       Mark(pb, 0, 4);
@@ -153,14 +107,14 @@ namespace MotionViewII.Tests {
       Assert.Equal("1280,720", Probe(Path.Combine(dir, "EXP-swing.avi"), "width,height"));
       Assert.True(((MenuStrip)Get(player, "menuStrip1")).Height > 4);
 
-      Stop(pb);
+      StopMainWindow(pb);
     }
 
     [Fact]
     public void MergedExportAndTrimAllFiles() {
       string dir = TestFiles.NewFolder();
-      string clip = MakeClip(dir, "swing.avi"), clip2 = MakeClip(dir, "face.avi");
-      var pb = Start();
+      string clip = MakeClip(dir, "swing.avi", 2), clip2 = MakeClip(dir, "face.avi", 2);
+      var pb = StartMainWindow();
       Open(pb.Ucontrols[0], clip);
       Open(pb.Ucontrols[1], clip2);
 
@@ -173,14 +127,14 @@ namespace MotionViewII.Tests {
       Assert.Equal("5", Probe(clip, "nb_frames"));
       Assert.Equal("5", Probe(clip2, "nb_frames"));
       Assert.Equal(clip2, pb.Ucontrols[1].currentVideoFile);
-      Stop(pb);
+      StopMainWindow(pb);
     }
 
     [Fact]
     public void AnHDVideoIsConvertedIntoTheImportFolderAndOpens() {
       string dir = TestFiles.NewFolder();
-      string clip = MakeClip(dir, "phone.mp4", "1920x1080", 5);
-      var pb = Start();
+      string clip = MakeClip(dir, "phone.mp4", 2, "1920x1080", 5);
+      var pb = StartMainWindow();
       pb.importFolder = Path.Combine(dir, "import");
       answer = f => { if (!(f is AskAboutConversion)) return false; ((Button)Get(f, "ConvertButton")).PerformClick(); return true; };
       string converted = Path.Combine(dir, "import", "phone.avi");
@@ -188,14 +142,14 @@ namespace MotionViewII.Tests {
       Pump(() => pb.Ucontrols[0].currentVideoFile != "", 20000);
       Assert.Equal(converted, pb.Ucontrols[0].currentVideoFile.Replace('\\', '/'));
       Assert.Equal("1280,720", Probe(converted, "width,height"));
-      Stop(pb);
+      StopMainWindow(pb);
     }
 
     [Fact]
     public void OverlayGrabbedPictureAndLessonCompression() {
       string dir = TestFiles.NewFolder();
-      string clip = MakeClip(dir, "swing.avi"), clip2 = MakeClip(dir, "face.avi");
-      var pb = Start();
+      string clip = MakeClip(dir, "swing.avi", 2), clip2 = MakeClip(dir, "face.avi", 2);
+      var pb = StartMainWindow();
       var player = pb.Ucontrols[0];
       Open(player, clip);
       Open(pb.Ucontrols[1], clip2);
@@ -244,7 +198,7 @@ namespace MotionViewII.Tests {
       Pump(() => (bool)Get(pb, "lessonFinalized"), 20000);
       Assert.True(File.Exists(lesson));
       Assert.False(((ToolStripProgressBar)Get(pb, "toolStripProgressBar1")).Visible);
-      Stop(pb);
+      StopMainWindow(pb);
     }
   }
 }

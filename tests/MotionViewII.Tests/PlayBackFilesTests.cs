@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using MotionViewII;
@@ -15,49 +14,12 @@ using static MotionViewII.Tests.TestFiles;
 namespace MotionViewII.Tests {
   // The main window's thumbnails and files, settings, language, colours, data collector and clipboard.
   public class PlayBackFilesTests {
-    static string MakeClip(string dir, string name) {
-      string file = Path.Combine(dir, name);
-      Process.Start(new ProcessStartInfo("ffmpeg", "-v error -f lavfi -i testsrc=s=160x120:r=10:d=1 -c:v mjpeg \"" + file + "\"") { UseShellExecute = false }).WaitForExit();
-      return file;
-    }
-
-    const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-    static object Get(object o, string name) { return o.GetType().GetField(name, All).GetValue(o); }
-    static void Set(object o, string name, object value) { o.GetType().GetField(name, All).SetValue(o, value); }
-    static object Call(object o, string name, params object[] args) {
-      return o.GetType().GetMethods(All).First(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(o, args);
-    }
-
-    // Answers each modal dialog as it opens: the test's answer first, else the start-up questions
-    // (no activation, Elite trial, no conversion of the runner's own argument); every other message box is noted and answered Yes.
-    static Func<Form, bool> answer = f => false;
-    static string shown = "";
-    static System.Windows.Forms.Timer answerer;
-
+    // The main window with its settings in the given file; every message box but the licence one is answered Yes.
     static PlayBack Start(string settings, string branding = null) {
-      answer = f => false;
-      shown = "";
-      answerer = new System.Windows.Forms.Timer { Interval = 100, Enabled = true };
-      answerer.Tick += (s, e) => {
-        foreach (Form f in Application.OpenForms) {
-          if (!f.Modal || !f.Visible) continue;
-          if (answer(f)) return;
-          if (f is AskAboutConversion) { ((Button)Get(f, "CancelConvertButton")).PerformClick(); return; }
-          if (f is AskAboutDemo) { ((AskAboutDemo)f).Elite.Checked = true; f.DialogResult = DialogResult.OK; return; }
-          if (f.GetType().Name == "MessageBoxForm") { shown += f.Text + ";"; f.DialogResult = f.Text == "no_license_detected" ? DialogResult.No : DialogResult.Yes; return; }
-        }
-      };
-      var pb = new PlayBack();
-      Set(pb, "pathToDefaultSettings", settings);
-      if (branding != null) pb.rebrandingFolder = branding;
-      pb.Show();
-      Pump(() => pb.Visible, 20000);
-      return pb;
-    }
-
-    static void Stop(PlayBack pb) {
-      answerer.Dispose();
-      pb.Dispose();
+      return StartMainWindow(pb => {
+        Set(pb, "pathToDefaultSettings", settings);
+        if (branding != null) pb.rebrandingFolder = branding;
+      }, DialogResult.Yes);
     }
 
     static ThumbList.ThumbList.ThumbListEventArgs Menu(string text, params string[] files) {
@@ -67,8 +29,8 @@ namespace MotionViewII.Tests {
     [Fact]
     public void ThumbnailsFilterFollowTheFolderOpenRenameDeleteAndTrashItsFiles() {
       string dir = TestFiles.NewFolder();
-      string cam1 = MakeClip(dir, "CAM1-a.avi");
-      MakeClip(dir, "CAM2-a.avi");
+      string cam1 = MakeClip(dir, "CAM1-a.avi", 1);
+      MakeClip(dir, "CAM2-a.avi", 1);
       var pb = Start(Path.Combine(dir, "settings.resx"));
       var thumbs = (ThumbList.ThumbList)Get(pb, "thumbMaker");
       Func<int> count = () => (int)Get(pb, "currentThumbnailCount");
@@ -82,7 +44,7 @@ namespace MotionViewII.Tests {
       Pump(() => !again.Enabled, 5000);
       Assert.False(again.Enabled);
 
-      string added = MakeClip(dir, "CAM1-b.avi");
+      string added = MakeClip(dir, "CAM1-b.avi", 1);
       Pump(() => count() == 3, 5000);
       Assert.Equal(3, count());
 
@@ -120,7 +82,7 @@ namespace MotionViewII.Tests {
       pb.projectFolder = project;
       Assert.Equal(new[] { project, project, project }, new[] { pb.captureFolder, pb.importFolder, thumbs.ActiveFolder });
       Assert.Contains("ActiveProject", shown);
-      Stop(pb);
+      StopMainWindow(pb);
     }
 
     [Fact]
@@ -153,7 +115,7 @@ namespace MotionViewII.Tests {
       ((ToolStripItem)Get(pb.Ucontrols[0], "aboutToolStripMenuItem")).PerformClick();
       Assert.Contains("about ", shown);
       Call(pb, "PlayBack_FormClosing", pb, new FormClosingEventArgs(CloseReason.UserClosing, false));
-      Stop(pb);
+      StopMainWindow(pb);
       Assert.False(camera.axMotionCapture1.MCAP_QueryConnected());
 
       CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
@@ -166,14 +128,14 @@ namespace MotionViewII.Tests {
       } finally {
         Thread.CurrentThread.CurrentUICulture = culture;
         Call(pb, "PlayBack_FormClosing", pb, new FormClosingEventArgs(CloseReason.UserClosing, false));
-        Stop(pb);
+        StopMainWindow(pb);
       }
     }
 
     [Fact]
     public void TheDataCollectorBelowThePlayersAddsScenariosFromTheRangeAndOpensTheirFiles() {
       string dir = TestFiles.NewFolder();
-      string a = MakeClip(dir, "a.avi"), b = MakeClip(dir, "b.avi");
+      string a = MakeClip(dir, "a.avi", 1), b = MakeClip(dir, "b.avi", 1);
       var pb = Start(Path.Combine(dir, "settings.resx"));
       Call(pb, "PlayBack_MenuSelectedEvent", pb.Ucontrols[0], new ToolStripMenuItem("DC_ShowDataCollector"));
       var dc = (DataCollector.DataCollectorProvider)Get(pb, "dataCollector");
@@ -194,7 +156,7 @@ namespace MotionViewII.Tests {
       Assert.Equal(a, pb.Ucontrols[0].currentVideoFile);
       Assert.True(dc.dc_selectNextEvent(1));
       Assert.Equal(b, pb.Ucontrols[0].currentVideoFile);
-      Stop(pb);
+      StopMainWindow(pb);
     }
   }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using MotionControl;
@@ -13,49 +12,14 @@ using static MotionViewII.Tests.TestFiles;
 namespace MotionViewII.Tests {
   // The main window's playback jobs: open, play, step, scrub, range, sync, layouts and drawing tools.
   public class PlayBackPlaybackTests {
-    static string MakeClip(string dir, string name) {
-      string file = Path.Combine(dir, name);
-      Process.Start(new ProcessStartInfo("ffmpeg", "-v error -f lavfi -i testsrc=s=160x120:r=10:d=4 -c:v mjpeg \"" + file + "\"") { UseShellExecute = false }).WaitForExit();
-      return file;
-    }
-
-    const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-    static T Get<T>(object o, string name) { return (T)o.GetType().GetField(name, All).GetValue(o); }
-    static void Set(object o, string name, object value) { o.GetType().GetField(name, All).SetValue(o, value); }
-    static void Call(object o, string name, params object[] args) { o.GetType().GetMethod(name, All).Invoke(o, args); }
     static bool Press(Button b) { b.PerformClick(); return true; }
     static Control[] Mine(Control c) { return c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Mine(k))).ToArray(); }
     static void Ev(object o, string handler) { Call(o, handler, null, EventArgs.Empty); }
 
-    // Answers each modal dialog as it opens: the test's answer first, else the start-up questions
-    // (no activation, the chosen trial edition); every other message box is noted and closed.
-    static Func<Form, bool> answer = f => false;
-    static string shown = "";
-    static System.Windows.Forms.Timer answerer;
-
-    static PlayBack Start(string edition = "Elite", string commandLineFile = null) {
-      answer = f => false;
-      shown = "";
-      answerer = new System.Windows.Forms.Timer { Interval = 100, Enabled = true };
-      answerer.Tick += (s, e) => {
-        foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) {
-          if (!f.Modal || !f.Visible) continue;
-          if (answer(f)) return;
-          if (f is AskAboutDemo) { Get<RadioButton>(f, edition).Checked = true; f.DialogResult = DialogResult.OK; return; }
-          if (f.GetType().Name == "MessageBoxForm") { shown += f.Text + ";"; f.DialogResult = DialogResult.No; return; }
-        }
-      };
-      var pb = new PlayBack();
-      Set(pb, "commandLineArgs", commandLineFile == null ? new[] { "MotionViewII.exe" } : new[] { "MotionViewII.exe", commandLineFile });
-      pb.Show();
-      Pump(() => pb.Visible, 20000);
+    static PlayBack Start(string commandLineFile = null) {
+      var pb = StartMainWindow(p => { if (commandLineFile != null) Set(p, "commandLineArgs", new[] { "MotionViewII.exe", commandLineFile }); });
       Cursor.Position = new System.Drawing.Point(0, 0); // off the players (a sync slider pauses its player when the mouse enters it)
       return pb;
-    }
-
-    static void Stop(PlayBack pb) {
-      answerer.Dispose();
-      pb.Dispose();
     }
 
     static void Open(PlayerControl player, string file) {
@@ -66,7 +30,7 @@ namespace MotionViewII.Tests {
     [Fact]
     public void OpenFromTheCommandLineTheOpenRequestAndDragAndDropThenClose() {
       string dir = TestFiles.NewFolder();
-      string clip = MakeClip(dir, "swing.avi");
+      string clip = MakeClip(dir, "swing.avi", 4);
       var pb = Start(commandLineFile: clip);
       Pump(() => pb.Ucontrols[0].currentVideoFile == clip, 10000);
       Assert.Equal(clip, pb.Ucontrols[0].currentVideoFile);
@@ -90,12 +54,12 @@ namespace MotionViewII.Tests {
 
       Call(pb, "PlayBack_FileCloseRequestedEvent", pb.Ucontrols[2], pb.Ucontrols[2].getFileInfo());
       Assert.Equal("", pb.Ucontrols[2].currentVideoFile);
-      Stop(pb);
+      StopMainWindow(pb);
     }
 
     [Fact]
     public void PlayPauseStepScrubRangeLockStepAndAutoSkip() {
-      string clip = MakeClip(TestFiles.NewFolder(), "swing.avi");
+      string clip = MakeClip(TestFiles.NewFolder(), "swing.avi", 4);
       var pb = Start();
       var p1 = pb.Ucontrols[0];
       Open(p1, clip);
@@ -130,12 +94,12 @@ namespace MotionViewII.Tests {
       play.Checked = false;
       Assert.False(p1.videoIsPlaying);
       Assert.Equal((11 + bar.Value) * 100, p1.currentPos, 0);
-      Stop(pb);
+      StopMainWindow(pb);
     }
 
     [Fact]
     public void PlayersFollowPlayerOneFromTheirSyncMomentsInEachLayout() {
-      string clip = MakeClip(TestFiles.NewFolder(), "swing.avi");
+      string clip = MakeClip(TestFiles.NewFolder(), "swing.avi", 4);
       var pb = Start();
       Open(pb.Ucontrols[0], clip);
       Open(pb.Ucontrols[1], clip);
@@ -166,7 +130,7 @@ namespace MotionViewII.Tests {
       bool before = thumbs.Visible;
       Ev(pb, "ShowThumbs_Click");
       Assert.NotEqual(before, thumbs.Visible);
-      Stop(pb);
+      StopMainWindow(pb);
     }
 
     // Mouse input on a player's video, at a point given in video pixels.
@@ -180,7 +144,7 @@ namespace MotionViewII.Tests {
     [Fact]
     public void DrawingToolsSelectDeleteClearOpacityShowHidePresetsTextImageAndStopwatch() {
       string dir = TestFiles.NewFolder();
-      string clip = MakeClip(dir, "swing.avi");
+      string clip = MakeClip(dir, "swing.avi", 4);
       string picture = Path.Combine(dir, "logo.png");
       new System.Drawing.Bitmap(8, 8).Save(picture);
       var pb = Start();
@@ -244,7 +208,7 @@ namespace MotionViewII.Tests {
       Get<Button>(pb, "ShowDrawingNow").PerformClick();
       Assert.True(revealAll.Checked);
       Assert.Contains(";", shown);
-      Stop(pb);
+      StopMainWindow(pb);
     }
   }
 }

@@ -1,8 +1,5 @@
 using System;
-using System.Diagnostics;
 using System.IO;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using MotionViewII;
 using Xunit;
@@ -11,30 +8,13 @@ using static MotionViewII.Tests.TestFiles;
 namespace MotionViewII.Tests {
   // The main window's thumbnail list and its trial licence.
   public class PlayBackTests {
-    static void MakeClip(string file) {
-      Process.Start(new ProcessStartInfo("ffmpeg",
-        "-v error -f lavfi -i color=c=black:s=160x120:r=10:d=1 -c:v mjpeg \"" + file + "\"") { UseShellExecute = false }).WaitForExit();
-    }
-
-    static object Get(object o, string name) {
-      return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-    }
-
-    static void Set(object o, string name, object value) {
-      o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(o, value);
-    }
-
-    static void Call(object o, string name, params object[] args) {
-      o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
-    }
-
     [Fact]
     public void ThumbnailsListAFoldersVideosNewestFirstAndOnlyCameraOneWhenFiltered() {
       string dir = TestFiles.NewFolder();
-      MakeClip(Path.Combine(dir, "CAM1-swing.avi"));
-      MakeClip(Path.Combine(dir, "CAM2-swing.avi"));
+      MakeClip(dir, "CAM1-swing.avi", 1);
+      MakeClip(dir, "CAM2-swing.avi", 1);
       File.WriteAllText(Path.Combine(dir, "notes.txt"), "");
-      MakeClip(Path.Combine(dir, "lesson.avi"));
+      MakeClip(dir, "lesson.avi", 1);
       File.SetLastWriteTime(Path.Combine(dir, "CAM1-swing.avi"), DateTime.Now.AddHours(-1));
       var thumbs = new ThumbList.ThumbList(Path.Combine(dir, "Thumbnails"), "thumbs");
       var form = new Form();
