@@ -488,17 +488,7 @@ namespace MotionViewII
         /// </summary>
         private Bitmap CaptureControl(Control control, int Width, int Height, int startLeft, int startTop)
         {
-            Bitmap fromScreen = new Bitmap(Width, Height);
-            using (Graphics gr1 = control.CreateGraphics())
-            using (Graphics gr2 = Graphics.FromImage(fromScreen))
-            {
-                IntPtr hdc1 = gr1.GetHdc();
-                IntPtr hdc2 = gr2.GetHdc();
-                BitBlt(hdc2, 0, 0, Width, Height, hdc1, startLeft, startTop, 13369376); // SRCCOPY
-                gr1.ReleaseHdc(hdc1);
-                gr2.ReleaseHdc(hdc2);
-            }
-            return fromScreen;
+            return Ucontrols[0].CaptureControl(control, Width, Height, startLeft, startTop);
         }
 
         /// <summary>

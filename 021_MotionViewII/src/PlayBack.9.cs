@@ -130,7 +130,6 @@ namespace MotionViewII
         /// </summary>
         private void ProcessTranslation()
         {
-            PlaybackCaptureBtn.Text = Translate.record;
             if (language != "")
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo(language);
             PlaybackCaptureBtn.Text = Translate.record;
