@@ -778,9 +778,10 @@ private void genericMenu_Click(object sender, EventArgs e)
                 return;
             ResizeInProgress = true;
             menuStrip1.Top = 0;
-            // The player is hidden during the layout changes and restored to its prior visibility
-            // at the end, so an early return here would leave it hidden.
-            bool v = axMotionPlayer1.Visible;
+            // The player is hidden during the layout changes and shown again at the end when a
+            // video is open, so an early return here would leave it hidden. (Its Visible reads
+            // false while the control sits in a hidden window, as on undock and dock.)
+            bool v = currentVideoFile != "";
             axMotionPlayer1.Visible = false;
             // At zoom 1 the panel simply fills its parent. Otherwise its height is the parent
             // height times zoom, so zoom 2 in a 400 px parent gives an 800 px panel, and the

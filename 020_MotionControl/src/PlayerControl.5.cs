@@ -162,9 +162,9 @@ namespace MotionControl
         private void OverlayControls_Paint(object sender, PaintEventArgs e)
         {
             // Four sliders are stacked at a quarter of the height each, e.g. 200 px gives 50 px at
-            // 0, 50, 100 and 150.
+            // 0, 50, 100 and 150; the first starts below the menu strip, which lies over the panel.
             int sliderHeight = OverlayControls.Height / 4;
-            ZoomOverlay.Top = 0;
+            ZoomOverlay.Top = menuStrip1.Bottom;
             ZoomOverlay.Height = sliderHeight;
 
             VertOverlay.Top = sliderHeight;

@@ -156,6 +156,11 @@ namespace MotionViewII.Tests {
 
       Click(pb.Ucontrols[1], "overlayMicroPlayer2ToolStripMenuItem");
       Assert.True(((Control)Get(player, "OverlayControls")).Visible);
+      var zoom = (TrackBar)Get(player, "ZoomOverlay");
+      ((Control)Get(player, "OverlayControls")).Refresh();
+      Point grip = zoom.PointToScreen(new Point(zoom.Width / 2, 10)); // the row of the slider's thumb
+      Assert.Same(zoom.Parent, player.GetChildAtPoint(player.PointToClient(grip)));
+      Assert.Same(zoom, zoom.Parent.GetChildAtPoint(zoom.Parent.PointToClient(grip)));
       var mixer = Get(Get(player, "axMotionPlayer1"), "axVideoMixerX1");
       ((TrackBar)Get(player, "Opacity")).Value = 40;
       Call(player, "Opacity_Scroll_1", null, EventArgs.Empty);
@@ -164,6 +169,10 @@ namespace MotionViewII.Tests {
       var layers = (System.Collections.IList)Get(mixer, "layers");
       Assert.Equal(0.4f, (float)Get(layers[1], "Alpha"), 3);
       Assert.Equal(30f, ((RectangleF)Get(layers[0], "Place")).X);
+      float width = ((RectangleF)Get(layers[0], "Place")).Width;
+      zoom.Value = 30;
+      Call(zoom, "OnScroll", EventArgs.Empty);
+      Assert.True(((RectangleF)Get(layers[0], "Place")).Width > width);
       Click(player, "overlayMicroPlayer2ToolStripMenuItem");
       Assert.False(((Control)Get(player, "OverlayControls")).Visible);
 

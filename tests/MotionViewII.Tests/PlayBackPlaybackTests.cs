@@ -124,8 +124,10 @@ namespace MotionViewII.Tests {
 
       Get<CheckBox>(pb, "UnDock").Checked = true;
       Assert.False(pb.Ucontrols[1].Docked);
+      Assert.True(Get<Control>(pb.Ucontrols[1], "axMotionPlayer1").Visible);
       Get<CheckBox>(pb, "UnDock").Checked = false;
       Assert.True(pb.Ucontrols[1].Docked);
+      Assert.True(Get<Control>(pb.Ucontrols[1], "axMotionPlayer1").Visible);
       var thumbs = Get<Panel>(pb, "PreviewContainerPanel");
       bool before = thumbs.Visible;
       Ev(pb, "ShowThumbs_Click");
