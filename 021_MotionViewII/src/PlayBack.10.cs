@@ -238,7 +238,7 @@ namespace MotionViewII
         /// <summary>
         /// The checked classic tool button gives every player its tool, named as the ribbon buttons
         /// name them; the sine buttons draw EKG waves while EKG is pressed, and Step (no tool) lets
-        /// a drag on the video step it.
+        /// a drag on the video step it; Image first asks for the picture to lay over the video.
         /// </summary>
         private void ToolButton_CheckedChanged(object sender, EventArgs e)
         {
@@ -256,6 +256,7 @@ namespace MotionViewII
                 case "box": tool = "square"; break;
                 case "port": tool = "porthole"; break;
                 case "step": tool = "none"; break;
+                case "image": ChoosePictureForImageTool(); break;
                 case "sineleft": case "sineright": case "sineup": case "sinedown":
                     if (EKGCheckbox.Checked)
                         tool = tool.Replace("sine", "ekg");
@@ -282,6 +283,20 @@ namespace MotionViewII
         {
             foreach (PlayerControl p in Ucontrols)
                 p.alphaLevel = AlphaLevelSlider.Value;
+        }
+
+        /// <summary>
+        /// The chosen colour draws the next shapes on every player; the button's text shows it.
+        /// </summary>
+        private void ColorButton_Click(object sender, EventArgs e)
+        {
+            ColorDialog cd = new ColorDialog();
+            cd.Color = ColorButton.ForeColor;
+            if (cd.ShowDialog() != DialogResult.OK)
+                return;
+            ColorButton.ForeColor = cd.Color;
+            foreach (PlayerControl p in Ucontrols)
+                p.setDrawingColor(cd.Color);
         }
 
         #endregion

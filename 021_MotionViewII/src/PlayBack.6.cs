@@ -1041,10 +1041,9 @@ namespace MotionViewII
 
         private void ribbonImageToolBtn_Click(object sender, EventArgs e)
         {
-            // ImageButton is cleared before the picture is chosen, so setting it again after the
-            // choice raises its change handler.
+            // ImageButton is cleared first, so setting it again raises its change handler, which
+            // asks for the picture.
             ImageButton.Checked = false;
-            ChoosePictureForImageTool();
             ImageButton.Checked = ribbonImageToolBtn.Pressed;
         }
 

@@ -599,6 +599,7 @@ namespace MotionViewII
             this.ColorButton.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ColorButton.Name = "ColorButton";
             this.ColorButton.Text = "Color";
+            this.ColorButton.Click += new System.EventHandler(this.ColorButton_Click);
             // 
             // LineButton
             // 

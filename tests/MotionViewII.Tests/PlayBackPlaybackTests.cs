@@ -163,10 +163,19 @@ namespace MotionViewII.Tests {
       }
       Func<int> shapes = () => ((System.Collections.ICollection)Get<object>(p1.vs, "shapes")).Count;
 
+      answer = f => {
+        Control blue = Mine(f).FirstOrDefault(c => c.GetType().Name == "SmallColorControl" && Get<System.Drawing.Color>(c, "internalcolor") == System.Drawing.Color.Blue);
+        if (blue == null) return false;
+        Call(blue, "OnClick", EventArgs.Empty);
+        return Press(Mine(f).OfType<Button>().First(b => b.Text == "OK"));
+      };
+      Get<Button>(pb, "ColorButton").PerformClick();
+      Assert.Equal(System.Drawing.Color.Blue, Get<Button>(pb, "ColorButton").ForeColor);
       Get<RadioButton>(pb, "LineButton").Checked = true;
       Mouse(p1, "MouseDown", 10, 10); Mouse(p1, "MouseMove", 100, 80); Mouse(p1, "MouseUp", 100, 80);
       Mouse(p1, "MouseDown", 100, 80); Mouse(p1, "MouseUp", 100, 80);
       Assert.Equal(1, shapes());
+      Assert.Equal(System.Drawing.Color.Blue.ToArgb(), Get<System.Collections.Generic.List<VectorSpace.Tool>>(p1.vs, "shapes")[0].Pen.Color.ToArgb());
       answer = f => f is AskAboutPreset && Press(Mine(f).OfType<Button>().First(b => b.Text == "1"));
       Call(pb, "ContextMenuClicked", new MenuItem("SavePreset"), EventArgs.Empty);
       Thread.Sleep(SystemInformation.DoubleClickTime + 100);
@@ -196,7 +205,7 @@ namespace MotionViewII.Tests {
         Mine(f).OfType<Button>().First(b => b.Text.Contains("Open")).PerformClick();
         return true;
       };
-      Call(pb, "ChoosePictureForImageTool");
+      Get<RadioButton>(pb, "ImageButton").Checked = true;
       Assert.Equal(8, p1.vs.Settings.OverlayBitmap.Width);
 
       Get<TrackBar>(pb, "trackBar1").Value = 5;
