@@ -159,10 +159,14 @@ namespace MotionViewII  {
         void trackBar1_MouseWheel(object sender, MouseEventArgs e) {
             // WinForms raises MouseWheel with HandledMouseEventArgs. Setting Handled stops the
             // track bar from moving by its own wheel step, so one notch is exactly one frame step.
-            HandledMouseEventArgs h = (HandledMouseEventArgs)e;
-            h.Handled = true;
+            // Mono raises plain MouseEventArgs and then steps the track bar itself, raising Scroll
+            // (a notch away from the user steps back), so there the handler only pauses.
+            HandledMouseEventArgs h = e as HandledMouseEventArgs;
             // Playback is paused first so the step is not overridden by the running player.
             PlayPause.Checked = false;
+            if (h == null)
+                return;
+            h.Handled = true;
             if (h.Delta > 0) {
                 handleForwardStep();
             } else { // must be < 0

@@ -77,7 +77,7 @@ namespace MotionViewII.Tests {
       Assert.Equal(10, p1.currentFrame);
       Assert.Equal("[1.000s]", Get<ToolStripStatusLabel>(pb, "toolStripStatusLabel2").Text);
       Get<Button>(pb, "ForwardStep").PerformClick();
-      Call(pb, "trackBar1_MouseWheel", bar, new HandledMouseEventArgs(MouseButtons.None, 0, 0, 0, 120));
+      Call(bar, "WndProc", Message.Create(bar.Handle, 0x20A, (IntPtr)(-120 << 16), IntPtr.Zero)); // a wheel notch as Mono sends it
       Get<Button>(pb, "BackStep").PerformClick();
       Assert.Equal(11, p1.currentFrame);
 
