@@ -969,6 +969,7 @@ namespace DataCollector
                 Ret = false;
             }
             loadingDatabase = false;
+            activeDataRowNdx = -1;
             Turnstile.Exit();
             OnDataChanged();
             toThePlayer.dc_setCursor(Cursors.Default);

@@ -45,18 +45,16 @@ namespace DataCollector
 
         #region Manager events
         /// <summary>
-        /// Manager replaces its tables when a collection is opened, reset or restored, so the grid
-        /// is bound again to whatever userData is now. CUMULATIVE is not stored in the files, so
-        /// numbers and times are worked out again once loading is over.
+        /// Manager replaces its tables when a collection is opened, reset or restored, and adds,
+        /// renames or removes columns, so the grid is bound again to whatever userData is now.
+        /// CUMULATIVE is not stored in the files, so numbers and times are worked out again once
+        /// loading is over.
         /// </summary>
         void mgr_DataHasChangedEvent()
         {
-            if (scenarioView == null || scenarioView.Table != mgr.userData)
-            {
-                scenarioView = new DataView(mgr.userData);
-                scenarioView.RowFilter = mgr.Filter;
-                dataGridView1.DataSource = scenarioView;
-            }
+            scenarioView = new DataView(mgr.userData);
+            scenarioView.RowFilter = mgr.Filter;
+            dataGridView1.DataSource = scenarioView;
             if (!mgr.Turnstile.Check()) mgr.updateClipNumbersAndTiming();
         }
 

@@ -72,12 +72,12 @@ namespace MotionViewII.Tests {
       return t.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
     }
 
-    // Runs the action and closes every message box it opens; gives how many there were.
-    static int DismissingMessageBoxes(Action action) {
+    // Runs the action and answers every message box it opens; gives how many there were.
+    static int DismissingMessageBoxes(Action action, DialogResult answer = DialogResult.Cancel) {
       int boxes = 0;
       var timer = new Timer { Interval = 50 };
       timer.Tick += (s, e) => {
-        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { boxes++; f.Close(); }
+        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { boxes++; f.DialogResult = answer; }
       };
       timer.Start();
       try { action(); } finally { timer.Dispose(); }
@@ -103,6 +103,11 @@ namespace MotionViewII.Tests {
     [Fact]
     public void DescriptorColumnsAreAddedRenamedAndRemovedInAllThreeTables() {
       AddScenario(0, 1000, "/v/a.mp4");
+      var form = dc.dc_getMainCollectorForm();
+      var grid = TestFiles.Get<DataGridView>(form, "dataGridView1");
+      TestFiles.Get<TextBox>(form, "columnNameBox").Text = "Side";
+      TestFiles.Call(form, "addColumnButton_Click", null, EventArgs.Empty);
+      Assert.True(grid.Columns.Contains("SIDE"));
       var mm = new Manager.minmax { defaultvalue = "fast" };
       Assert.True(mgr.addNewDataColumn("Speed", "System.String", mm));
       Assert.Equal("fast", mgr.userData.Rows[0]["SPEED"]);
@@ -115,8 +120,10 @@ namespace MotionViewII.Tests {
       Assert.Equal(new[] { "fast", "slow" }, mgr.tagData.Rows.Cast<DataRow>().Select(r => r["PACE"].ToString()));
       Assert.Equal("fast", mgr.userData.Rows[0]["PACE"]);
 
-      Assert.Equal(DialogResult.Yes, mgr.removeDataColumn("PACE", false));
+      grid.CurrentCell = grid.Rows[0].Cells["PACE"];
+      Assert.Equal(1, DismissingMessageBoxes(() => TestFiles.Call(form, "removeColumnButton_Click", null, EventArgs.Empty), DialogResult.Yes));
       Assert.DoesNotContain(new[] { mgr.userData, mgr.tagData, mgr.presetsData }, t => t.Columns.Contains("PACE"));
+      Assert.Equal(mgr.userData.Columns.Count, grid.Columns.Count);
     }
 
     [Fact]
@@ -128,11 +135,15 @@ namespace MotionViewII.Tests {
       string file = Path.Combine(TestFiles.NewFolder(), "collection.xml");
 
       Assert.True(mgr.saveXmlDatabase(file));
-      mgr.resetAllData(true);
+      dc.dc_selectFirstEvent();
+      player.opened.Clear();
       Assert.True(mgr.openXmlDatabase(file, false, false));
 
       Assert.Equal(saved, Values(mgr.userData));
       Assert.Equal(10m, mgr.getMinMaxValues("REPS").max);
+      var grid = TestFiles.Get<DataGridView>(dc.dc_getMainCollectorForm(), "dataGridView1");
+      grid.CurrentCell = grid.Rows[0].Cells[0];
+      Assert.Equal("/v/a.mp4", player.opened.Last()[0].VideoFilename);
     }
 
     [Fact]
