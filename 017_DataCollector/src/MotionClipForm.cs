@@ -219,7 +219,8 @@ namespace DataCollector
 
         /// <summary>
         /// Keys the player passes on: Insert adds a scenario, Page Up and Page Down select the
-        /// previous and next one.
+        /// previous and next one. Other keys go back to the player (the form's own handling would
+        /// pass them up through the panel it is docked in to the player again).
         /// </summary>
         public new bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
@@ -229,7 +230,7 @@ namespace DataCollector
                 case Keys.PageDown: return selectNextClip(1);
                 case Keys.PageUp: return selectPreviousClip(1);
             }
-            return base.ProcessCmdKey(ref msg, keyData);
+            return false;
         }
         #endregion
 

@@ -70,7 +70,8 @@ namespace MotionViewII
         }
 
         /// <summary>
-        /// The shared slider follows player 1; playback stops at the end mark.
+        /// The shared slider follows player 1; playback stops at the end mark, and a data collector
+        /// is told, as at the end of the file.
         /// </summary>
         private void fullSpeedTimer_Tick(object sender, EventArgs e)
         {
@@ -79,7 +80,10 @@ namespace MotionViewII
             trackBar1.Value = Math.Max(trackBar1.Minimum, Math.Min(trackBar1.Maximum, frame));
             toolStripStatusLabel2.Text = "[" + (trackBar1.Value * Ucontrols[0].frameLenMS / 1000.0).ToString("0.000") + "s]";
             if (frame >= trackBar1.Maximum)
+            {
                 PlayPause.Checked = false;
+                if (dataCollector != null) dataCollector.dc_AtEndOfVideo(0);
+            }
         }
 
         private void ForwardStep_Click(object sender, EventArgs e)

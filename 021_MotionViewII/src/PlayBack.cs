@@ -725,6 +725,14 @@ namespace MotionViewII
         {
             return this.ProcessCmdKey(ref msg, keyData);
         }
+        /// <summary>
+        /// A loaded data collector sees the command keys first; the keys it takes stay with it.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (dataCollector != null && dataCollector.dc_ProcessCmdKey(ref msg, keyData)) return true;
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
 
         public void DEPRECATED_dc_getBeginEnd(ref double BeginMSecond, ref double EndMSecond)
         {

@@ -135,7 +135,7 @@ namespace MotionViewII.Tests {
     [Fact]
     public void TheDataCollectorBelowThePlayersAddsScenariosFromTheRangeAndOpensTheirFiles() {
       string dir = TestFiles.NewFolder();
-      string a = MakeClip(dir, "a.avi", 1), b = MakeClip(dir, "b.avi", 1);
+      string a = MakeClip(dir, "a.avi", 3), b = MakeClip(dir, "b.avi", 3);
       var pb = Start(Path.Combine(dir, "settings.resx"));
       Call(pb, "PlayBack_MenuSelectedEvent", pb.Ucontrols[0], new ToolStripMenuItem("DC_ShowDataCollector"));
       var dc = (DataCollector.DataCollectorProvider)Get(pb, "dataCollector");
@@ -148,14 +148,17 @@ namespace MotionViewII.Tests {
         pb.Ucontrols[0].OpenFile(clip);
         Pump(() => pb.Ucontrols[0].currentVideoFile == clip, 10000);
         pb.dc_setBeginEnd(200, 600);
-        Assert.True(dc.dc_ProcessCmdKey(ref msg, Keys.Insert));
+        Assert.True((bool)Call(pb, "ProcessCmdKey", msg, Keys.Insert));
       }
+      Assert.False((bool)Call(pb, "ProcessCmdKey", msg, Keys.F12));
       var rows = ((DataCollector.MotionClipForm)collector).mgr.userData.Rows;
       Assert.Equal(2, rows.Count);
       Assert.True(dc.dc_selectPreviousEvent(1));
       Assert.Equal(a, pb.Ucontrols[0].currentVideoFile);
-      Assert.True(dc.dc_selectNextEvent(1));
-      Assert.Equal(b, pb.Ucontrols[0].currentVideoFile);
+      Get<CheckBox>(collector, "playAllButton").Checked = true;
+      Get<CheckBox>(pb, "PlayPause").Checked = true;
+      Assert.True(Pump(() => pb.Ucontrols[0].currentVideoFile == b, 10000));
+      Assert.True(pb.Ucontrols[0].videoIsPlaying);
       StopMainWindow(pb);
     }
   }
