@@ -143,14 +143,14 @@ namespace MotionViewII.Tests {
       Assert.Same(((SplitContainer)Get(pb, "BottomMostSplitContainer")).Panel2, collector.Parent);
       Assert.True(collector.Visible);
 
-      var msg = new Message();
+      Func<Keys, bool> press = k => { var m = Message.Create(pb.Handle, 0x100, (IntPtr)k, IntPtr.Zero); return pb.PreProcessMessage(ref m); };
       foreach (string clip in new[] { a, b }) {
         pb.Ucontrols[0].OpenFile(clip);
         Pump(() => pb.Ucontrols[0].currentVideoFile == clip, 10000);
         pb.dc_setBeginEnd(200, 600);
-        Assert.True((bool)Call(pb, "ProcessCmdKey", msg, Keys.Insert));
+        Assert.True(press(Keys.Insert));
       }
-      Assert.False((bool)Call(pb, "ProcessCmdKey", msg, Keys.F12));
+      Assert.False(press(Keys.F12));
       var rows = ((DataCollector.MotionClipForm)collector).mgr.userData.Rows;
       Assert.Equal(2, rows.Count);
       Assert.True(dc.dc_selectPreviousEvent(1));
