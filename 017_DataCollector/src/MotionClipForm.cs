@@ -45,18 +45,16 @@ namespace DataCollector
 
         #region Manager events
         /// <summary>
-        /// Manager replaces its tables when a collection is opened, reset or restored, so the grid
-        /// is bound again to whatever userData is now. CUMULATIVE is not stored in the files, so
-        /// numbers and times are worked out again once loading is over.
+        /// Manager replaces its tables when a collection is opened, reset or restored, and adds,
+        /// renames or removes columns, so the grid is bound again to whatever userData is now.
+        /// CUMULATIVE is not stored in the files, so numbers and times are worked out again once
+        /// loading is over.
         /// </summary>
         void mgr_DataHasChangedEvent()
         {
-            if (scenarioView == null || scenarioView.Table != mgr.userData)
-            {
-                scenarioView = new DataView(mgr.userData);
-                scenarioView.RowFilter = mgr.Filter;
-                dataGridView1.DataSource = scenarioView;
-            }
+            scenarioView = new DataView(mgr.userData);
+            scenarioView.RowFilter = mgr.Filter;
+            dataGridView1.DataSource = scenarioView;
             if (!mgr.Turnstile.Check()) mgr.updateClipNumbersAndTiming();
         }
 
@@ -221,7 +219,8 @@ namespace DataCollector
 
         /// <summary>
         /// Keys the player passes on: Insert adds a scenario, Page Up and Page Down select the
-        /// previous and next one.
+        /// previous and next one. Other keys go back to the player (the form's own handling would
+        /// pass them up through the panel it is docked in to the player again).
         /// </summary>
         public new bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
@@ -231,7 +230,7 @@ namespace DataCollector
                 case Keys.PageDown: return selectNextClip(1);
                 case Keys.PageUp: return selectPreviousClip(1);
             }
-            return base.ProcessCmdKey(ref msg, keyData);
+            return false;
         }
         #endregion
 
