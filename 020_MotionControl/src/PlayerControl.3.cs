@@ -590,7 +590,7 @@ namespace MotionControl
             // 0 to 99 at 40 ms give a start of 0 and an end of 4.
             info.endMoment = (EndFrame + 1) * axMotionPlayer1.MPL_FrameLenMS / 1000;
             info.startMoment = BeginFrame * axMotionPlayer1.MPL_FrameLenMS / 1000;
-            info.frameRate = (int)(axMotionPlayer1.MPL_FramesPerSecond);
+            info.frameRate = (int)Math.Round(axMotionPlayer1.MPL_FramesPerSecond);
             return info;
         }
 
@@ -787,7 +787,7 @@ namespace MotionControl
                 InfoClass.filename = filename;
                 InfoClass.endMoment = (EndFrame + 1) * axMotionPlayer1.MPL_FrameLenMS / 1000;
                 InfoClass.startMoment = BeginFrame * axMotionPlayer1.MPL_FrameLenMS / 1000;
-                InfoClass.frameRate = (int)(axMotionPlayer1.MPL_FramesPerSecond);
+                InfoClass.frameRate = (int)Math.Round(axMotionPlayer1.MPL_FramesPerSecond);
 
                 // Raise the event by using the () operator.
                 fileTrimRequestHandler(this, InfoClass); 

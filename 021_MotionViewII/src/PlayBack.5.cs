@@ -77,6 +77,7 @@ namespace MotionViewII
             }
             else
             {
+                askAboutExportForm.wasCanceled = true;
                 askAboutExportForm.ShowDialog();
             }
             if (!askAboutExportForm.wasCanceled)

@@ -52,7 +52,7 @@ namespace MotionViewII.Tests {
     [Fact]
     public void ExportANewVideoTrimInPlaceAndCancel() {
       string dir = TestFiles.NewFolder();
-      string clip = MakeClip(dir, "swing.avi", 2);
+      string clip = MakeClip(dir, "swing.avi", 2, fps: 30);
       var pb = StartMainWindow();
       var player = pb.Ucontrols[0];
       Open(player, clip);
@@ -62,6 +62,16 @@ namespace MotionViewII.Tests {
       string exported = Path.Combine(dir, "EXP-swing.avi");
       Assert.True(File.Exists(exported), shown);
       Assert.Equal("120,160,15/1", Probe(exported, "width,height,r_frame_rate"));
+
+      Mark(pb, 0, 30);
+      answer = Export("createRB", 2, "RotateNone");
+      Click(player, "ExportToolStripMenuItem");
+      Assert.Equal("30/1,30", Probe(exported, "r_frame_rate,nb_frames"));
+
+      File.Delete(exported);
+      answer = f => { if (!(f is AskAboutExport)) return false; f.Close(); return true; };
+      Click(player, "ExportToolStripMenuItem");
+      Assert.False(File.Exists(exported));
 
       Mark(pb, 2, 6);
       answer = Export("trimRB");
@@ -113,7 +123,7 @@ namespace MotionViewII.Tests {
     [Fact]
     public void MergedExportAndTrimAllFiles() {
       string dir = TestFiles.NewFolder();
-      string clip = MakeClip(dir, "swing.avi", 2), clip2 = MakeClip(dir, "face.avi", 2);
+      string clip = MakeClip(dir, "swing.avi", 2), clip2 = MakeClip(dir, "face.avi", 2, fps: 30);
       var pb = StartMainWindow();
       Open(pb.Ucontrols[0], clip);
       Open(pb.Ucontrols[1], clip2);
@@ -125,7 +135,7 @@ namespace MotionViewII.Tests {
       answer = f => { if (f.Text != "TrimAllFiles") return false; f.DialogResult = DialogResult.OK; return true; };
       Call(pb, "TrimAllFilesBtn_Click", null, EventArgs.Empty);
       Assert.Equal("5", Probe(clip, "nb_frames"));
-      Assert.Equal("5", Probe(clip2, "nb_frames"));
+      Assert.Equal("30/1,15", Probe(clip2, "r_frame_rate,nb_frames"));
       Assert.Equal(clip2, pb.Ucontrols[1].currentVideoFile);
       StopMainWindow(pb);
     }
