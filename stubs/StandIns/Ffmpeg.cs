@@ -65,9 +65,10 @@ namespace StandIns
             process.Dispose();
         }
 
+        /// <summary>A path in quotes for ffmpeg; the program's backslashes become this system's separator.</summary>
         public static string Quote(string path)
         {
-            return "\"" + path.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"";
+            return "\"" + path.Replace('\\', Path.DirectorySeparatorChar).Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"";
         }
 
         public static string Number(double value)

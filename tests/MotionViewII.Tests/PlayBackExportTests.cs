@@ -152,6 +152,7 @@ namespace MotionViewII.Tests {
       Pump(() => pb.Ucontrols[0].currentVideoFile != "", 20000);
       Assert.Equal(converted, pb.Ucontrols[0].currentVideoFile.Replace('\\', '/'));
       Assert.Equal("1280,720", Probe(converted, "width,height"));
+      Assert.Equal(1280, pb.Ucontrols[0].videoWidth);
       StopMainWindow(pb);
     }
 
@@ -178,18 +179,19 @@ namespace MotionViewII.Tests {
       Assert.False(((Control)Get(player, "OverlayControls")).Visible);
 
       Size grabbed = Size.Empty;
-      string picture = Path.Combine(dir, "picture.jpg");
+      string picture = Path.Combine(dir, "picture.jpg"), caption = null;
       Func<Control, IEnumerable<Control>> inside = null;
       inside = c => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(inside(k)));
-      bool saving = false;
+      Form seen = null;
       answer = f => {
         var pf = f as PictureForm.PictureForm;
         if (pf != null) {
-          grabbed = pf.pictureBox1.Image.Size;
-          if (File.Exists(picture)) f.Close();
-          else if (saving) return false;
-          else pf.BeginInvoke(new Action(inside(pf).OfType<Button>().First().PerformClick));
-          saving = true;
+          if (pf == seen) return false;
+          seen = pf;
+          grabbed = pf.pictureBox1.Image?.Size ?? Size.Empty;
+          var save = inside(pf).OfType<Button>().First();
+          // The caption is read once Save has ended without an exception.
+          pf.BeginInvoke(new Action(() => { try { save.PerformClick(); caption = save.Text; } finally { pf.Close(); } }));
           return true;
         }
         if (f.GetType().Name != "DialogForm") return false;
@@ -197,6 +199,8 @@ namespace MotionViewII.Tests {
         inside(f).OfType<Button>().First(b => b.Text.Contains("Save")).PerformClick();
         return true;
       };
+      Click(pb.Ucontrols[2], "grabPictureToolStripMenuItem");
+      Assert.Equal("SaveAsJPG", caption);
       Click(player, "grabPictureToolStripMenuItem");
       Assert.Equal(new Size(160, 120), grabbed);
       using (Image saved = Image.FromFile(picture))

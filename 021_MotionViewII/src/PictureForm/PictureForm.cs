@@ -25,6 +25,8 @@ namespace PictureForm
 
         private void saveButton_Click(object sender, EventArgs e)
         {
+            if (pictureBox1.Image == null)
+                return;
             using (SaveFileDialog saveDialog = new SaveFileDialog())
             {
                 saveDialog.Filter = "JPG|*.jpg";
