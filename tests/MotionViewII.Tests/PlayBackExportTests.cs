@@ -52,7 +52,7 @@ namespace MotionViewII.Tests {
     [Fact]
     public void ExportANewVideoTrimInPlaceAndCancel() {
       string dir = TestFiles.NewFolder();
-      string clip = MakeClip(dir, "swing.avi", 2);
+      string clip = MakeClip(dir, "swing.avi", 2, fps: 30);
       var pb = StartMainWindow();
       var player = pb.Ucontrols[0];
       Open(player, clip);
@@ -62,6 +62,16 @@ namespace MotionViewII.Tests {
       string exported = Path.Combine(dir, "EXP-swing.avi");
       Assert.True(File.Exists(exported), shown);
       Assert.Equal("120,160,15/1", Probe(exported, "width,height,r_frame_rate"));
+
+      Mark(pb, 0, 30);
+      answer = Export("createRB", 2, "RotateNone");
+      Click(player, "ExportToolStripMenuItem");
+      Assert.Equal("30/1,30", Probe(exported, "r_frame_rate,nb_frames"));
+
+      File.Delete(exported);
+      answer = f => { if (!(f is AskAboutExport)) return false; f.Close(); return true; };
+      Click(player, "ExportToolStripMenuItem");
+      Assert.False(File.Exists(exported));
 
       Mark(pb, 2, 6);
       answer = Export("trimRB");
@@ -113,7 +123,7 @@ namespace MotionViewII.Tests {
     [Fact]
     public void MergedExportAndTrimAllFiles() {
       string dir = TestFiles.NewFolder();
-      string clip = MakeClip(dir, "swing.avi", 2), clip2 = MakeClip(dir, "face.avi", 2);
+      string clip = MakeClip(dir, "swing.avi", 2), clip2 = MakeClip(dir, "face.avi", 2, fps: 30);
       var pb = StartMainWindow();
       Open(pb.Ucontrols[0], clip);
       Open(pb.Ucontrols[1], clip2);
@@ -125,7 +135,7 @@ namespace MotionViewII.Tests {
       answer = f => { if (f.Text != "TrimAllFiles") return false; f.DialogResult = DialogResult.OK; return true; };
       Call(pb, "TrimAllFilesBtn_Click", null, EventArgs.Empty);
       Assert.Equal("5", Probe(clip, "nb_frames"));
-      Assert.Equal("5", Probe(clip2, "nb_frames"));
+      Assert.Equal("30/1,15", Probe(clip2, "r_frame_rate,nb_frames"));
       Assert.Equal(clip2, pb.Ucontrols[1].currentVideoFile);
       StopMainWindow(pb);
     }
@@ -142,6 +152,7 @@ namespace MotionViewII.Tests {
       Pump(() => pb.Ucontrols[0].currentVideoFile != "", 20000);
       Assert.Equal(converted, pb.Ucontrols[0].currentVideoFile.Replace('\\', '/'));
       Assert.Equal("1280,720", Probe(converted, "width,height"));
+      Assert.Equal(1280, pb.Ucontrols[0].videoWidth);
       StopMainWindow(pb);
     }
 
@@ -177,18 +188,19 @@ namespace MotionViewII.Tests {
       Assert.False(((Control)Get(player, "OverlayControls")).Visible);
 
       Size grabbed = Size.Empty;
-      string picture = Path.Combine(dir, "picture.jpg");
+      string picture = Path.Combine(dir, "picture.jpg"), caption = null;
       Func<Control, IEnumerable<Control>> inside = null;
       inside = c => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(inside(k)));
-      bool saving = false;
+      Form seen = null;
       answer = f => {
         var pf = f as PictureForm.PictureForm;
         if (pf != null) {
-          grabbed = pf.pictureBox1.Image.Size;
-          if (File.Exists(picture)) f.Close();
-          else if (saving) return false;
-          else pf.BeginInvoke(new Action(inside(pf).OfType<Button>().First().PerformClick));
-          saving = true;
+          if (pf == seen) return false;
+          seen = pf;
+          grabbed = pf.pictureBox1.Image?.Size ?? Size.Empty;
+          var save = inside(pf).OfType<Button>().First();
+          // The caption is read once Save has ended without an exception.
+          pf.BeginInvoke(new Action(() => { try { save.PerformClick(); caption = save.Text; } finally { pf.Close(); } }));
           return true;
         }
         if (f.GetType().Name != "DialogForm") return false;
@@ -196,6 +208,8 @@ namespace MotionViewII.Tests {
         inside(f).OfType<Button>().First(b => b.Text.Contains("Save")).PerformClick();
         return true;
       };
+      Click(pb.Ucontrols[2], "grabPictureToolStripMenuItem");
+      Assert.Equal("SaveAsJPG", caption);
       Click(player, "grabPictureToolStripMenuItem");
       Assert.Equal(new Size(160, 120), grabbed);
       using (Image saved = Image.FromFile(picture))
