@@ -57,11 +57,11 @@ namespace MotionControl
 				MessageBox.Show(Translator.Translate.translate("CalibarationDisabled"), Translator.Translate.translate("CalibrateDistanceMeasurement"));
 			}
 			this._userUnits = UserUnitsTextbox.Text;
-			this.Hide();
+			this.DialogResult = DialogResult.OK;
 		}
 		void Cancelbutton_Click(object sender, EventArgs e)
 		{
-			this.Hide();
+			this.DialogResult = DialogResult.OK;
 		}
 		private void CalibrateForm_Load(object sender, EventArgs e)
 		{

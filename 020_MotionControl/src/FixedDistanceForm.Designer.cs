@@ -99,11 +99,11 @@ namespace MotionControl
 			{
 				MessageBox.Show(Translator.Translate.translate("FixedDistanceDisabled"), Translator.Translate.translate("FixedDistanceMeasurement"));
 			}
-			this.Hide();
+			this.DialogResult = DialogResult.OK;
 		}
 		void Cancelbutton_Click(object sender, EventArgs e)
 		{
-			this.Hide();
+			this.DialogResult = DialogResult.OK;
 		}
 
 		private void Inches_CheckedChanged(object sender, EventArgs e)

@@ -373,7 +373,7 @@ namespace MotionControl
 
         private void FullScreen_Click(object sender, EventArgs e)
         {
-            // Unchecking Full Screen only hides the full screen form. That ends the ShowDialog
+            // Unchecking Full Screen only ends the full screen form's ShowDialog
             // call in the checked branch, and that branch then restores the control.
             if (!FullScreen.Checked)
             {
@@ -387,7 +387,7 @@ namespace MotionControl
             fullScreenForm.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             fullScreenForm.Shown += new EventHandler(fullScreenForm_Shown);
             // The control is moved into a borderless, maximized modal form. Everything after
-            // ShowDialog runs only once that form is hidden, and then puts the control back into
+            // ShowDialog runs only once that form is closed, and then puts the control back into
             // its original parent.
             this.Parent.Controls.Remove(this);
             fullScreenForm.Controls.Add(this);
@@ -416,7 +416,7 @@ namespace MotionControl
         private void exitButton_Click(object sender, EventArgs e)
         {
             if (fullScreenForm != null)
-                fullScreenForm.Hide();
+                fullScreenForm.Close();
         }
 
         private void MotionControl_MouseEnter(object sender, EventArgs e)

@@ -153,6 +153,7 @@ namespace MotionViewII.Tests {
       Assert.Equal(0, Count(p.getCurrentDrawingBitmap(), Color.Lime));
 
       Calibrate(p, true, "4", "m");
+      Assert.True(host.Enabled);
       Assert.Equal("m", p.vs.Settings.MeasurementUnitLabel);
       Assert.Equal(4.0, ((VectorSpace.LineTool)p.vs.GetSelectedShape()).Length * p.vs.Settings.WorldToScreenRatio, 3);
       Assert.True(Count(p.getCurrentDrawingBitmap(), Color.Lime) > 0);
@@ -164,6 +165,27 @@ namespace MotionViewII.Tests {
       DrawLine(p, 60, 120, 260, 120);
       Calibrate(p, false, "4", "m");
       Assert.Equal(0, Count(p.getCurrentDrawingBitmap(), Color.Lime));
+    }
+
+    [Fact]
+    public void FixedDistanceIsEnteredAndFullScreenLeftWithTheWindowAnswering() {
+      var p = OpenClip();
+      p.MeasureOK = true;
+      p.ProcessTranslation(); // as the main window does at start: it makes the distance dialogs
+      OnNextDialog(f => {
+        ((RadioButton)f.Controls["Meters"]).Checked = true;
+        f.Controls["UserDistanceTextbox"].Text = "2";
+        ((Button)f.Controls["OKbutton"]).PerformClick();
+      });
+      ((ToolStripItem)Get(p, "EnterFixedDistance")).PerformClick();
+      Assert.True(host.Enabled);
+      Assert.Equal(6.56168, p.fixedDistance, 4); // 2 m in feet
+
+      var fullScreen = (ToolStripItem)Get(p, "FullScreen");
+      OnNextDialog(f => fullScreen.PerformClick());
+      fullScreen.PerformClick();
+      Assert.True(host.Enabled);
+      Assert.Same(host, p.Parent);
     }
 
     [Fact]
