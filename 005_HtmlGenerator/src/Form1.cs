@@ -105,11 +105,11 @@ namespace HtmlGenerator
 
             this.FormClosing += new FormClosingEventHandler(Form1_FormClosing);
 
-            // Folder at the root of the drive that holds the Documents folder, for example
-            // "C:\videosforanalysis". CreateDirectory does nothing if it already exists.
+            // The program's root folder at the root of the drive that holds the Documents folder, for
+            // example "C:\VideosForAnalysis". CreateDirectory does nothing if it already exists.
             string vpath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             vpath = Path.GetPathRoot(vpath);
-            vpath += "videosforanalysis";
+            vpath += "VideosForAnalysis";
             Directory.CreateDirectory(vpath);
 
             vfe.VEInitialize(vpath, "MotionView8.0"); //They can specify an initial directory, or just accept the default
@@ -143,7 +143,7 @@ namespace HtmlGenerator
 
         void  vfe_MultipleFilesOpenRequest(object sender, List<string> theFiles)
         {
- 	        fileExplorerForm.Hide();
+ 	        fileExplorerForm.DialogResult = DialogResult.OK;
 
             foreach (VideoSegment v in videoSegments)
             {
@@ -284,7 +284,7 @@ namespace HtmlGenerator
 
         void vfe_FileOpenRequest(object sender, VideoFileExplorerControl.VideoFileExplorer.FileInfoClass e)
         {
-            fileExplorerForm.Hide();
+            fileExplorerForm.DialogResult = DialogResult.OK;
 
             foreach (VideoSegment v in videoSegments)
             {
@@ -309,7 +309,7 @@ namespace HtmlGenerator
 
         void vfe_CancelRequest(object sender, EventArgs e)
         {
-            fileExplorerForm.Hide();
+            fileExplorerForm.DialogResult = DialogResult.Cancel;
         }
 
         /// <summary>

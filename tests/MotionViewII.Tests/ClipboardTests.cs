@@ -56,6 +56,49 @@ namespace MotionViewII.Tests
         }
 
         [Fact]
+        public void AddAFilePicksAClipFromTheVideosFolderAndTheWindowAnswersAfterwards()
+        {
+            InProfile(new[] { "DropBox/Public" }, home =>
+            {
+                // The program's root folder, where the captured videos are.
+                string videos = Path.Combine(Path.GetPathRoot(home), "VideosForAnalysis");
+                string clip = MakeClip(Directory.CreateDirectory(videos).FullName, Path.GetRandomFileName() + ".mp4", 1);
+                string opened = null;
+                int added = 0;
+                bool enabled = false;
+                ICloudProvider.ICloudProvider icloud = new ICloudProvider.ICloudProvider();
+
+                icloud.initialize();
+                try
+                {
+                    Drive(() => icloud.sendFiles(new List<string>()),
+                        Clipboard(f => Click(f, "AddFile")),
+                        f => f is Form1 ? null : (Action)(() =>
+                        {
+                            VideoFileExplorerControl.VideoFileExplorer picker = f.Controls.OfType<VideoFileExplorerControl.VideoFileExplorer>().First();
+                            ListBox files = Get<ListBox>(picker, "files");
+                            opened = Get<string>(picker, "currentFolder");
+                            files.SelectedItem = files.Items.OfType<FileInfo>().FirstOrDefault(i => i.FullName == clip);
+                            Get<Button>(picker, files.SelectedItem == null ? "cancelButton" : "openButton").PerformClick();
+                        }),
+                        Clipboard(f =>
+                        {
+                            enabled = f.Enabled;
+                            added = f.Controls.Find("flowLayoutPanel1", true)[0].Controls.OfType<VideoSegment>().Count(v => v.videoFile == clip);
+                            f.Close();
+                        }));
+                }
+                finally
+                {
+                    File.Delete(clip);
+                }
+                Assert.Equal(videos, opened);
+                Assert.Equal(1, added);
+                Assert.True(enabled);
+            });
+        }
+
+        [Fact]
         public void SavingIsRefusedUntilTheSoftwareIsActivated()
         {
             InProfile(new[] { "DropBox/Public" }, home =>
