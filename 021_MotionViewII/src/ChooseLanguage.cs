@@ -137,7 +137,7 @@ namespace MotionViewII
         {
             Language = label1.Text =((sender as Button).Tag).ToString();
 
-            Hide();
+            DialogResult = DialogResult.OK;
         }
         void nb_Click(object sender, EventArgs e)
         {
@@ -148,7 +148,7 @@ namespace MotionViewII
 
         private void button1_Click(object sender, EventArgs e)
         {
-            Hide();
+            DialogResult = DialogResult.OK;
         }
 
         private void ChooseLanguage_Shown(object sender, EventArgs e)

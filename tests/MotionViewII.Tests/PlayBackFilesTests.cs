@@ -15,10 +15,11 @@ namespace MotionViewII.Tests {
   // The main window's thumbnails and files, settings, language, colours, data collector and clipboard.
   public class PlayBackFilesTests {
     // The main window with its settings in the given file; every message box but the licence one is answered Yes.
-    static PlayBack Start(string settings, string branding = null) {
+    static PlayBack Start(string settings, string branding = null, Func<Form, bool> ask = null) {
       return StartMainWindow(pb => {
         Set(pb, "pathToDefaultSettings", settings);
         if (branding != null) pb.rebrandingFolder = branding;
+        if (ask != null) answer = ask;
       }, DialogResult.Yes);
     }
 
@@ -90,7 +91,21 @@ namespace MotionViewII.Tests {
       string dir = TestFiles.NewFolder();
       string settings = Path.Combine(dir, "VideoAnalysisSettings.resx");
       File.WriteAllText(Path.Combine(dir, "ColorScheme.xml"), "<Colors><ColorControl>#336699</ColorControl></Colors>");
-      var pb = Start(settings, dir);
+      // With a flags folder beside the program and no saved language, the language is chosen at start.
+      CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
+      string flags = Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Images")).FullName;
+      PlayBack pb;
+      try {
+        pb = Start(settings, dir, f => {
+          if (!(f is ChooseLanguage)) return false;
+          Call(f, "nb_Click", new Button { Tag = "de" }, EventArgs.Empty);
+          ((Button)Get(f, "button1")).PerformClick();
+          return true;
+        });
+      } finally {
+        Directory.Delete(flags);
+      }
+      Assert.True(pb.Enabled);
       Assert.Equal(Color.FromArgb(0x33, 0x66, 0x99).ToArgb(), pb.BackColor.ToArgb());
 
       var autoPlay = (CheckBox)Get(pb, "AutoPlayCheckBox");
@@ -105,10 +120,6 @@ namespace MotionViewII.Tests {
       Assert.Equal(3, skip.SelectedIndex);
       Assert.True(autoPlay.Checked);
 
-      var choose = new ChooseLanguage();
-      Call(choose, "nb_Click", new Button { Tag = "de" }, EventArgs.Empty);
-      Call(choose, "button1_Click", null, EventArgs.Empty);
-      pb.language = choose.Language;
       var camera = ((CaptureVideo)Get(pb, "CaptureVideo")).Cam[0];
       camera.CameraList.SelectedIndex = 2;
       Assert.True(camera.axMotionCapture1.MCAP_QueryConnected());
@@ -118,7 +129,6 @@ namespace MotionViewII.Tests {
       StopMainWindow(pb);
       Assert.False(camera.axMotionCapture1.MCAP_QueryConnected());
 
-      CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
       pb = Start(settings);
       try {
         Assert.Equal("de", Thread.CurrentThread.CurrentUICulture.Name);
