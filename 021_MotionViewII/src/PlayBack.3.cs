@@ -470,6 +470,7 @@ namespace MotionViewII
                     if (!ap.RunInTrialMode.Checked) {
                         //instead of run as trial mode - activate a license code from the license manager
                         LaunchActivator();
+                        return;
                     }
                     else
                         showLicenseError = false;
