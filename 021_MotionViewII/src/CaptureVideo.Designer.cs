@@ -708,7 +708,8 @@ namespace MotionViewII
 
         private void CaptureVideo_FormClosing(object sender, FormClosingEventArgs e)
 		{
-            e.Cancel = true;
+            // a dialog closes (kept for the next visit); under Mono one kept open by hiding leaves the windows it disabled so
+            e.Cancel = !this.Modal;
 
             masterForm.Size = this.Size;
             masterForm.Location = this.Location;
@@ -818,7 +819,7 @@ namespace MotionViewII
                 string value = mo.Gamma1.Value.ToString();
                 masterForm.icloud.saveUserAppSetting(key, value);
 			}
-            this.Hide();
+            this.DialogResult = DialogResult.Cancel;
         }
 
         private void TriggerTimer_Tick(object sender, EventArgs e)

@@ -729,8 +729,6 @@ namespace MotionViewII
             CaptureVideo.Location = this.Location;
             CaptureVideo.WindowState = this.WindowState;
             CaptureVideo.ShowDialog(this);
-            // CaptureVideo ends its dialog by hiding itself; Mono then leaves this window disabled
-            this.Enabled = true;
             takeCameras();
         }
 

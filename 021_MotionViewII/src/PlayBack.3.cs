@@ -239,6 +239,7 @@ namespace MotionViewII
 			userControl8 = Ucontrols[7];
 
             CaptureVideo = new CaptureVideo(this);
+            CaptureVideo.ipcameraHistory = new System.Collections.Generic.List<string>();
 
 			
 			

@@ -1,5 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using MotionViewII;
 using Xunit;
@@ -134,6 +139,51 @@ namespace MotionViewII.Tests {
       Pump(() => !cv.isAnyCameraCapturing(), 5000);
       File.Delete(Path.Combine(folder, "trigger.txt"));
       Assert.Equal(2, Directory.GetFiles(pb.captureFolder, "CAM1-*.avi").Length);
+      Stop(pb);
+    }
+
+    // Each visit of the capture window shows its camera slots, a slot's setup window opens each time
+    // and gives the slot back, every window answers again after; an IP camera's address is kept
+    // and its pan commands reach it (a listener on this machine).
+    [Fact]
+    public void TheCaptureWindowAndTheSetupWindowWorkOnEachVisitAndAnIPCameraIsReached() {
+      var pb = Start();
+      var cv = Cv(pb);
+      var cam = cv.Cam[0];
+      var seen = new List<object>();
+      int setups = 0;
+      var listener = new TcpListener(IPAddress.Loopback, 0);
+      listener.Start();
+      var request = Task.Run(() => new StreamReader(listener.AcceptTcpClient().GetStream()).ReadLine());
+      string address = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/video.mjpg";
+      for (int visit = 0; visit < 2; visit++) {
+        answer = f => {
+          if (!(f is CaptureVideo)) return false;
+          answer = g => { if (g is CaptureControl.CameraSetup) { setups++; g.Close(); } return g is CaptureControl.CameraSetup; };
+          f.BeginInvoke((Action)(() => {
+            seen.Add(cam.VideoPanel.FindForm());
+            Press(cam, "Settings");
+            seen.Add(cam.FindForm());
+            if (visit == 1) {
+              cam.CameraList.SelectedIndex = 1;  // IP webcam
+              cam.IPAddress.Text = address;
+              Call(cam, "IPAddress_KeyPress", cam.IPAddress, new KeyPressEventArgs('\r'));
+              Call(cam, "PanUp_MouseDown", Get(cam, "PanUp"), null);
+              Call(cam, "PanUp_MouseUp", Get(cam, "PanUp"), null);
+            }
+            Press(f, "button3");
+          }));
+          return true;
+        };
+        Press(pb, "ConfigButton");
+      }
+      Assert.Equal(new object[] { cv, cv, cv, cv }, seen);
+      Assert.Equal(2, setups);
+      Assert.All(Application.OpenForms.Cast<Form>(), f => Assert.True(f.Enabled, f.Name));
+      Assert.Equal(new[] { address }, cv.ipcameraHistory);
+      Assert.True(request.Wait(5000));
+      Assert.Equal("GET /axis-cgi/com/ptz.cgi?move=up HTTP/1.1", request.Result);
+      listener.Stop();
       Stop(pb);
     }
   }

@@ -366,13 +366,11 @@ namespace CaptureControl
 
         void camSetupForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Only a user close is intercepted. The form is hidden rather than closed, so the same
-            // instance can be shown again, and this control moves back to the parent saved by
-            // configCamera.
-            if (e.CloseReason == CloseReason.UserClosing && camSetupForm.Visible)
+            // Only a user close is handled. The dialog closes (the same instance is shown again; under
+            // Mono one kept open by hiding leaves the windows it disabled so), and this control moves
+            // back to the parent saved by configCamera.
+            if (e.CloseReason == CloseReason.UserClosing && this.Parent == camSetupForm)
             {
-                e.Cancel = true;
-                this.camSetupForm.Hide();
                 panel1.Visible = false;
                 ipHistoryPanel.Visible = false;
                 this.Settings.Visible = true;
@@ -405,8 +403,6 @@ namespace CaptureControl
             this.Settings.Visible = false;
             this.camSetupForm.StartPosition = FormStartPosition.Manual;
             this.camSetupForm.ShowDialog();
-            // the setup window ends its dialog by hiding itself; Mono then leaves this form disabled
-            this.ParentForm.Enabled = true;
         }
 
         public void showHideConfigSettings(bool showIt)
