@@ -829,6 +829,9 @@ namespace MotionViewII
             if( isCapturing[0])
             {
                 toggleCapture();
+                // continuous record: the next recording starts at once, until the box is unticked
+                if (masterForm.ContinuousRecord.Checked)
+                    masterForm.HandleRecord();
             }
                 
             // keep monitoring for audio activity to trigger recording.

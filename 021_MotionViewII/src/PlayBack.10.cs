@@ -802,6 +802,8 @@ namespace MotionViewII
             PlaybackCaptureBtn.Text = Translate.record;
             setAppEnabled(true);
             UpdateStatus(CaptureVideo.Cam[0].lastFileCaptured + " (" + Math.Round((DateTime.Now - captureStartTime).TotalSeconds).ToString() + " " + Translate.secs + ")");
+            if (!PreviewLive.Checked)
+                CaptureVideo.takeCameras();
             if (openRecordingWhenFinished)
             {
                 processingNewlyRecordedFiles = true;

@@ -327,7 +327,7 @@ namespace MotionViewII
         private C1.Win.C1Ribbon.RibbonButton ribbonClearAllBtn;
         private C1.Win.C1Ribbon.RibbonButton ribbonPresetsBtn;
         private C1.Win.C1Ribbon.RibbonToggleButton ribbonSelectNoneBtn;
-        private System.Windows.Forms.CheckBox ContinuousRecord;
+        public System.Windows.Forms.CheckBox ContinuousRecord;
         private System.Windows.Forms.CheckBox FilterThumbs;
         private System.Windows.Forms.Button TrimAllFilesBtn;
         private System.Windows.Forms.TrackBar trackBar1;

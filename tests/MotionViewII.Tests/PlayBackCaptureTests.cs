@@ -75,22 +75,28 @@ namespace MotionViewII.Tests {
       Assert.Equal(file, pb.Ucontrols[0].currentVideoFile);
       Assert.True(Box(pb, "PlayPause").Checked);
       Assert.Equal(pb.captureFolder, pb.thumbMaker.ActiveFolder);
+      // the camera went back to the capture window: player 1 shows the recording, Snap saves its frame
+      Assert.Same(cv, cv.Cam[0].VideoPanel.FindForm());
       Box(pb, "PlayPause").Checked = false;
       Press(pb, "SnapShot");
-      Assert.Single(Directory.GetFiles(pb.captureFolder, "*_IMAGE_*.jpg"));
+      using (var image = System.Drawing.Image.FromFile(Assert.Single(Directory.GetFiles(pb.captureFolder, "*_IMAGE_*.jpg"))))
+        Assert.Equal(Run("ffprobe", "-v error -show_entries stream=width,height -of csv=p=0 \"" + file + "\""), image.Width + "," + image.Height);
 
-      // continuous record: ticking auto record unticks it, which stops the recording
-      Press(pb, "PlaybackCaptureBtn");
+      // continuous record with a 4 s time limit: a recording ended by the limit starts the next at
+      // once; ticking auto record unticks it, which stops the recording
+      ((ComboBox)Get(pb, "CaptureTime")).SelectedIndex = 1;
       Box(pb, "ContinuousRecord").Checked = true;
       Assert.False(Box(pb, "AutoPlayCheckBox").Checked);
+      Press(pb, "PlaybackCaptureBtn");
+      Pump(() => Directory.GetFiles(pb.captureFolder, "CAM1-*.avi").Length == 2, 10000);
+      Assert.True(cv.isAnyCameraCapturing());
       Box(pb, "AutoRecord").Checked = true;
       Assert.False(cv.isAnyCameraCapturing());
-      Assert.Equal(2, Directory.GetFiles(pb.captureFolder, "CAM1-*.avi").Length);
+      Assert.Equal(3, Directory.GetFiles(pb.captureFolder, "CAM1-*.avi").Length);
 
       // a 4 s time limit stops the recording by itself, into the project folder
       string project = TestFiles.NewFolder();
       pb.projectFolder = project;
-      ((ComboBox)Get(pb, "CaptureTime")).SelectedIndex = 1;
       Press(pb, "PlaybackCaptureBtn");
       Pump(() => !cv.isAnyCameraCapturing(), 10000);
       file = Assert.Single(Directory.GetFiles(project, Path.GetFileName(project) + "-CAM1-*.avi"));
