@@ -748,8 +748,6 @@ namespace MotionViewII
             CaptureVideo.Location = this.Location;
             CaptureVideo.WindowState = this.WindowState;
             CaptureVideo.ShowDialog(this);
-            // CaptureVideo ends its dialog by hiding itself; Mono then leaves this window disabled
-            this.Enabled = true;
             takeCameras();
         }
 
@@ -823,6 +821,8 @@ namespace MotionViewII
             PlaybackCaptureBtn.Text = Translate.record;
             setAppEnabled(true);
             UpdateStatus(CaptureVideo.Cam[0].lastFileCaptured + " (" + Math.Round((DateTime.Now - captureStartTime).TotalSeconds).ToString() + " " + Translate.secs + ")");
+            if (!PreviewLive.Checked)
+                CaptureVideo.takeCameras();
             if (openRecordingWhenFinished)
             {
                 processingNewlyRecordedFiles = true;
