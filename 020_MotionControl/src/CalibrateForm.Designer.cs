@@ -61,7 +61,7 @@ namespace MotionControl
 		}
 		void Cancelbutton_Click(object sender, EventArgs e)
 		{
-			this.DialogResult = DialogResult.OK;
+			this.DialogResult = DialogResult.Cancel;
 		}
 		private void CalibrateForm_Load(object sender, EventArgs e)
 		{

@@ -103,7 +103,7 @@ namespace MotionControl
 		}
 		void Cancelbutton_Click(object sender, EventArgs e)
 		{
-			this.DialogResult = DialogResult.OK;
+			this.DialogResult = DialogResult.Cancel;
 		}
 
 		private void Inches_CheckedChanged(object sender, EventArgs e)
