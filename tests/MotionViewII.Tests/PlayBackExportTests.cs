@@ -44,11 +44,6 @@ namespace MotionViewII.Tests {
       Call(pb, "SetEndBtn_Click", null, EventArgs.Empty);
     }
 
-    static void Open(PlayerControl player, string file) {
-      player.OpenFile(file);
-      Pump(() => player.currentVideoFile == file, 10000);
-    }
-
     [Fact]
     public void ExportANewVideoTrimInPlaceAndCancel() {
       string dir = TestFiles.NewFolder();

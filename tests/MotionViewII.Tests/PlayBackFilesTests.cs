@@ -155,8 +155,7 @@ namespace MotionViewII.Tests {
 
       Func<Keys, bool> press = k => { var m = Message.Create(pb.Handle, 0x100, (IntPtr)k, IntPtr.Zero); return pb.PreProcessMessage(ref m); };
       foreach (string clip in new[] { a, b }) {
-        pb.Ucontrols[0].OpenFile(clip);
-        Pump(() => pb.Ucontrols[0].currentVideoFile == clip, 10000);
+        Open(pb.Ucontrols[0], clip);
         pb.dc_setBeginEnd(200, 600);
         Assert.True(press(Keys.Insert));
       }

@@ -22,11 +22,6 @@ namespace MotionViewII.Tests {
       return pb;
     }
 
-    static void Open(PlayerControl player, string file) {
-      player.OpenFile(file);
-      Pump(() => player.currentVideoFile == file, 10000);
-    }
-
     [Fact]
     public void OpenFromTheCommandLineTheOpenRequestAndDragAndDropThenClose() {
       string dir = TestFiles.NewFolder();

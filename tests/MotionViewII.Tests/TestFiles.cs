@@ -48,6 +48,12 @@ namespace MotionViewII.Tests {
       return done();
     }
 
+    // Opens a file in a player and waits until it is open.
+    public static void Open(MotionControl.PlayerControl player, string file) {
+      player.OpenFile(file);
+      Pump(() => player.currentVideoFile == file, 10000);
+    }
+
     public static int Count(Bitmap b, Color c) {
       int n = 0;
       for (int x = 0; x < b.Width; x++)
