@@ -22,13 +22,17 @@ namespace MotionViewII.Tests {
       form.Show();
       ThumbList.ThumbList.ThumbListEventArgs listed = null;
       thumbs.RefreshEvent += (s, e) => listed = e;
+      // the newest file's picture is still being written (empty): the older file's picture shows
+      Directory.CreateDirectory(thumbs.ThumbnailFolder);
+      File.WriteAllText((string)Call(thumbs, "thumbnailFileName", Path.Combine(dir, "lesson.avi")), "");
 
       thumbs.refreshThumbs(dir);
-      Pump(() => Directory.GetFiles(thumbs.ThumbnailFolder).Length == 2, 10000);
+      Pump(() => Get<ImageList>(thumbs, "Thumbnails").Images.Count == 1, 10000);
       form.Dispose();
 
       Assert.Equal(new[] { "lesson.avi", "CAM1-swing.avi" }, listed.files.ConvertAll(Path.GetFileName).ToArray());
       Assert.Equal(2, Directory.GetFiles(thumbs.ThumbnailFolder, "*.jpg").Length);
+      Assert.Equal(1, Get<ImageList>(thumbs, "Thumbnails").Images.Count);
     }
 
     [Fact]

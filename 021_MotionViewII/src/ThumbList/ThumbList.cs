@@ -142,9 +142,17 @@ namespace ThumbList
                 if (!File.Exists(thumbFile))
                     continue;
                 Image picture;
-                using (FileStream fs = new FileStream(thumbFile, FileMode.Open, FileAccess.Read))
+                try
                 {
-                    picture = Image.FromStream(fs);
+                    using (FileStream fs = new FileStream(thumbFile, FileMode.Open, FileAccess.Read))
+                    {
+                        picture = Image.FromStream(fs);
+                    }
+                }
+                catch (Exception ex) when (ex is ArgumentException || ex is IOException)
+                {
+                    // still being written, or left empty by a failed conversion: not made yet
+                    continue;
                 }
                 try
                 {
