@@ -732,7 +732,7 @@ namespace MotionViewII
                 System.IO.File.Delete(imageFileName);
                 localPictureBox.Image = player.getFrameAsIPic();
                 localPictureBox.Image.RotateFlip(flipType);
-                localPictureBox.Image.Save(imageFileName);
+                localPictureBox.Image.Save(imageFileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                 i++;
             }
             while (cancelForm.Visible && (i <= trackBar1.Maximum));

@@ -386,8 +386,8 @@ namespace MotionViewII
             }
             restore:
             // After an in-place trim the control reopens its file, since it was closed for the
-            // rewrite.
-            if ((AskAboutExport.exportType)askAboutExportForm.ExportType == AskAboutExport.exportType.trimCurrentFile)
+            // rewrite; after Cancel nothing was closed.
+            if (!askAboutExportForm.wasCanceled && (AskAboutExport.exportType)askAboutExportForm.ExportType == AskAboutExport.exportType.trimCurrentFile)
             {
                 currentSelectedControl.OpenFile(e.filename);
             }

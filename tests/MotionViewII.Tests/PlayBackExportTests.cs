@@ -74,10 +74,13 @@ namespace MotionViewII.Tests {
       Assert.Equal("4", Probe(clip, "nb_frames"));
       Assert.Equal(clip, player.currentVideoFile);
 
+      Mark(pb, 1, 3);
+      var marks = new[] { ((TrackBar)Get(pb, "BeginMoment")).Value, ((TrackBar)Get(pb, "EndMoment")).Value };
       var files = Directory.GetFiles(dir);
-      answer = Export("createRB", button: "CancelButton");
+      answer = Export("trimRB", button: "CancelButton");
       Click(player, "ExportToolStripMenuItem");
       Assert.Equal(files, Directory.GetFiles(dir));
+      Assert.Equal(marks, new[] { ((TrackBar)Get(pb, "BeginMoment")).Value, ((TrackBar)Get(pb, "EndMoment")).Value });
 
       StopMainWindow(pb);
     }
@@ -95,7 +98,10 @@ namespace MotionViewII.Tests {
       Click(player, "ExportToolStripMenuItem");
       var jpgs = Directory.GetFiles(dir, "swing_IMAGE_*.jpg");
       Assert.Equal(5, jpgs.Length);
-      using (var first = Image.FromFile(jpgs[0])) Assert.Equal(new Size(120, 160), first.Size);
+      using (var first = Image.FromFile(jpgs[0])) {
+        Assert.Equal(new Size(120, 160), first.Size);
+        Assert.Equal(System.Drawing.Imaging.ImageFormat.Jpeg.Guid, first.RawFormat.Guid);
+      }
       Assert.False(((Form)Get(pb, "cancelForm")).Visible);
 
       answer = Export("StrobeRB");
