@@ -46,15 +46,22 @@ namespace DataCollector
         #region Manager events
         /// <summary>
         /// Manager replaces its tables when a collection is opened, reset or restored, and adds,
-        /// renames or removes columns, so the grid is bound again to whatever userData is now.
-        /// CUMULATIVE is not stored in the files, so numbers and times are worked out again once
-        /// loading is over.
+        /// renames or removes columns, so the grid is bound again when userData or its columns are
+        /// not the ones it shows (binding again moves the current cell and the scroll). CUMULATIVE
+        /// is not stored in the files, so numbers and times are worked out again once loading is
+        /// over.
         /// </summary>
         void mgr_DataHasChangedEvent()
         {
-            scenarioView = new DataView(mgr.userData);
-            scenarioView.RowFilter = mgr.Filter;
-            dataGridView1.DataSource = scenarioView;
+            bool sameColumns = scenarioView != null && scenarioView.Table == mgr.userData && dataGridView1.Columns.Count == mgr.userData.Columns.Count;
+            for (int i = 0; sameColumns && i < dataGridView1.Columns.Count; i++)
+                sameColumns = dataGridView1.Columns[i].DataPropertyName == mgr.userData.Columns[i].ColumnName;
+            if (!sameColumns)
+            {
+                scenarioView = new DataView(mgr.userData);
+                scenarioView.RowFilter = mgr.Filter;
+                dataGridView1.DataSource = scenarioView;
+            }
             if (!mgr.Turnstile.Check()) mgr.updateClipNumbersAndTiming();
         }
 
@@ -166,7 +173,7 @@ namespace DataCollector
                     DataRowView drv = gr.DataBoundItem as DataRowView;
                     if (drv != null && drv.Row == row)
                     {
-                        dataGridView1.CurrentCell = gr.Cells[0];
+                        if (dataGridView1.CurrentRow != gr) dataGridView1.CurrentCell = gr.Cells[dataGridView1.CurrentCell == null ? 0 : dataGridView1.CurrentCell.ColumnIndex];
                         break;
                     }
                 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SQLite;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -84,6 +85,25 @@ namespace MotionViewII.Tests {
       return boxes;
     }
 
+    // A left click in the middle of a grid cell (column -1: the row's header), as the mouse messages to its window.
+    static void Click(DataGridView grid, int column, int row) {
+      Rectangle r = grid.GetCellDisplayRectangle(column, row, true);
+      var at = (IntPtr)((r.Y + r.Height / 2) << 16 | (r.X + r.Width / 2));
+      TestFiles.Call(grid, "WndProc", Message.Create(grid.Handle, 0x201, (IntPtr)1, at));
+      TestFiles.Call(grid, "WndProc", Message.Create(grid.Handle, 0x202, IntPtr.Zero, at));
+    }
+
+    // Types text and Enter as the message loop hands on key messages: to PreProcessMessage, then to the window.
+    static void Type(DataGridView grid, string text) {
+      foreach (char c in text + "\r") {
+        foreach (int msg in new[] { 0x100, 0x102 }) {
+          Control to = grid.EditingControl ?? grid;
+          var m = Message.Create(to.Handle, msg, (IntPtr)(msg == 0x100 ? char.ToUpper(c) : c), IntPtr.Zero);
+          if (!to.PreProcessMessage(ref m)) TestFiles.Call(to, "WndProc", m);
+        }
+      }
+    }
+
     [Fact]
     public void NewScenarioTakesThePlayersRangeAndFiles() {
       player.Show(2000, 5500, "/v/a.mp4", "/v/b.mp4");
@@ -103,11 +123,21 @@ namespace MotionViewII.Tests {
     [Fact]
     public void DescriptorColumnsAreAddedRenamedAndRemovedInAllThreeTables() {
       AddScenario(0, 1000, "/v/a.mp4");
+      AddScenario(1000, 2000, "/v/b.mp4");
       var form = dc.dc_getMainCollectorForm();
       var grid = TestFiles.Get<DataGridView>(form, "dataGridView1");
       TestFiles.Get<TextBox>(form, "columnNameBox").Text = "Side";
       TestFiles.Call(form, "addColumnButton_Click", null, EventArgs.Empty);
       Assert.True(grid.Columns.Contains("SIDE"));
+      // Scrolled to the new column, a click on its cell in another row selects that scenario and keeps the cell current and in view.
+      grid.CurrentCell = grid.Rows[0].Cells["SIDE"];
+      int scrolled = grid.HorizontalScrollingOffset;
+      Click(grid, grid.Columns["SIDE"].Index, 1);
+      Assert.Equal(1, mgr.activeDataRowNdx);
+      Assert.Same(grid.Rows[1].Cells["SIDE"], grid.CurrentCell);
+      Assert.Equal(scrolled, grid.HorizontalScrollingOffset);
+      Type(grid, "Left");
+      Assert.Equal("Left", mgr.userData.Rows[1]["SIDE"]);
       var mm = new Manager.minmax { defaultvalue = "fast" };
       Assert.True(mgr.addNewDataColumn("Speed", "System.String", mm));
       Assert.Equal("fast", mgr.userData.Rows[0]["SPEED"]);
