@@ -192,6 +192,17 @@ namespace DataCollector
             if (drv == null) return;
             mgr.activeDataRowNdx = mgr.userData.Rows.IndexOf(drv.Row);
         }
+
+        /// <summary>
+        /// Mono highlights a row whose header is clicked but raises no RowHeaderMouseClick and
+        /// leaves the current row where it was, so that row's cell is made current here.
+        /// </summary>
+        private void dataGridView1_MouseClick(object sender, MouseEventArgs e)
+        {
+            DataGridView.HitTestInfo hit = dataGridView1.HitTest(e.X, e.Y);
+            if (hit.Type != DataGridViewHitTestType.RowHeader) return;
+            dataGridView1.CurrentCell = dataGridView1.Rows[hit.RowIndex].Cells[dataGridView1.CurrentCell == null ? 0 : dataGridView1.CurrentCell.ColumnIndex];
+        }
         #endregion
 
         #region Player events

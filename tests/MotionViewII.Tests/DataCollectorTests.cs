@@ -236,6 +236,13 @@ namespace MotionViewII.Tests {
       Assert.False(dc.dc_selectPreviousEvent(1));
       Assert.False(dc.dc_selectNextEvent(3));
       Assert.Equal(calls, player.opened.Count);
+
+      // A click on a row's header selects that scenario as a cell click does, so Delete removes that row.
+      var form = dc.dc_getMainCollectorForm();
+      Click(TestFiles.Get<DataGridView>(form, "dataGridView1"), -1, 2);
+      Assert.Equal("/v/c.mp4", player.opened.Last()[0].VideoFilename);
+      TestFiles.Call(form, "deleteButton_Click", null, EventArgs.Empty);
+      Assert.Equal(new[] { "/v/a.mp4", "/v/b.mp4" }, mgr.userData.Rows.Cast<DataRow>().Select(r => r[mgr.STR_FILE1]));
     }
 
     [Fact]
