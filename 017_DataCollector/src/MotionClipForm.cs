@@ -16,7 +16,8 @@ namespace DataCollector
     {
         public Manager mgr;
         /// <summary>
-        /// True while a grid cell is being edited, so the player hands every key to the collector.
+        /// True while a grid cell is being edited; the player then passes no key to the collector, so
+        /// the editor gets them.
         /// </summary>
         public bool _forwardAllKeys = false;
         DataView scenarioView;

@@ -726,11 +726,12 @@ namespace MotionViewII
             return this.ProcessCmdKey(ref msg, keyData);
         }
         /// <summary>
-        /// A loaded data collector sees the command keys first; the keys it takes stay with it.
+        /// A loaded data collector sees the command keys first, unless one of its cells is being
+        /// edited (the editor gets them then); the keys it takes stay with it.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (dataCollector != null && dataCollector.dc_ProcessCmdKey(ref msg, keyData)) return true;
+            if (dataCollector != null && !dataCollector.dc_forwardAllKeys && dataCollector.dc_ProcessCmdKey(ref msg, keyData)) return true;
             return base.ProcessCmdKey(ref msg, keyData);
         }
 

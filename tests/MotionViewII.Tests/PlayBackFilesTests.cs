@@ -162,6 +162,16 @@ namespace MotionViewII.Tests {
       Assert.False(press(Keys.F12));
       var rows = ((DataCollector.MotionClipForm)collector).mgr.userData.Rows;
       Assert.Equal(2, rows.Count);
+      // While a cell is being edited, Insert goes to its editor, not to a new scenario.
+      var grid = Get<DataGridView>(collector, "dataGridView1");
+      grid.CurrentCell = grid.Rows[1].Cells[2]; // END, a text column
+      foreach (Keys k in new[] { Keys.A, Keys.Insert }) {
+        Control to = grid.EditingControl ?? grid;
+        var m = Message.Create(to.Handle, 0x100, (IntPtr)k, IntPtr.Zero);
+        if (!to.PreProcessMessage(ref m)) Call(to, "WndProc", m);
+      }
+      Assert.True(grid.IsCurrentCellInEditMode);
+      Assert.Equal(2, rows.Count);
       Assert.True(dc.dc_selectPreviousEvent(1));
       Assert.Equal(a, pb.Ucontrols[0].currentVideoFile);
       Get<CheckBox>(collector, "playAllButton").Checked = true;
