@@ -16,7 +16,8 @@ namespace DataCollector
     {
         public Manager mgr;
         /// <summary>
-        /// True while a grid cell is being edited, so the player hands every key to the collector.
+        /// True while a grid cell is being edited; the player then passes no key to the collector, so
+        /// the editor gets them.
         /// </summary>
         public bool _forwardAllKeys = false;
         DataView scenarioView;
@@ -46,15 +47,22 @@ namespace DataCollector
         #region Manager events
         /// <summary>
         /// Manager replaces its tables when a collection is opened, reset or restored, and adds,
-        /// renames or removes columns, so the grid is bound again to whatever userData is now.
-        /// CUMULATIVE is not stored in the files, so numbers and times are worked out again once
-        /// loading is over.
+        /// renames or removes columns, so the grid is bound again when userData or its columns are
+        /// not the ones it shows (binding again moves the current cell and the scroll). CUMULATIVE
+        /// is not stored in the files, so numbers and times are worked out again once loading is
+        /// over.
         /// </summary>
         void mgr_DataHasChangedEvent()
         {
-            scenarioView = new DataView(mgr.userData);
-            scenarioView.RowFilter = mgr.Filter;
-            dataGridView1.DataSource = scenarioView;
+            bool sameColumns = scenarioView != null && scenarioView.Table == mgr.userData && dataGridView1.Columns.Count == mgr.userData.Columns.Count;
+            for (int i = 0; sameColumns && i < dataGridView1.Columns.Count; i++)
+                sameColumns = dataGridView1.Columns[i].DataPropertyName == mgr.userData.Columns[i].ColumnName;
+            if (!sameColumns)
+            {
+                scenarioView = new DataView(mgr.userData);
+                scenarioView.RowFilter = mgr.Filter;
+                dataGridView1.DataSource = scenarioView;
+            }
             if (!mgr.Turnstile.Check()) mgr.updateClipNumbersAndTiming();
         }
 
@@ -166,7 +174,7 @@ namespace DataCollector
                     DataRowView drv = gr.DataBoundItem as DataRowView;
                     if (drv != null && drv.Row == row)
                     {
-                        dataGridView1.CurrentCell = gr.Cells[0];
+                        if (dataGridView1.CurrentRow != gr) dataGridView1.CurrentCell = gr.Cells[dataGridView1.CurrentCell == null ? 0 : dataGridView1.CurrentCell.ColumnIndex];
                         break;
                     }
                 }
@@ -184,6 +192,17 @@ namespace DataCollector
             DataRowView drv = dataGridView1.CurrentRow.DataBoundItem as DataRowView;
             if (drv == null) return;
             mgr.activeDataRowNdx = mgr.userData.Rows.IndexOf(drv.Row);
+        }
+
+        /// <summary>
+        /// Mono highlights a row whose header is clicked but raises no RowHeaderMouseClick and
+        /// leaves the current row where it was, so that row's cell is made current here.
+        /// </summary>
+        private void dataGridView1_MouseClick(object sender, MouseEventArgs e)
+        {
+            DataGridView.HitTestInfo hit = dataGridView1.HitTest(e.X, e.Y);
+            if (hit.Type != DataGridViewHitTestType.RowHeader) return;
+            dataGridView1.CurrentCell = dataGridView1.Rows[hit.RowIndex].Cells[dataGridView1.CurrentCell == null ? 0 : dataGridView1.CurrentCell.ColumnIndex];
         }
         #endregion
 
