@@ -130,6 +130,7 @@ namespace MotionViewII
         /// </summary>
         private void ProcessTranslation()
         {
+            PlaybackCaptureBtn.Text = Translate.record;
             if (language != "")
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo(language);
             PlaybackCaptureBtn.Text = Translate.record;

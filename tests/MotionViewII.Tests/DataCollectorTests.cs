@@ -93,14 +93,11 @@ namespace MotionViewII.Tests {
       TestFiles.Call(grid, "WndProc", Message.Create(grid.Handle, 0x202, IntPtr.Zero, at));
     }
 
-    // Types text and Enter as the message loop hands on key messages: to PreProcessMessage, then to the window.
+    // Types text and Enter as key-down and character messages.
     static void Type(DataGridView grid, string text) {
       foreach (char c in text + "\r") {
-        foreach (int msg in new[] { 0x100, 0x102 }) {
-          Control to = grid.EditingControl ?? grid;
-          var m = Message.Create(to.Handle, msg, (IntPtr)(msg == 0x100 ? char.ToUpper(c) : c), IntPtr.Zero);
-          if (!to.PreProcessMessage(ref m)) TestFiles.Call(to, "WndProc", m);
-        }
+        TestFiles.Key(grid, 0x100, char.ToUpper(c));
+        TestFiles.Key(grid, 0x102, c);
       }
     }
 

@@ -165,11 +165,8 @@ namespace MotionViewII.Tests {
       // While a cell is being edited, Insert goes to its editor, not to a new scenario.
       var grid = Get<DataGridView>(collector, "dataGridView1");
       grid.CurrentCell = grid.Rows[1].Cells[2]; // END, a text column
-      foreach (Keys k in new[] { Keys.A, Keys.Insert }) {
-        Control to = grid.EditingControl ?? grid;
-        var m = Message.Create(to.Handle, 0x100, (IntPtr)k, IntPtr.Zero);
-        if (!to.PreProcessMessage(ref m)) Call(to, "WndProc", m);
-      }
+      Key(grid, 0x100, (int)Keys.A);
+      Key(grid, 0x100, (int)Keys.Insert);
       Assert.True(grid.IsCurrentCellInEditMode);
       Assert.Equal(2, rows.Count);
       Assert.True(dc.dc_selectPreviousEvent(1));

@@ -54,6 +54,14 @@ namespace MotionViewII.Tests {
       Pump(() => player.currentVideoFile == file, 10000);
     }
 
+    // A key message to a grid's cell editor (or the grid), handed on as the message loop does: to
+    // PreProcessMessage, then to the window.
+    public static void Key(DataGridView grid, int msg, int wParam) {
+      Control to = grid.EditingControl ?? grid;
+      var m = Message.Create(to.Handle, msg, (IntPtr)wParam, IntPtr.Zero);
+      if (!to.PreProcessMessage(ref m)) Call(to, "WndProc", m);
+    }
+
     public static int Count(Bitmap b, Color c) {
       int n = 0;
       for (int x = 0; x < b.Width; x++)
