@@ -415,6 +415,10 @@ namespace CaptureControl
 
         private void IPCameraListBox_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (IPCameraListBox.SelectedItem == null)
+            {
+                return;
+            }
             IPAddress.Text = IPCameraListBox.SelectedItem.ToString();
             // Set while IPAddress_Click selects the current address, so filling the history does
             // not trigger a reconnect.
@@ -896,7 +900,12 @@ namespace CaptureControl
             inReconfig = true;
 
             // The selected FPS item must parse as a number, so "30" gives 30.0.
-            double fps = Convert.ToDouble(FPS.SelectedItem.ToString());
+            double fps;
+            if (FPS.SelectedItem == null || !double.TryParse(FPS.SelectedItem.ToString(), out fps))
+            {
+                inReconfig = false;
+                return;
+            }
 
             // Audio is requested only when an audio device other than the first is selected.
             ConnectCamera(fps, AudioDeviceList.SelectedIndex > 0);
