@@ -51,6 +51,8 @@ namespace VectorSpace {
 
 			// Runs on a thread-pool thread, not the UI thread; a drag in progress postpones
 			// deselection until the next bump.
+			if (deselect_timer != null)
+				deselect_timer.Dispose();
 			deselect_timer = new System.Threading.Timer(c => {
 				if(!Dragging) {
 					if (temp_edit_mode)
@@ -126,6 +128,8 @@ namespace VectorSpace {
 				// no duplicate point.
 				if (!Selected.ContinuousInput)
 					add_mode = AddSelection.Skip;
+				else
+					add_mode = AddSelection.Normal;
 
 				if(!Selected.CreateNextPoint(p, e)) {
 					set_temporary_edit_mode(p);
