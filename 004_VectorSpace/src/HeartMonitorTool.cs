@@ -72,8 +72,8 @@ namespace VectorSpace {
 						break;
 				}
 
-				// Walking stops once X reaches zero or below, which can leave trailing array
-				// entries at the default (0,0).
+				// Walking stops once X reaches zero or below; unfilled trailing array entries
+				// are trimmed before drawing.
 				for (int n = gather.Count - 2; n > 0 && center_x > 0; n--) {
 					float amplitude = 0;
 					switch (Orientation)
@@ -108,7 +108,9 @@ namespace VectorSpace {
 							break;
 					}
 				}
-				g.DrawCurve(Pen, p2);
+				Array.Resize(ref p2, k);
+				if (k > 1)
+					g.DrawCurve(Pen, p2);
 			}
 
 			if (with_handles) {
@@ -120,7 +122,8 @@ namespace VectorSpace {
 				draw_grab_handle(g, center);
 
 				// The last visible point is the only original node given a handle.
-				draw_node_handle(g, gather.Last());
+				if (gather.Count > 0)
+					draw_node_handle(g, gather.Last());
 
 				if (drag_nodes != null && _sine_node_selected)
 					draw_node_handle(g, drag_nodes[_selected_point]);
@@ -254,6 +257,7 @@ namespace VectorSpace {
 			if(_selected_point >= 0 && _sine_node_selected) {
 				var _p = drag_nodes[_selected_point];
 				MoveSelectedPointBy(vector(_p, p));
+				return;
 			}
 			else if(_selected_point == -2) {
 				// Returns early because MoveSelectedPointBy already passed the move to the base

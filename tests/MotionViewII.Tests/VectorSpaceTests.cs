@@ -104,6 +104,16 @@ namespace MotionViewII.Tests {
       Assert.Equal(0, Count(m.GetBitmap(), Color.Red));
       m.TemporalRendering = false;
       Assert.True(Count(m.GetBitmap(), Color.Red) > 0);
+
+      // A heart-monitor line, still selected, at a moment that hides all its points.
+      m.CurrentMoment = 0;
+      m.SetTool(ToolType.HeartMonitorLR);
+      foreach (int x in new[] { 100, 120, 140 })
+        Click(m, x, x);
+      Click(m, 160, 160, MouseButtons.Right);
+      m.TemporalRendering = true;
+      m.CurrentMoment = 5000;
+      Assert.Equal(0, Count(m.GetBitmap(), Color.Red));
     }
 
     [Fact]
