@@ -95,8 +95,7 @@ namespace VectorSpace {
 		}
 
 		public bool HasSelectedPoint() {
-			// Returns true when nothing is selected, the reverse of what the name reads as.
-			return SelectedPoint.None == _selected_point;
+			return SelectedPoint.None != _selected_point;
 		}
 
 		#endregion

@@ -154,8 +154,7 @@ namespace VectorSpace
 
         public bool HasSelectedPoint()
         {
-            // True when nothing is selected, the opposite of what the name suggests.
-            return (SelectedNone == _selected_point);
+            return (SelectedNone != _selected_point);
         }
 
         public virtual bool ContinuousInput

@@ -253,8 +253,7 @@ namespace VectorSpace
 
         public bool HasSelectedPoint()
         {
-            // True when nothing is selected, the opposite of what the name suggests.
-            return (SelectedPoint.None == _selected_point);
+            return (SelectedPoint.None != _selected_point);
         }
 
         public bool ContinuousInput

@@ -82,7 +82,7 @@ namespace VectorSpace
 
             // Each leg is reduced to a unit vector, so the dot product is the cosine of the angle
             // between them. Acos then gives 0..180, e.g. legs along +X and +Y give 90.
-            float cosine_theta = dot_product_of_vectors (unit_p1, unit_p3);
+            float cosine_theta = Math.Max (-1f, Math.Min (1f, dot_product_of_vectors (unit_p1, unit_p3)));
             float sweep = (float)(Math.Acos ((double) cosine_theta) * 180 / Math.PI);
             // This is the leg's signed direction in degrees, within -180..180; Acos of X alone
             // gives 0..180 and the sign of Y flips it. With screen Y pointing down, (0.7, 0.7)
@@ -273,8 +273,8 @@ namespace VectorSpace
 
 		public bool HasSelectedPoint ()
 		{
-			// Returns true when nothing is selected.
-			return (SelectedPoint.None == _selected_point) ? true : false;
+			// Returns true when a point is selected.
+			return (SelectedPoint.None == _selected_point) ? false : true;
 		}
 
 		public bool ContinuousInput {

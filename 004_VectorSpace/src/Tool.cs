@@ -663,7 +663,7 @@ namespace VectorSpace {
 
     public bool HasSelectedPoint ()
     {
-      return ( SelectedPoint.None == _selected_point );
+      return ( SelectedPoint.None != _selected_point );
     }
 
     public bool ContinuousInput
@@ -990,7 +990,7 @@ namespace VectorSpace {
 
     public bool HasSelectedPoint ()
     {
-      return ( SelectedNone == _selected_point );
+      return ( SelectedNone != _selected_point );
     }
 
     virtual public bool ContinuousInput

@@ -71,6 +71,16 @@ namespace MotionViewII.Tests {
 
       Assert.IsType<MeasureTool>(m.GetSelectedShape());
       Assert.Equal(45f, m.GetSelectedAngle(), 2);
+
+      // Both legs dragged onto one line from the vertex: 0, though the legs' rounded cosine
+      // comes out a little over 1.
+      foreach (var leg in new[] { new[] { 200, 100, 60, 20 }, new[] { 100, 100, 80, 110 } }) {
+        m.MouseDown(null, At(leg[0], leg[1]));
+        m.MouseMove(null, At(leg[2], leg[3]));
+        m.MouseUp(null, At(leg[2], leg[3]));
+      }
+      m.GetBitmap();
+      Assert.Equal(0f, m.GetSelectedAngle(), 2);
     }
 
     [Fact]
