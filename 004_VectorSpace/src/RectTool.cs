@@ -42,15 +42,15 @@ namespace VectorSpace
 
             P1 = _line.P1;
             P2 = _line.P2;
-            // The drawn width and height are P2 minus P1, so dragging P2 above or left of P1 gives
-            // negative sizes.
+            // The drawn width and height are the distances between P1 and P2, so P2 may lie on
+            // any side of P1.
             P3 = _center;
 
             // Start at P1 and draw to P2 by default
             if (img != null)
-            	g.DrawImage (img, (P1.X), (P1.Y), (P2.X - P1.X), P2.Y - P1.Y);
+            	g.DrawImage (img, Math.Min (P1.X, P2.X), Math.Min (P1.Y, P2.Y), Math.Abs (P2.X - P1.X), Math.Abs (P2.Y - P1.Y));
             else
-            	g.DrawRectangle (Pen, (P1.X), (P1.Y), (P2.X - P1.X), P2.Y - P1.Y);
+            	g.DrawRectangle (Pen, Math.Min (P1.X, P2.X), Math.Min (P1.Y, P2.Y), Math.Abs (P2.X - P1.X), Math.Abs (P2.Y - P1.Y));
 
             if (with_handles) {
                 draw_node_handle (g, P1);
