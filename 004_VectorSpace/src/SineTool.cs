@@ -77,8 +77,8 @@ namespace VectorSpace {
 				case OrientationType.BottomToTop: d = 0; e = frequency; break;
 			}
 
-			// The loop stops once tox reaches zero, so unfilled trailing entries in nodes stay at
-			// (0,0) and are still passed to DrawCurve. Vertical orientations never change tox.
+			// The loop stops once tox reaches zero, so nodes is trimmed to the entries filled before
+			// it goes to DrawCurve. Vertical orientations never change tox.
 			for( int i = count - 1; i >= 0 && tox > 0; i-- ) {
 				switch( Orientation ) {
 					case OrientationType.LeftToRight:
@@ -94,7 +94,8 @@ namespace VectorSpace {
 						break;
 				}
 			}
-		    g.DrawCurve( Pen, nodes );
+		    if( n < count ) Array.Resize( ref nodes, n );
+		    if( n > 1 ) g.DrawCurve( Pen, nodes );
 
 			if( with_handles == true ) {
 				using( Pen p = new Pen( mgr.Settings.GrabHandleFillBrush, 1.0f ) ) {
@@ -152,6 +153,7 @@ namespace VectorSpace {
 						break;
 				}
 			}
+			if( n < count ) Array.Resize( ref drag_nodes, n );
 			// Centroid and bbox are taken from the new drag_nodes, so they must be rebuilt after
 			// this.
 			calc_centroid();
