@@ -101,7 +101,7 @@ namespace HtmlGenerator
             // filename with full path
             MySettings.pathToResxFile = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\MyClipboardSettings.resx";
 
-            DropBoxID.Text = MySettings.readSetting("DropboxID", "????????");
+            DropBoxID.Text = MySettings.readSetting("DropBoxID", "????????");
 
             this.FormClosing += new FormClosingEventHandler(Form1_FormClosing);
 
@@ -861,7 +861,7 @@ namespace HtmlGenerator
 
             if (topOfCloudStorage.ToLower().Contains("dropbox") && topOfCloudStorage.ToLower().Contains("public"))
             {
-                if (this.DropBoxID.Text == "????????")
+                if (this.DropBoxID.Text == "????????" || this.DropBoxID.Text == "")
                 {
                     showHowToGetID();
                     return;
