@@ -34,6 +34,7 @@ namespace Translator {
 	  t = rm.GetString(stringName);
 	}catch{
 	  // resource not found eh...
+	  t = stringName;
 	}
 	// A missing or empty resource falls back to the original text.
 	if (t == "" || t == null) {
