@@ -21,7 +21,7 @@ namespace ResourceManagerCtl {
                 if (value != "") {
                     string theDirectory = Path.GetDirectoryName(value);
 
-                    if (!Directory.Exists(theDirectory)) {
+                    if (!string.IsNullOrEmpty(theDirectory) && !Directory.Exists(theDirectory)) {
                         try {
                             Directory.CreateDirectory(theDirectory);
                         } catch (Exception) {
