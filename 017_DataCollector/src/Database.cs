@@ -68,6 +68,8 @@ namespace DataCollector
             // converts to 0, and a missing table gives -1. Both rebuild the table, so an empty
             // COLUMNS table also wipes TAGS.
             int q = Convert.ToInt32(runQuery("SELECT * FROM COLUMNS", QueryDataType.Scalar));
+            if (q == -1 && tableExists("COLUMNS"))
+                q = 1;
             if (q <= 0)
             {
                 createColumnsTable();
@@ -147,6 +149,8 @@ namespace DataCollector
         {
             // Zero tags, or -1 for a missing table, rebuilds TAGS from scratch.
             int q = Convert.ToInt32(runQuery("SELECT COUNT(*) FROM TAGS", QueryDataType.Scalar));
+            if (q == -1 && tableExists("TAGS"))
+                q = 1;
             if (q <= 0)
             {
                 createTagsTable();
@@ -186,6 +190,17 @@ namespace DataCollector
             if (dt == null)
                 return 0;
             return dt.Rows.Count;
+        }
+
+        /// <summary>
+        /// A failed probe query is not taken for a missing table: only sqlite_master can say the
+        /// table is gone, and an error here counts as present, so no data is dropped.
+        /// </summary>
+        private bool tableExists(string tableName)
+        {
+            SQLiteCommand cmd = new SQLiteCommand("SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name = @name");
+            cmd.Parameters.AddWithValue("@name", tableName);
+            return Convert.ToInt32(runCommand(cmd, QueryDataType.Scalar)) != 0;
         }
 
         private enum QueryDataType { Data, Scalar, Nothing };
