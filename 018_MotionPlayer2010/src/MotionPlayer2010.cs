@@ -127,8 +127,8 @@ namespace MotionPlayer2010
             int NewX = (int)(e.x * ScaleFactorW);
             int NewY = (int)(e.y * ScaleFactorH);
             MouseEventArgs me;
-            // Button 1 maps to Left. Every other value, including no button, is reported as Right.
-            me = new MouseEventArgs(e.button == 1 ? MouseButtons.Left : MouseButtons.Right,
+            // Button 1 maps to Left and no button maps to None. Every other value is reported as Right.
+            me = new MouseEventArgs(e.button == 1 ? MouseButtons.Left : e.button == 0 ? MouseButtons.None : MouseButtons.Right,
                 1, // just 1 click
                 NewX, // x mouse position in pixels 
                 NewY, // y mouse position in pixels 
@@ -357,7 +357,7 @@ namespace MotionPlayer2010
                 MPL_FrameLenMS = (playerLenMS / frameCount);
             }
             // some correction to fix frame counts versus length so play bar isn't moved off a little bit
-            MPL_TotalLenMS = (MPL_NumFrames - 10) * MPL_FrameLenMS;
+            MPL_TotalLenMS = (MPL_NumFrames > 10 ? MPL_NumFrames - 10 : Math.Max(MPL_NumFrames - 1, 0)) * MPL_FrameLenMS;
 
             if (MPL_FrameLenMS > 0)
                 MPL_FramesPerSecond = 1000.0 / MPL_FrameLenMS;
@@ -600,14 +600,9 @@ namespace MotionPlayer2010
             if (pos > MPL_TotalLenMS)
                 pos = MPL_TotalLenMS;
 
-            // only call setpos if it will be more than 1 frame different to avoid
-            // causing video to halt and stutter
-            double difference = Math.Abs(Math.Round(MPL_TotalLenMS,0) - Math.Round(pos,0));
-            // The comparison is against the total length, not the current position. A target more
-            // than one frame away from the end is sent to the player. A target within one frame of
-            // the end only updates the fields below.
-            if (difference > MPL_FrameLenMS)
-                axVideoCapX1.PlayerSetPos(pos);
+            // Every target is sent to the player: callers such as PlayerControl.SetFrame set
+            // MPL_CurrentPos before calling, so no field tells which frame the player shows.
+            axVideoCapX1.PlayerSetPos(pos);
 
             // update internal for internal consistency
             MPL_CurrentPos = pos;

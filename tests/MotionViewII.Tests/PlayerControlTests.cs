@@ -28,7 +28,20 @@ namespace MotionViewII.Tests {
       return file;
     });
 
-    PlayerControl OpenClip() {
+    // Grey frames that get lighter by one step each frame, so a grab tells which frame shows.
+    static string Ramp(string frames) {
+      string file = Path.Combine(TestFiles.NewFolder(), "ramp.avi");
+      Run("ffmpeg", "-v error -f lavfi -i color=s=320x240:r=30,geq=lum=16+3*N:cb=128:cr=128 -frames:v " + frames + " -c:v mjpeg -q:v 2 \"" + file + "\"");
+      return file;
+    }
+
+    // The picture the video control shows (getFrameAsIPic would seek to the current frame first).
+    static int ShownFrame(PlayerControl p) {
+      Control video = p.Controls.Find("axMotionPlayer1", true)[0].Controls.Find("axVideoCapX1", true)[0];
+      return (int)Math.Round(Get<Bitmap>(video, "display").GetPixel(160, 120).G * 219 / 765.0);
+    }
+
+    PlayerControl OpenClip(string file = null) {
       var p = new PlayerControl();
       p.Tag = "0";
       p.autoHideControls = false;
@@ -36,7 +49,7 @@ namespace MotionViewII.Tests {
       p.Dock = DockStyle.Fill;
       host.Controls.Add(p);
       host.Show();
-      p.OpenFile(Clip.Value);
+      p.OpenFile(file ?? Clip.Value);
       Pump(() => false, 200);
       return p;
     }
@@ -95,12 +108,24 @@ namespace MotionViewII.Tests {
 
     [Fact]
     public void SteppingMovesOneFrame() {
-      var p = OpenClip();
+      var p = OpenClip(Ramp("60"));
       for (int frame = 1; frame < 5; frame++) {
         p.SetFrame(p.currentFrame + 1);
         Assert.Equal(frame, p.currentFrame);
+        Assert.Equal(frame, ShownFrame(p));
       }
       p.SetFrame(p.currentFrame - 1);
+      Assert.Equal(3, p.currentFrame);
+      Assert.Equal(3, ShownFrame(p));
+
+      // The end of the slider shows the last frame it reaches (10 frames before the clip's end).
+      p.SetFrame(p.EndFrame);
+      Assert.Equal(50, p.currentFrame);
+      Assert.Equal(50, ShownFrame(p));
+
+      // A clip shorter than ten frames steps as well.
+      p = OpenClip(Ramp("5"));
+      p.SetFrame(3);
       Assert.Equal(3, p.currentFrame);
     }
 
