@@ -255,8 +255,8 @@ namespace MotionCapture2010
         {
             // Ratio of video frame size to control size, used to map mouse coordinates into frame
             // pixels. For example, a 1280-wide video in a 640-wide control gives 2.0, so mouse x
-            // 100 becomes 200. The ratio is only recomputed on resize, so it stays at 1 until the
-            // first resize.
+            // 100 becomes 200. The ratio is recomputed on resize and after a camera connects, so
+            // it stays at 1 until then.
             ScaleFactorW = (double)MCAP_VideoWidth / (double)this.Width;
             ScaleFactorH = (double)MCAP_VideoHeight / (double)this.Height;
         }
@@ -275,7 +275,7 @@ namespace MotionCapture2010
         {
             int x = (int)(e.x * ScaleFactorW);
             int y = (int)(e.y * ScaleFactorH);
-            MouseEventArgs newE = new MouseEventArgs(e.button == 1 ? MouseButtons.Left : MouseButtons.Right, 1, x, y, 0);
+            MouseEventArgs newE = new MouseEventArgs(e.button == 1 ? MouseButtons.Left : (e.button == 0 ? MouseButtons.None : MouseButtons.Right), 1, x, y, 0);
             this.OnMouseMove(newE);
         }
 
@@ -675,8 +675,8 @@ namespace MotionCapture2010
             axVideoCapX2.PlayerClose();
 
             // Deadline, cancel flag, progress and the active flag are all reset before
-            // RecompressEx starts, because progress callbacks read them. Exceptions from
-            // RecompressEx are swallowed, so a failed start raises no event.
+            // RecompressEx starts, because progress callbacks read them. An exception from
+            // RecompressEx ends the trim and raises the completion event.
             hungTrimTime = DateTime.Now.AddSeconds(TRIMTIMEOUTSECS);
 
             this.MCAP_CancelTrim = false;
@@ -692,6 +692,7 @@ namespace MotionCapture2010
             }
             catch (Exception X)
             {
+                OnTrimComplete();
             }
 
         }
@@ -972,6 +973,7 @@ namespace MotionCapture2010
                 MCAP_VideoHeight = height;
                 origVidW = width;
                 origVidH = height;
+                MotionCapture2010_Resize(this, EventArgs.Empty);
 
 
                 axVideoCapX1.PreviewAudio = false;
