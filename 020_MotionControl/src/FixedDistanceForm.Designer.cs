@@ -18,7 +18,7 @@ namespace MotionControl
 			set
 			{
 				_userDistance = Math.Round(value,7);
-				UserDistanceTextbox.Text = value.ToString();
+				UserDistanceTextbox.Text = UserDistanceFromFeet().ToString();
 			}
 		}
 		double NewDistanceToFeet(double newDistance)
