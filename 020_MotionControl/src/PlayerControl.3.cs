@@ -90,11 +90,12 @@ namespace MotionControl
                         originalImage = null;
                     }
 
-                    // The image is loaded from a stream that is closed right afterwards, so the
-                    // file on disk is not left locked while the picture is shown.
+                    // The file is copied into memory and its stream closed right afterwards, so
+                    // the file on disk is not left locked while the picture is shown.
                     FileStream tmp = new FileStream(fname, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                    pictureBox1.Image = System.Drawing.Image.FromStream(tmp);
+                    MemoryStream imgStream = new MemoryStream(new BinaryReader(tmp).ReadBytes((int)tmp.Length));
                     tmp.Close();
+                    pictureBox1.Image = System.Drawing.Image.FromStream(imgStream);
                     // The picture box keeps whatever image checkJpgAndResize returns, and that
                     // image is what gets saved below.
                     pictureBox1.Image = checkJpgAndResize(pictureBox1.Image);
