@@ -415,12 +415,12 @@ namespace MotionControl
 
         public void handleMouseMove(MouseEventArgs e)
         {
-            // When called from another thread this still runs the handler directly on the caller's
-            // thread; the delegate is invoked, not marshalled through Invoke.
+            // When called from another thread the handler is marshalled to the UI thread through
+            // Invoke.
             if (InvokeRequired)
             {
                 d_handleMouseMove realHandler = new d_handleMouseMove(realHandleMouseMove);
-                realHandler(e);
+                Invoke(realHandler, e);
                 return;
             }
             realHandleMouseMove(e);
@@ -508,13 +508,12 @@ namespace MotionControl
 
         private void hScrollBar1_Scroll(object sender, System.Windows.Forms.ScrollEventArgs e)
         {
-            if (captureCtl == null)
-                return;
-
             // The player is shifted left by the scroll value to pan a zoomed video; the overlay
             // picture and a camera panel sharing the same parent follow it so they stay aligned.
             axMotionPlayer1.Left = -hScrollBar1.Value;
             pictureBox1.Left = axMotionPlayer1.Left;
+            if (captureCtl == null)
+                return;
             if (captureCtl.VideoPanel.Parent != null && captureCtl.VideoPanel.Parent == axMotionPlayer1.Parent)
                 captureCtl.VideoPanel.Location = axMotionPlayer1.Location;
         }
@@ -559,9 +558,10 @@ namespace MotionControl
                 FillerPanel.Visible = true;
                 UpDownSlider.Visible = false;
 
-                // Runs only when the menu strip has shrunk to 4 pixels or less; captureCtl must be
-                // set by then or this throws.
-                captureCtl.showCamControls = false;
+                // Runs only when the menu strip has shrunk to 4 pixels or less; skipped when no
+                // capture control is set.
+                if (captureCtl != null)
+                    captureCtl.showCamControls = false;
             }
         }
 
