@@ -487,7 +487,7 @@ namespace MotionViewII
                 }
             }
 
-            if (Cam[camNdx].FPS.SelectedIndex > 0) { vidFPS = Convert.ToDouble(Cam[camNdx].FPS.SelectedItem.ToString()); };
+            if (Cam[camNdx].FPS.SelectedIndex > 0) { vidFPS = Convert.ToDouble(Cam[camNdx].FPS.SelectedItem.ToString(), System.Globalization.CultureInfo.InvariantCulture); };
 
             if (Cam[camNdx].CameraList.SelectedIndex == 1)
             {

@@ -901,7 +901,7 @@ namespace CaptureControl
 
             // The selected FPS item must parse as a number, so "30" gives 30.0.
             double fps;
-            if (FPS.SelectedItem == null || !double.TryParse(FPS.SelectedItem.ToString(), out fps))
+            if (FPS.SelectedItem == null || !double.TryParse(FPS.SelectedItem.ToString(), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out fps))
             {
                 inReconfig = false;
                 return;
