@@ -730,12 +730,14 @@ namespace MotionViewII
                 Application.DoEvents();
                 imageFileName = currentVideoFile + "_IMAGE_" + trackBar1.Value.ToString() + ".jpg"; 
                 System.IO.File.Delete(imageFileName);
+                if (localPictureBox.Image != null) localPictureBox.Image.Dispose();
                 localPictureBox.Image = player.getFrameAsIPic();
                 localPictureBox.Image.RotateFlip(flipType);
                 localPictureBox.Image.Save(imageFileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                 i++;
             }
             while (cancelForm.Visible && (i <= trackBar1.Maximum));
+            if (localPictureBox.Image != null) localPictureBox.Image.Dispose();
             localPictureBox.Image = null;
             localPictureBox = null;
             this.Enabled = true;
