@@ -51,7 +51,7 @@ namespace VectorSpace {
         try
         {
           FileStream fs = new FileStream ( pathToHighlightGraphic, FileMode.Open, FileAccess.Read );
-          img = Image.FromStream ( fs );
+          img = new Bitmap ( Image.FromStream ( fs ) );
           fs.Close ();
         }
         catch

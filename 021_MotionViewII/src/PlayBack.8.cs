@@ -134,9 +134,9 @@ namespace MotionViewII
             try
             {
                 if (!File.Exists(src))
-                    this.Hide();
+                    throw new FileNotFoundException("Source video not found.", src);
                 if (!File.Exists(audio))
-                    this.Hide();
+                    throw new FileNotFoundException("Source audio not found.", audio);
 
                 // delete destination file if necessary
                 File.Delete(dest);
@@ -166,6 +166,8 @@ namespace MotionViewII
             }
             catch (Exception)
             {
+                this.Hide();
+                throw;
             }
 
             // take ourselves away
@@ -413,7 +415,9 @@ namespace MotionViewII
 
                 // tried using LoadImage object, but that only worked for .BMP files
                 FileStream fs = new FileStream(imageFilename, FileMode.Open, FileAccess.Read);
-                Image img = Image.FromStream(fs);
+                Image img;
+                using (Image streamImg = Image.FromStream(fs))
+                    img = new Bitmap(streamImg);
                 fs.Close();
                 control.BackgroundImage = img;
                 control.BackgroundImageLayout = layout;

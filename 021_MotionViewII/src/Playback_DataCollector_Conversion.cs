@@ -567,7 +567,7 @@ namespace MotionViewII
             // A missing file gives null rather than an exception, which clears the button image.
             if (!File.Exists(path)) return null;
             FileStream stream = new FileStream(path, FileMode.Open, FileAccess.Read);
-            Image image = Image.FromStream(stream);
+            Image image = new Bitmap(Image.FromStream(stream));
             stream.Close();
             return image;
         }

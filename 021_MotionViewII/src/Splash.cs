@@ -21,7 +21,7 @@ namespace MotionViewII
             // takes the picture's size.
             using (FileStream fs = new FileStream(imagePath, FileMode.Open, FileAccess.Read))
             {
-                pictureBox1.Image = Image.FromStream(fs);
+                pictureBox1.Image = new Bitmap(Image.FromStream(fs));
             }
             this.ClientSize = pictureBox1.Image.Size;
         }

@@ -146,7 +146,7 @@ namespace ThumbList
                 {
                     using (FileStream fs = new FileStream(thumbFile, FileMode.Open, FileAccess.Read))
                     {
-                        picture = Image.FromStream(fs);
+                        picture = new Bitmap(Image.FromStream(fs));
                     }
                 }
                 catch (Exception ex) when (ex is ArgumentException || ex is IOException)
