@@ -2,6 +2,7 @@ using Microsoft.Win32;
 using System;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -177,26 +178,26 @@ namespace MotionViewII
             string args = " -sameq -i \"" + fileIn + "\" -ar 24000 -y -copyts"; //-ar 24000 1.66.1.5  - used to set sample rate.
             if (force720p)
             {
-                // Only HD_WIDE gets 1280x720. Every other size, including NOT_HD passed with
-                // force720p, gets the portrait 720x1280.
+                // Only HD_WIDE gets 1280x720 and only HD_TALL gets the portrait 720x1280. Other
+                // sizes, including NOT_HD passed with force720p, keep their own size.
                 if (vs == videoSize.HD_WIDE)
                     args += " -s 1280x720";
-                else
+                else if (vs == videoSize.HD_TALL)
                     args += " -s 720x1280";
             }
 
-            // startTime.ToString() and totalTtime.ToString() use the current culture, so a
-            // fractional value may be formatted with a comma decimal separator.
-            args += " -ss " + startTime.ToString();
+            // startTime and totalTtime are formatted with the invariant culture, so a
+            // fractional value always uses a period decimal separator.
+            args += " -ss " + startTime.ToString(CultureInfo.InvariantCulture);
             // A duration of 0 means "to the end", so -t is omitted.
             if (totalTtime != 0)
-                args += " -t " + totalTtime.ToString(); // duration in seconds.
+                args += " -t " + totalTtime.ToString(CultureInfo.InvariantCulture); // duration in seconds.
 
             if (!doAudio)
                 args += " -an ";  // -an removes audio channel entirely -1.66
 
             if (overrideFPS > 0) // use an actual fps (like 29.95 or 29.77) like AVS forums recommend
-                args += " -r " + overrideFPS.ToString();
+                args += " -r " + overrideFPS.ToString(CultureInfo.InvariantCulture);
 
             // video files that are HTML5 compatible are MOV or MP4 AVC/h.264 format. This przeduces those files reliably.
             if(Path.GetExtension(fileOut).ToLower().Equals(".mov") || Path.GetExtension(fileOut).ToLower().Equals(".mp4"))
