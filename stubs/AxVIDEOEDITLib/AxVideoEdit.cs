@@ -1,6 +1,6 @@
 // Stand-in for AxVIDEOEDITLib.AxVideoEdit, the Windows Forms wrapper of the VideoEdit ActiveX control,
-// which the project does not hold. It carries the four events that AxVideoEditEventMulticaster (003)
-// raises through the Raise methods. Compiled into 003's assembly, beside the event classes and delegates
+// which the project does not hold. It carries the four events that AxVideoEditEventMulticaster (AxVIDEOEDITLib)
+// raises through the Raise methods. Compiled into AxVIDEOEDITLib's assembly, beside the event classes and delegates
 // those methods take; the program does not load it (no ActiveX under Mono).
 namespace AxVIDEOEDITLib
 {

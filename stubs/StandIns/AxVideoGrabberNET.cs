@@ -1,6 +1,6 @@
-// Stand-in for AxVidgrab_NET.AxVideoGrabberNET, the ActiveX VideoGrabber control (002/012 wrap the
+// Stand-in for AxVidgrab_NET.AxVideoGrabberNET, the ActiveX VideoGrabber control (AxVidgrabNET/VidgrabNET wrap the
 // real one, which needs Windows and the registered component). A plain Control with the members
-// 019_MotionCapture2010 and 021_MotionViewII call: it keeps the settings it is given, lists no
+// MotionCapture2010 and MotionViewII call: it keeps the settings it is given, lists no
 // devices or compressors, renders no audio and records nothing. IP camera commands are sent as
 // HTTP requests.
 using System;

@@ -1,4 +1,4 @@
-// Stands in for Axrtact.Axrtactctl, the licence ActiveX control that 016_Axrtact wraps (Mono has no
+// Stands in for Axrtact.Axrtactctl, the licence ActiveX control that Axrtact wraps (Mono has no
 // ActiveX, see README). No licence exists here, so it always refuses: Code gives back "" and leaves
 // keyLokCode as it is, GETEXPDATE gives back false and leaves the date as it is. No key, setting or
 // date lets it pass. Only the members the program calls are here.

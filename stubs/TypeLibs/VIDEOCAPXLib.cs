@@ -1,4 +1,4 @@
-// Stand-in for the VIDEOCAPXLib type-library types that 006_VIDEOCAPXLib's event provider uses and the
+// Stand-in for the VIDEOCAPXLib type-library types that VIDEOCAPXLib's event provider uses and the
 // project does not hold: the event interface _DVideoCapXEvents_Event, its 24 event delegates and the sink
 // helper the provider advises. The parameter lists of the COM events are not in the project and nothing
 // here invokes the delegates, so they take none. Compiled only; the program does not load it.

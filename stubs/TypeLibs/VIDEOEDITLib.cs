@@ -1,4 +1,4 @@
-// Stand-in for the VIDEOEDITLib type-library types that 011_VIDEOEDITLib's classes name in their base
+// Stand-in for the VIDEOEDITLib type-library types that VIDEOEDITLib's classes name in their base
 // lists and the project does not hold: the coclass interfaces and the event interface. The classes
 // declare all their members themselves, so these are empty. Compiled only; the program does not load it.
 namespace VIDEOEDITLib

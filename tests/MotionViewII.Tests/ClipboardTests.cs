@@ -14,7 +14,7 @@ using static MotionViewII.Tests.TestFiles;
 namespace MotionViewII.Tests
 {
     /// <summary>
-    /// The coaches clipboard (005) as the player reaches it, through ICloudProvider (007): the player
+    /// The coaches clipboard (HtmlGenerator) as the player reaches it, through ICloudProvider: the player
     /// creates it and calls initialize(); sendFiles opens the clipboard window with the files.
     /// </summary>
     public class ClipboardTests

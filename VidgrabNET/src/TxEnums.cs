@@ -1,6 +1,6 @@
 namespace Vidgrab_NET
 {
-    // The component's enumerations, with only the members the program names; 019 and 021 spell
+    // The component's enumerations, with only the members the program names; MotionCapture2010 and MotionViewII spell
     // some of them two ways, so both spellings exist. The type library's values are not known here.
     public enum TxAero { }
     public enum TxAlignment { }
