@@ -837,10 +837,10 @@ namespace MotionViewII
         {
             string orig_filename = e.filename;
             bool cancelled = false;
-            // trimInPlace is true when the output name differs from the input, compared without
+            // trimToOtherFile is true when the output name differs from the input, compared without
             // regard to case; it picks which file gets closed first and which name the temporary
             // result is moved onto.
-            bool trimInPlace = (orig_filename.ToLower() != finalFileName.ToLower());
+            bool trimToOtherFile = (orig_filename.ToLower() != finalFileName.ToLower());
             bool packFormVisible = cancelForm.Visible;
 
             // don't change anything if they didn't trim anything - must have been an accident
@@ -867,7 +867,7 @@ namespace MotionViewII
             System.Windows.Forms.Application.DoEvents();
             
             // close the original file
-            if (!trimInPlace)
+            if (!trimToOtherFile)
             {
                 closeFile(orig_filename);
                 closeFile(mergeAudioFile);
@@ -1006,7 +1006,7 @@ namespace MotionViewII
                 File.SetCreationTime(tempTrimFilename, File.GetCreationTime(orig_filename).AddMilliseconds(100));
 
                 // delete the original / rename the final file
-                if (!trimInPlace)
+                if (!trimToOtherFile)
                 {
                     // The source is deleted before the move because File.Move throws when the
                     // target exists.
