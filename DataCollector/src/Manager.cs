@@ -2067,7 +2067,7 @@ namespace DataCollector
             if (activeRow.Table.Columns.Contains(ColumnName))
             {
                 // Only the exact text "1" counts as checked.
-                cb.Checked = activeRow[ColumnName].ToString().Equals("1") == true ? true : false;
+                cb.Checked = activeRow[ColumnName].ToString().Equals("1");
             }
         }
 

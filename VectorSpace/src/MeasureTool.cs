@@ -274,7 +274,7 @@ namespace VectorSpace
 		public bool HasSelectedPoint ()
 		{
 			// Returns true when a point is selected.
-			return (SelectedPoint.None == _selected_point) ? false : true;
+			return SelectedPoint.None != _selected_point;
 		}
 
 		public bool ContinuousInput {
