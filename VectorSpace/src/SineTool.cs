@@ -94,7 +94,7 @@ namespace VectorSpace {
 						break;
 				}
 			}
-		    if( n < count ) Array.Resize( ref nodes, n );
+		    Array.Resize( ref nodes, n );
 		    if( n > 1 ) g.DrawCurve( Pen, nodes );
 
 			if( with_handles == true ) {
@@ -153,7 +153,7 @@ namespace VectorSpace {
 						break;
 				}
 			}
-			if( n < count ) Array.Resize( ref drag_nodes, n );
+			Array.Resize( ref drag_nodes, n );
 			// Centroid and bbox are taken from the new drag_nodes, so they must be rebuilt after
 			// this.
 			calc_centroid();
