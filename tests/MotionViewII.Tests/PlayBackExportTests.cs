@@ -58,6 +58,13 @@ namespace MotionViewII.Tests {
       Assert.True(File.Exists(exported), shown);
       Assert.Equal("120,160,15/1", Probe(exported, "width,height,r_frame_rate"));
 
+      // a 1 fps clip keeps its rate (the dialog still has "new file" chosen), so the rendered file is trimmed again
+      Open(player, MakeClip(dir, "slow.avi", 4, fps: 1));
+      answer = Export("createRB", rotation: "Rotate90Right");
+      Click(player, "ExportToolStripMenuItem");
+      Assert.Equal("120,160,1/1", Probe(Path.Combine(dir, "EXP-slow.avi"), "width,height,r_frame_rate"));
+      Open(player, clip);
+
       Mark(pb, 0, 30);
       answer = Export("createRB", 2, "RotateNone");
       Click(player, "ExportToolStripMenuItem");
