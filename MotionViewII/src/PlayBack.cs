@@ -698,10 +698,9 @@ namespace MotionViewII
             double newBegin = beginMSecond / Ucontrols[0].frameLenMS;
             double newEnd = endMSecond / Ucontrols[0].frameLenMS;
 
-            // The bounds test truncates the value but the assignment rounds it. So a value just
-            // under Maximum + 0.5 can round up to Maximum + 1, which lies outside the slider's
-            // range and would throw when assigned.
-            if (((int)newEnd >= EndMoment.Minimum) && ((int)newEnd <= EndMoment.Maximum))
+            // The bounds test uses the same rounded value that is assigned, so a value that
+            // rounds past either end of the slider's range is never assigned.
+            if (((int)Math.Round(newEnd) >= EndMoment.Minimum) && ((int)Math.Round(newEnd) <= EndMoment.Maximum))
             {
                 EndMoment.Value = (int)Math.Round(newEnd);
             }
@@ -712,7 +711,7 @@ namespace MotionViewII
                 EndMoment.Value = EndMoment.Maximum;
             }
 
-            if (((int)newBegin >= BeginMoment.Minimum) && ((int)newBegin <= BeginMoment.Maximum))
+            if (((int)Math.Round(newBegin) >= BeginMoment.Minimum) && ((int)Math.Round(newBegin) <= BeginMoment.Maximum))
             {
                 BeginMoment.Value = (int)Math.Round(newBegin);
             }

@@ -160,6 +160,9 @@ namespace MotionViewII.Tests {
         Assert.True(press(Keys.Insert));
       }
       Assert.False(press(Keys.F12));
+      var end = Get<TrackBar>(pb, "EndMoment");
+      pb.dc_setBeginEnd(0, (end.Maximum + 0.6) * pb.Ucontrols[0].frameLenMS); // rounds past the slider's end
+      Assert.Equal(end.Maximum, end.Value);
       var rows = ((DataCollector.MotionClipForm)collector).mgr.userData.Rows;
       Assert.Equal(2, rows.Count);
       // While a cell is being edited, Insert goes to its editor, not to a new scenario.
