@@ -737,9 +737,9 @@ namespace MotionControl
                 return;
             }
 
-            // The entered distance and units are applied whatever way the dialog closes.
-            cbform.ShowDialog();
-            vs.SetDistanceCalibration(cbform.userDistance, cbform.userUnits);
+            // The entered distance and units are applied only when the dialog closes with OK.
+            if (cbform.ShowDialog() == DialogResult.OK)
+                vs.SetDistanceCalibration(cbform.userDistance, cbform.userUnits);
         }
 
         private void ExportSeriesOfJPGs_Click(object sender, EventArgs e)
@@ -755,8 +755,8 @@ namespace MotionControl
                 return;
             }
 
-            fdform.ShowDialog();
-            _fixedDistance = (float)fdform.userDistance;
+            if (fdform.ShowDialog() == DialogResult.OK)
+                _fixedDistance = (float)fdform.userDistance;
         }
 
         private void rawVideoToolStripMenuItem_Click(object sender, EventArgs e)

@@ -157,13 +157,13 @@ namespace MotionViewII.Tests {
 
     // Calibration is reached from the pane's context menu (Advanced) with the features the
     // licence level gives: the main window passes whether it is an Elite licence.
-    static void Calibrate(PlayerControl p, bool elite, string distance, string units) {
+    static void Calibrate(PlayerControl p, bool elite, string distance, string units, string button = "OKbutton") {
       p.addToContextMenu(new MenuItem[0], elite);
       OnNextDialog(f => {
         if (f is CalibrateForm) {
           f.Controls["UserDistanceTextbox"].Text = distance;
           f.Controls["UserUnitsTextbox"].Text = units;
-          ((Button)f.Controls["OKbutton"]).PerformClick();
+          ((Button)f.Controls[button]).PerformClick();
         } else
           f.Close();
       });
@@ -182,6 +182,11 @@ namespace MotionViewII.Tests {
       Assert.Equal("m", p.vs.Settings.MeasurementUnitLabel);
       Assert.Equal(4.0, ((VectorSpace.LineTool)p.vs.GetSelectedShape()).Length * p.vs.Settings.WorldToScreenRatio, 3);
       Assert.True(Count(p.getCurrentDrawingBitmap(), Color.Lime) > 0);
+
+      double ratio = p.vs.Settings.WorldToScreenRatio;
+      DrawLine(p, 60, 60, 160, 60);
+      Calibrate(p, true, "9", "ft", "Cancelbutton"); // Cancel keeps the calibration
+      Assert.Equal(ratio, p.vs.Settings.WorldToScreenRatio);
     }
 
     [Fact]
@@ -205,6 +210,12 @@ namespace MotionViewII.Tests {
       ((ToolStripItem)Get(p, "EnterFixedDistance")).PerformClick();
       Assert.True(host.Enabled);
       Assert.Equal(6.56168, p.fixedDistance, 4); // 2 m in feet
+      OnNextDialog(f => {
+        f.Controls["UserDistanceTextbox"].Text = "5";
+        ((Button)f.Controls["Cancelbutton"]).PerformClick();
+      });
+      ((ToolStripItem)Get(p, "EnterFixedDistance")).PerformClick();
+      Assert.Equal(6.56168, p.fixedDistance, 4); // Cancel keeps it
 
       var fullScreen = (ToolStripItem)Get(p, "FullScreen");
       OnNextDialog(f => fullScreen.PerformClick());
