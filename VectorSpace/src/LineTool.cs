@@ -194,20 +194,19 @@ namespace VectorSpace
         }
         
         /// <summary>
-        /// Moves the local copies only. Render reloads P1, P2 and P3 from _line and _center, so
-        /// this move lasts only until then.
+        /// Moves the stored points; Render copies them into P1, P2 and P3.
         /// </summary>
         public override void Move(PointF to)
         {
-            PointF nv = vector(P3, to); //new mouse vector
-            P1 = new PointF(P1.X + nv.X, P1.Y + nv.Y);
-            P2 = new PointF(P2.X + nv.X, P2.Y + nv.Y);
-            P3 = to;
+            PointF nv = vector(_center, to); //new mouse vector
+            _line.P1 = new PointF(_line.P1.X + nv.X, _line.P1.Y + nv.Y);
+            _line.P2 = new PointF(_line.P2.X + nv.X, _line.P2.Y + nv.Y);
+            _center = to;
         }
 
         public override PointF GetPosition()
         {
-            return P3;
+            return _center;
         }
 
         protected void update_grab_handle()

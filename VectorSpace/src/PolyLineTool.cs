@@ -175,7 +175,7 @@ namespace VectorSpace {
 
 		public void FinishCreation() {
 			// Drops the trailing point added by the final click before the centroid is recomputed.
-			points.RemoveAt(points.Count - 1);
+			_line.Points.RemoveAt(_line.Points.Count - 1);
 			calc_centroid();
 		}
 

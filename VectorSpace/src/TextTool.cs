@@ -36,8 +36,7 @@ namespace VectorSpace {
 
 			left = p1;
 			Pen = pen;
-			// TextPen is the same Pen object as Pen, so setting its colour changes the caller's
-			// pen too.
+			// The TextPen setter clones the pen, so setting its colour leaves the caller's pen alone.
 			TextPen = pen;
 			TextPen.Color = mgr.TextColor;
 		}
@@ -61,8 +60,7 @@ namespace VectorSpace {
 			Pen = new Pen( Brushes.Black, 2.5f );
 			Pen.Color = Color.FromArgb( Convert.ToInt32( reader["Pen.Color"] ) );
 			Pen.Width = (float)Convert.ToDouble( reader["Pen.Width"] );
-			// Here TextPen is cloned, so, unlike in the constructor, it does not share the object
-			// with Pen.
+			// TextPen is a separate copy of Pen, as in the constructor.
 			TextPen = (Pen)Pen.Clone();
 
 			PointF p = new PointF();
@@ -125,8 +123,8 @@ namespace VectorSpace {
 		}
 
 		public override void Move( PointF to ) {
-			// This updates only the local copy; the next Render overwrites it from _left.P.
 			left = to;
+			_left.P = to;
 		}
 
 		public override PointF GetPosition() {

@@ -612,14 +612,14 @@ namespace VectorSpace {
     public override void Move ( PointF to )
     {
       // The edge keeps its horizontal offset from the centre and takes the new Y, so the radius is
-      // preserved. Example: P1 (10,10), P2 (30,10), moving to (50,40) gives P2 (70,40).
-      P2 = new PointF ( P2.X + ( to.X - P1.X ), to.Y );
-      P1 = to;
+      // preserved. Example: C (10,10), E (30,10), moving to (50,40) gives E (70,40).
+      _circle.E = new PointF ( _circle.E.X + ( to.X - _circle.C.X ), to.Y );
+      _circle.C = to;
     }
 
     public override PointF GetPosition ()
     {
-      return P1;
+      return _circle.C;
     }
 
 
@@ -888,14 +888,12 @@ namespace VectorSpace {
 
     public override void Move ( PointF to )
     {
-      var v = new List<PointF> ();
       float dx = to.X - center.X;
       float dy = to.Y - center.Y;
-      foreach ( PointF p in points )
+      foreach ( TsPoint p in _line.Points )
       {
-        v.Add ( new PointF ( p.X + dx, p.Y + dy ) );
+        p.P = new PointF ( p.P.X + dx, p.P.Y + dy );
       }
-      points = v;
       calc_centroid ();
     }
 

@@ -182,5 +182,51 @@ namespace MotionViewII.Tests {
       m.Clear();
       Assert.Null(m.FindShape(new PointF(50, 50)));
     }
+
+    [Fact]
+    public void MovedShapesAreDrawnAndFoundAtTheirNewPlace() {
+      var m = NewManager();
+      m.SetTool(ToolType.Line);
+      DrawLine(m, 20, 20, 100, 20);
+      var line = m.GetSelectedShape();
+      m.SetTool(ToolType.Rect);
+      DrawLine(m, 20, 50, 100, 70);
+      var rect = m.GetSelectedShape();
+      m.SetTool(ToolType.Circle);
+      DrawLine(m, 40, 110, 60, 110);
+      var circle = m.GetSelectedShape();
+      m.SetTool(ToolType.Text);
+      Click(m, 20, 150);
+      var text = m.GetSelectedShape();
+      m.SetTool(ToolType.PolyLine);
+      Click(m, 20, 200);
+      m.MouseMove(null, At(100, 220));
+      Click(m, 100, 220);
+      Click(m, 100, 220, MouseButtons.Right);
+      var poly = (PolyLineTool)m.GetSelectedShape();
+      // Drops the point the right click left on top of the last one.
+      poly.FinishCreation();
+      m.SetTool(ToolType.Freehand);
+      DrawLine(m, 20, 260, 100, 280);
+      var stroke = m.GetSelectedShape();
+      m.SetTool(ToolType.Select);
+      m.GetBitmap();
+
+      // Two steps, so each must also report where the first one left it.
+      foreach (var shape in new[] { line, rect, circle, text, poly, stroke }) {
+        ((Tool)shape).MoveBy(new PointF(75, 0));
+        ((Tool)shape).MoveBy(new PointF(75, 0));
+      }
+      var b = m.GetBitmap();
+      Assert.Equal(0, Count(b.Clone(new Rectangle(0, 0, 150, 300), b.PixelFormat), Color.Red));
+      Assert.Equal(0, Count(b.Clone(new Rectangle(0, 0, 150, 300), b.PixelFormat), Color.Lime));
+      Assert.True(Count(b, Color.Red) > 0 && Count(b, Color.Lime) > 0);
+      Assert.Same(line, m.FindShape(new PointF(250, 20)));
+      Assert.Same(rect, m.FindShape(new PointF(250, 70)));
+      Assert.Same(circle, m.FindShape(new PointF(190, 110)));
+      Assert.Same(text, m.FindShape(new PointF(170, 150)));
+      Assert.Same(poly, m.FindShape(new PointF(250, 220)));
+      Assert.Same(stroke, m.FindShape(new PointF(250, 280)));
+    }
   }
 }
