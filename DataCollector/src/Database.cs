@@ -31,8 +31,15 @@ namespace DataCollector
 
             // Columns must load before tags: rebuilding COLUMNS also drops TAGS, and TAGS has a
             // foreign key to COLUMNS, so the tags check that follows recreates TAGS afterwards.
-            load_column_table();
-            load_tags_table();
+            try
+            {
+                load_column_table();
+                load_tags_table();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
             return 0;
         }
         /// <summary>

@@ -421,13 +421,13 @@ namespace DataCollector
 
         private void eliminateNullsInNewColumn(DataTable table, string columnName, string minMaxDefault)
         {
-            // Fills every existing row of a newly added column. Convert throws if minMaxDefault
-            // cannot be parsed for an Int32 or Decimal column.
+            // Fills every existing row of a newly added column. An empty minMaxDefault gives 0 in
+            // an Int32 or Decimal column; Convert throws if any other text cannot be parsed.
             foreach (DataRow dr in table.Rows)
             {
                 switch (table.Columns[columnName].DataType.FullName) {
-                    case "System.Int32": dr[columnName] = Convert.ToInt32(minMaxDefault); break;
-                    case "System.Decimal": dr[columnName] = Convert.ToDecimal(minMaxDefault); break;
+                    case "System.Int32": dr[columnName] = minMaxDefault == "" ? 0 : Convert.ToInt32(minMaxDefault); break;
+                    case "System.Decimal": dr[columnName] = minMaxDefault == "" ? 0 : Convert.ToDecimal(minMaxDefault); break;
                     case "System.String": dr[columnName] = minMaxDefault; break;
                     default: dr[columnName] = ""; break;
                 }
@@ -857,7 +857,7 @@ namespace DataCollector
                         {
                             if (first) sw.WriteLine(",");
                             String val = theGroup[0][j].ToString();
-                            sw.Write("\t\"" + userData.Columns[j].ColumnName + "\" : \"" + val + "\"");
+                            sw.Write("\t\"" + escapeJsonString(userData.Columns[j].ColumnName) + "\" : \"" + escapeJsonString(val) + "\"");
                             first = true;
                         }
                     }
@@ -873,7 +873,7 @@ namespace DataCollector
                         String elapsed = milliseconds.ToString();
                         // Each segment becomes one key (its description) with its elapsed seconds
                         // as the value.
-                        towrite = "\t\"" + drv2[PVIEW_SEGMENT_DESCRIPTION] + "\" : \"" + elapsed + "\"";
+                        towrite = "\t\"" + escapeJsonString(drv2[PVIEW_SEGMENT_DESCRIPTION].ToString()) + "\" : \"" + elapsed + "\"";
                         sw.Write(towrite);
                         first = true;
                     }
@@ -885,6 +885,19 @@ namespace DataCollector
             sw.WriteLine();
             sw.WriteLine("]");
             sw.Close();
+        }
+
+        //Backslashes, quotes and control characters in text written as a JSON string.
+        private string escapeJsonString(string value)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in value)
+            {
+                if (c == '"' || c == '\\') sb.Append('\\').Append(c);
+                else if (c < ' ') sb.AppendFormat("\\u{0:x4}", (int)c);
+                else sb.Append(c);
+            }
+            return sb.ToString();
         }
         #endregion
         #region Open Xml Database and Load Logic
@@ -1266,15 +1279,15 @@ namespace DataCollector
                 r[STR_FILE + cam.ToString()] = "";
                 r[STR_SYNC + cam.ToString()] = "00:00:00.000";
             }
-            // Descriptor defaults override the type defaults set above. Every minmax entry must
-            // name an existing userData column.
+            // Descriptor defaults override the type defaults set above; a numeric descriptor with
+            // no default keeps 0. Every minmax entry must name an existing userData column.
             foreach (minmax mm in minMaxranges)
             {
                 String cType = userData.Columns[mm.columnName].DataType.ToString().ToLower();
                 switch (cType)
                 {
-                    case "system.int32": r[mm.columnName] = mm.defaultvalue; break;
-                    case "system.decimal": r[mm.columnName] = mm.defaultvalue; break;
+                    case "system.int32": if (mm.defaultvalue != "") r[mm.columnName] = mm.defaultvalue; break;
+                    case "system.decimal": if (mm.defaultvalue != "") r[mm.columnName] = mm.defaultvalue; break;
                     case "system.string": r[mm.columnName] = mm.defaultvalue; break;
                     default: break;
                 }
@@ -1343,7 +1356,9 @@ namespace DataCollector
             }
             
             DataRow ActiveRow;
-            int newRowIndex = 0;
+            // With no row selected, a row added at the end is appended; the setter above refuses
+            // the row count as an index.
+            int newRowIndex = insertAt == newRowLocation.AtTheEnd ? userData.Rows.Count : 0;
             if (activeDataRowNdx >= 0)
             {
                 if (userData.Rows.Count <= (int)activeDataRowNdx)
@@ -1652,8 +1667,8 @@ namespace DataCollector
                 {
                     Decimal newVal = 0;
 
-                    // With no default, the row value is not read at all. It becomes 0, clamped
-                    // into the range.
+                    // With no default, a row value that cannot be read becomes 0, clamped into
+                    // the range.
                     if (newMinmax.defaultvalue != "")
                     {
                         try
@@ -1661,13 +1676,13 @@ namespace DataCollector
                             newVal = Convert.ToInt32(newMinmax.defaultvalue);  //assume that 0 is a good default if there is no default value.
                         }
                         catch { ;}
-
-                        try
-                        {
-                            newVal = Convert.ToDecimal(row[oldColumnName]);     //if this works we can keep our existing value
-                        }
-                        catch { ;}//our number could not be converted. Don't muck with it, just make things have a potentially valid min and max value
                     }
+
+                    try
+                    {
+                        newVal = Convert.ToDecimal(row[oldColumnName]);     //if this works we can keep our existing value
+                    }
+                    catch { ;}//our number could not be converted. Don't muck with it, just make things have a potentially valid min and max value
   
                     // Clamps into min..max. Example: with a range of 1 to 10, a stored 15 becomes
                     // 10.
@@ -1682,8 +1697,8 @@ namespace DataCollector
             {
                 foreach (DataRow row in userData.Rows)
                 {
-                    // Throws when the default is empty or not a number.
-                    Decimal newVal = Convert.ToDecimal(newMinmax.defaultvalue);//assume that 0 is a good default if there is no default value.
+                    // Throws when the default is not a number; an empty default counts as 0.
+                    Decimal newVal = newMinmax.defaultvalue == "" ? 0 : Convert.ToDecimal(newMinmax.defaultvalue);//assume that 0 is a good default if there is no default value.
                     try
                     {
                         newVal = Convert.ToDecimal(row[oldColumnName]);     //if this works we can keep our existing value
@@ -2252,9 +2267,9 @@ namespace DataCollector
             {
                 return retr;
             }
-            // The comparison starts at zero. For the least time, only negative times replace it,
-            // so with non-negative times the first matching row is the one kept.
-            TimeSpan tsf = TimeSpan.FromSeconds(0);
+            // The greatest time is sought up from zero and the least down from the largest
+            // TimeSpan, so the first matching row is kept only when no other row beats it.
+            TimeSpan tsf = returnGreater ? TimeSpan.FromSeconds(0) : TimeSpan.MaxValue;
             foreach (DataRowView drv in dv)
             {
                 if (theRow == null) theRow = drv.Row;

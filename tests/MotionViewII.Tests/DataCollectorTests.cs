@@ -174,6 +174,40 @@ namespace MotionViewII.Tests {
     }
 
     [Fact]
+    public void NumericDescriptorsWithNoDefaultStartAtZeroAndKeepTheirValuesWhenEdited() {
+      DataRow first = AddScenario(0, 1000, "/v/a.mp4"), second = AddScenario(1000, 2000, "/v/a.mp4");
+      Assert.True(mgr.addNewDataColumn("Reps", "System.Int32", new Manager.minmax { defaultvalue = "", max = 10 }));
+      Assert.True(mgr.addNewDataColumn("Lap", "System.Decimal", new Manager.minmax { defaultvalue = "", max = 100 }));
+      first["REPS"] = 3; second["REPS"] = 7; first["LAP"] = 12.5m;
+
+      Assert.True(mgr.updateExistingScenarioDescriptors("REPS", "Reps", new string[0], new Manager.minmax { defaultvalue = "", max = 5 }));
+      Assert.True(mgr.updateExistingScenarioDescriptors("LAP", "Lap", new string[0], new Manager.minmax { defaultvalue = "", max = 10 }));
+      Assert.Equal(new object[] { 3, 5, 10m, 0m }, new[] { first["REPS"], second["REPS"], first["LAP"], second["LAP"] });
+      Assert.False(mgr.Turnstile.Check());
+      DataRow added = AddScenario(2000, 3000, "/v/a.mp4");
+      Assert.Equal(new object[] { 0, 0m }, new[] { added["REPS"], added["LAP"] });
+    }
+
+    [Fact]
+    public void PitStopFormulasTakeTheLesserTimeAndTheJsonExportEscapesText() {
+      foreach (string name in new[] { "_STOPID", mgr.PVIEW_SEGMENT_DESCRIPTION, "_SOP", "_EOP", "Team" })
+        mgr.addNewDataColumn(name, "System.String", new Manager.minmax { defaultvalue = "" });
+      string[][] segments = { new[] { "jack \\ up", "00:00:05.000", "" }, new[] { "fuel", "00:00:03.000", "" }, new[] { "go", "00:00:09.000", "=lesser(jack \\ up;fuel)" } };
+      foreach (string[] s in segments) {
+        DataRow row = AddScenario(0, 0, "/v/a.mp4");
+        row["_STOPID"] = "1"; row[mgr.PVIEW_SEGMENT_DESCRIPTION] = s[0]; row[mgr.STR_END] = s[1]; row["_SOP"] = s[2]; row["TEAM"] = "the \"A\" team";
+      }
+      Assert.True(mgr.calculatePitStops());
+      Assert.Equal("00:00:03.000", mgr.userData.Rows[2][mgr.STR_BEGIN]);
+
+      string dir = TestFiles.NewFolder();
+      Assert.True(mgr.saveXmlDatabase(Path.Combine(dir, "stops.xml")));
+      string json = File.ReadAllText(Path.Combine(dir, "stops.json"));
+      Assert.Contains("\"TEAM\" : \"the \\\"A\\\" team\"", json);
+      Assert.Contains("\"jack \\\\ up\" : \"", json);
+    }
+
+    [Fact]
     public void CsvVersion6CollectionOpens() {
       string file = Path.Combine(TestFiles.NewFolder(), "old.csv");
       var lines = new List<string> { "MotionClip", "numControls,10,", "version,6,", "SPEED,fast,slow", "RESULT,hit,miss" };
@@ -240,12 +274,20 @@ namespace MotionViewII.Tests {
       Assert.Equal("/v/c.mp4", player.opened.Last()[0].VideoFilename);
       TestFiles.Call(form, "deleteButton_Click", null, EventArgs.Empty);
       Assert.Equal(new[] { "/v/a.mp4", "/v/b.mp4" }, mgr.userData.Rows.Cast<DataRow>().Select(r => r[mgr.STR_FILE1]));
+      // With no scenario selected after the delete, a new one goes at the end.
+      AddScenario(7000, 8000, "/v/d.mp4");
+      Assert.Equal(new[] { "/v/a.mp4", "/v/b.mp4", "/v/d.mp4" }, mgr.userData.Rows.Cast<DataRow>().Select(r => r[mgr.STR_FILE1]));
     }
 
     [Fact]
     public void NewDatabaseHasColumnsAndTagsAndRefusesATagOfNoColumn() {
       string file = Path.Combine(TestFiles.NewFolder(), "tags.db");
       var db = new Database();
+      // A missing file that is not to be created is reported in message boxes, and 0 is returned.
+      int opened = -1;
+      Assert.NotEqual(0, DismissingMessageBoxes(() => opened = db.openDatabase(file, false)));
+      Assert.Equal(0, opened);
+      Assert.False(File.Exists(file));
       DismissingMessageBoxes(() => db.openDatabase(file, true));
 
       using (var cn = new SQLiteConnection("Data Source=" + file)) {
