@@ -846,8 +846,8 @@ namespace MotionViewII
             // don't change anything if they didn't trim anything - must have been an accident
             double trimDuration = e.endMoment - e.startMoment;
             // A zero or negative span means no trim was marked, so the files are left untouched
-            // and the app is never disabled. Start and end both 0 ask for the whole file: the
-            // re-encoder reads a duration of 0 as "to the end".
+            // and the app is never disabled; but start and end both 0 ask for the whole file, as
+            // the re-encoder reads a duration of 0 as "to the end".
             if (trimDuration <= 0 && !(e.startMoment == 0 && e.endMoment == 0))
             {
                 return;
