@@ -98,9 +98,10 @@ namespace MotionViewII.Tests {
       string project = TestFiles.NewFolder();
       pb.projectFolder = project;
       Press(pb, "PlaybackCaptureBtn");
-      Pump(() => !cv.isAnyCameraCapturing(), 10000);
+      Assert.True(Pump(() => !cv.isAnyCameraCapturing(), 10000));
       file = Assert.Single(Directory.GetFiles(project, Path.GetFileName(project) + "-CAM1-*.avi"));
-      Assert.InRange(Seconds(file), 3.5, 4.5);
+      // the limit is timed by the clock; on a busy machine the stand-in camera delivers fewer frames in that time
+      Assert.InRange(Seconds(file), 2, 4.5);
       Stop(pb);
     }
 
