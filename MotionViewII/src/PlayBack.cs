@@ -695,12 +695,11 @@ namespace MotionViewII
         {
             // Milliseconds are converted to frame indices using player 0's frame length. For
             // example, 2000 ms with a frame length of 33.3 ms gives frame 60.
-            double newBegin = beginMSecond / Ucontrols[0].frameLenMS;
-            double newEnd = endMSecond / Ucontrols[0].frameLenMS;
+            // They are rounded here, so the bounds tests below judge the value that is assigned.
+            double newBegin = Math.Round(beginMSecond / Ucontrols[0].frameLenMS);
+            double newEnd = Math.Round(endMSecond / Ucontrols[0].frameLenMS);
 
-            // The bounds test uses the same rounded value that is assigned, so a value that
-            // rounds past either end of the slider's range is never assigned.
-            if (((int)Math.Round(newEnd) >= EndMoment.Minimum) && ((int)Math.Round(newEnd) <= EndMoment.Maximum))
+            if (((int)newEnd >= EndMoment.Minimum) && ((int)newEnd <= EndMoment.Maximum))
             {
                 EndMoment.Value = (int)Math.Round(newEnd);
             }
@@ -711,7 +710,7 @@ namespace MotionViewII
                 EndMoment.Value = EndMoment.Maximum;
             }
 
-            if (((int)Math.Round(newBegin) >= BeginMoment.Minimum) && ((int)Math.Round(newBegin) <= BeginMoment.Maximum))
+            if (((int)newBegin >= BeginMoment.Minimum) && ((int)newBegin <= BeginMoment.Maximum))
             {
                 BeginMoment.Value = (int)Math.Round(newBegin);
             }
